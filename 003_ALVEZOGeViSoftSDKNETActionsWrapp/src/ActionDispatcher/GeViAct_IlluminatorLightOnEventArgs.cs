@@ -1,0 +1,29 @@
+using System;
+using ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions;
+
+namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher//DON NOT DELETE THIS COMMENT: CODE CASE CLASS
+{
+	/// <summary>
+	/// Carries the illuminator number of one dispatched light-on action, so handlers can read it as
+	/// ordinary event data.
+	/// </summary>
+	public class GeViAct_IlluminatorLightOnEventArgs: EventArgs
+	{
+		/// <summary>
+		/// Copies the value from the action. A null action throws NullReferenceException on the
+		/// first access.
+		/// </summary>
+		public GeViAct_IlluminatorLightOnEventArgs(GeViAct_IlluminatorLightOn initAction)
+		{
+			aIlluminator = initAction.aIlluminator;
+		}
+		/// <summary>
+		/// Private, so every instance comes from an action.
+		/// </summary>
+		private GeViAct_IlluminatorLightOnEventArgs() 
+		{ }
+
+		private int _aIlluminator;
+		public int aIlluminator { get { return _aIlluminator; } set { _aIlluminator = value; } }
+	}
+}

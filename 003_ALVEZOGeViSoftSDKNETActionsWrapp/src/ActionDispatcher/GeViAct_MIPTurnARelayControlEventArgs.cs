@@ -1,0 +1,65 @@
+using System;
+using System.Runtime.InteropServices;
+
+using ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions;
+
+namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher
+{
+    /// <summary>
+    /// Carries the values of a single relay control action; its status is a bool.
+    /// </summary>
+    public class GeViAct_MIPTurnARelayControlEventArgs : EventArgs
+    {
+        private Int32 _aInterfaceID;
+        private Int32 _aUnit;
+        private bool _aStatus;
+
+        /// <summary>
+        /// Copies the three values from the action; a null action throws NullReferenceException.
+        /// </summary>
+        public GeViAct_MIPTurnARelayControlEventArgs(GeViAct_MIPTurnARelayControl initAction)
+        {
+            this.aInterfaceID = initAction.aInterfaceID;
+            this.aUnit = initAction.aUnit;
+            this.aStatus = initAction.aStatus;
+        }
+
+        /// <summary>
+        /// Private, so every instance has to come from an action.
+        /// </summary>
+        private GeViAct_MIPTurnARelayControlEventArgs() : base()
+        {
+        }
+
+
+        #region properties
+		public Int32 aInterfaceID
+		{
+			get { return _aInterfaceID;  }
+			set { _aInterfaceID = value;  }
+		}
+
+		
+
+		public Int32 aUnit
+		{
+			get { return _aUnit;  }
+			set { _aUnit = value;  }
+		}
+
+		
+
+		public bool aStatus
+		{
+			// U1 marshals the bool as a single byte in both directions, so keep the get and set
+			// attributes in step.
+			[return: MarshalAs(UnmanagedType.U1)]
+			get { return _aStatus;  }
+			[param: MarshalAs(UnmanagedType.U1)]
+			set { _aStatus = value;  }
+		}
+
+		
+        #endregion
+    }
+}

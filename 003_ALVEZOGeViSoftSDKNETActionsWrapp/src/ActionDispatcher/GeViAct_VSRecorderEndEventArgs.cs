@@ -1,0 +1,55 @@
+#pragma warning disable 1591
+
+namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher
+{
+    using System;
+    using ALVEZO.GeViSoftSDKNET;
+    
+    /// <summary>
+    /// Carries only the camera input whose recorder ended.
+    /// </summary>
+    public class GeViAct_VSRecorderEndEventArgs : System.EventArgs
+    {
+        #region Member
+        private int videoInput;
+        #endregion
+
+        #region Constructor
+        /// <summary>
+        /// A null action throws on the read.
+        /// </summary>
+        public GeViAct_VSRecorderEndEventArgs(ALVEZO.GeViSoftSDKNET.ActionsWrapper.VideoSensorActions.GeViAct_VSRecorderEnd initAction)
+        {
+            this.aVideoInput = initAction.aVideoInput;
+        }
+
+        /// <summary>
+        /// Default constructor for internal use only, to avoid allocation errors
+        /// </summary>
+        private GeViAct_VSRecorderEndEventArgs()
+        {
+            // Do not delete! Default constructor call is permitted only from internal functions.
+        }
+        #endregion
+
+        #region Properties
+        public int aVideoInput
+        {
+            get
+            {
+                return this.videoInput;
+            }
+            set
+            {
+                this.videoInput = value;
+            }
+        }
+        #endregion
+
+        #region Methods
+
+        #endregion
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,9 @@
+namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
+{
+    /// <summary>
+    /// Currently has no members.
+    /// </summary>
+    public class DBIHelperFunctions
+    {
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+using GeViAPINetCli;
+using GeViAPI_Namespace;
+
+namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
+{
+    /// <summary>
+    /// C# representative fo CDBQGetNext action
+    /// </summary>
+    public class GeViDBQ_GetNext: GeViDBQuery
+    {
+        /// <summary>
+        /// Steps forward from the record with the base primary key inside the query identified by
+        /// the handle.
+        /// </summary>
+        public GeViDBQ_GetNext(Int64 initHandle, Int64 initBasePK) : base(GeViDBQueryKind.dbqc_GetNext)
+        {
+            this._Handle = initHandle;
+            this._BasePK = initBasePK;
+        }
+
+        public unsafe override CGeViMessage* ToNativeAction()
+        {
+            CDBQGetNext* nativeQuery;
+
+            Int64 handle, basePK;
+
+            handle = this._Handle;
+            basePK = this._BasePK;
+
+            // allocate native <dataBaseQuery> ...
+            nativeQuery = (CDBQGetNext*)Module1.@new((UIntPtr)sizeof(CDBQGetNext));
+
+            // ... in a try/catch block to free the memory in case of an exception
+            try
+            {
+                // we call the special constructor of CDBQGetNext ...
+                if (nativeQuery != null)
+                {
+                    // ... in case of success the constructed query is returned ...
+                    return (CGeViMessage*)Module1.nfu(nativeQuery, handle, basePK);
+                }
+                else
+                {
+                    // ... otherwise no query is returned.
+                    return null;
+                }
+            }
+            catch
+            { // ... in case of an exception we free the native memory
+
+                // Memory is freed only when construction throws.
+                if (!(nativeQuery == null))
+                {
+                    Module1.delete(nativeQuery);
+                }
+
+                // re-throw exception
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Handle at 32 and base key at 48, the same layout as GetPrev; the pointer must be
+        /// non-null.
+        /// </summary>
+        public unsafe static GeViDBQ_GetNext FromNativeQuery(CDataBaseQuery* nativeQuery)
+        {
+            Int64 handle, basePK;
+
+            handle = *(Int64*)(((byte*)nativeQuery) + 32); // nativeQuery->Handle;
+            basePK = *(Int64*)(((byte*)nativeQuery) + 48); // nativeQuery->BasePrimaryKey;
+
+            return new GeViDBQ_GetNext(handle, basePK);
+        }
+
+        Int64 _Handle;
+
+        public Int64 sHandle
+        {
+            get { return _Handle; }
+            set { _Handle = value; }
+        }
+
+        Int64 _BasePK;
+
+        public Int64 sBasePK
+        {
+            get { return _BasePK; }
+            set { _BasePK = value; }
+        }
+    }
+}

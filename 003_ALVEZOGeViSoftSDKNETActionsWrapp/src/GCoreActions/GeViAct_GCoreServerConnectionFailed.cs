@@ -1,0 +1,35 @@
+using System.Runtime;
+using ALVEZO.GeViSoftSDKNET;
+using ALVEZO.GeViSoftSDKNET.ActionsWrapper;
+using ALVEZO.GeViSoftSDKNET.GCStringWrapper;
+using ALVEZO.GeViSoftSDKNET.ActionsWrapper.NetToNative;
+
+namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.GCoreActions
+{
+    // **************************************************************************
+    //   Class to represent action 'GeViAct_GCoreServerConnectionFailed'
+    // **************************************************************************
+    public class GeViAct_GCoreServerConnectionFailed : GeViAction
+    {
+        /// <summary>
+        /// Only a managed value; no native conversion is defined in this class.
+        /// </summary>
+        string myaGCoreServerName;
+
+        // *** Constructor *** 
+        public GeViAct_GCoreServerConnectionFailed(string initGCoreServerName) :
+            base(GeViActionKind.ak_GCore, GeViActionCode.ac_GCoreServerConnectionFailed)
+        {
+            // A null or empty server name is stored without checks.
+            myaGCoreServerName = initGCoreServerName;
+        }
+
+        // *** Properties *** 
+
+        public string aGCoreServerName
+        {
+            get { return myaGCoreServerName; }
+            set { myaGCoreServerName = value; }
+        }
+    } // End public class GeViAct_GCoreServerConnectionFailed
+}  // End namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.GCoreActions

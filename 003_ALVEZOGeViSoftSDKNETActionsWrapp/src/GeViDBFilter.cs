@@ -1,0 +1,19 @@
+using ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace;
+
+namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
+{
+  /// <summary></summary>
+  public abstract class GeViDBFilter : GeViMessage
+  {
+    /// <summary></summary>
+    public GeViDBQueryKind _DBQueryKind;
+
+    /// <summary></summary>
+    protected GeViDBFilter(GeViDBQueryKind queryKind): base(GeViMessageKind.mk_DataBaseQuery)
+    {
+      // A filter is sent as a database query message, so it carries mk_DataBaseQuery like
+      // GeViDBQuery.
+      _DBQueryKind = queryKind;
+    }
+  }
+}

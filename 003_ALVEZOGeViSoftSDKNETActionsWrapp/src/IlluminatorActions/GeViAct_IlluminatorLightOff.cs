@@ -1,0 +1,107 @@
+using System.Runtime;
+using ALVEZO.GeViSoftSDKNET;
+using ALVEZO.GeViSoftSDKNET.ActionsWrapper;
+using ALVEZO.GeViSoftSDKNET.GCStringWrapper;
+using ALVEZO.GeViSoftSDKNET.ActionsWrapper.NetToNative;
+using GeViAPI_Namespace;
+
+namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
+{
+    // **************************************************************************
+    //   Class to represent action 'GeViAct_IlluminatorLightOff'
+    // **************************************************************************
+    public class GeViAct_IlluminatorLightOff : GeViAction
+    {
+        /// <summary>
+        /// Illuminator maps to native offset 40 of a 48-byte object.
+        /// </summary>
+        int FIlluminator;
+
+
+        /// <summary>
+        ///   Constructor
+        /// </summary>
+        public GeViAct_IlluminatorLightOff(int initIlluminator  )
+          : base(GeViActionKind.ak_Illuminator, GeViActionCode.ac_IlluminatorLightOff)
+        {
+
+            // Any int is accepted.
+            FIlluminator = initIlluminator;
+
+        }
+
+
+        /// <summary>
+        ///   Converts a .NET action object to a native action object
+        /// </summary>
+        /// <returns>native action object</returns>
+        public override unsafe CGeViMessage* ToNativeAction()
+        {
+            // Null result when the 48-byte allocation fails.
+            CActIlluminatorLightOff*  createdNativeAction; // native object to be created
+
+            // ---
+            // call constructor
+
+            int lInitIlluminator = FIlluminator;
+
+            // ---
+            createdNativeAction = (CActIlluminatorLightOff*) Module1.@new(48); // Create CActIlluminatorLightOff-object 
+            {
+                // If Module1.mul throws, the finally block deletes the allocation.
+                bool doThrow = true;
+                try
+                {
+                    // A null allocation returns null instead of throwing.
+                    if (createdNativeAction != null)
+                    {
+
+                        // The value returned by Module1.mul becomes the result pointer.
+                        createdNativeAction = Module1.mul(createdNativeAction, lInitIlluminator);
+                        doThrow = false;
+                    }
+                    else
+                    {
+                        // Null path leaves nothing to delete.
+                        createdNativeAction = default(CActIlluminatorLightOff*);
+                        doThrow = false;
+                    }
+                }
+                finally { if (doThrow) Module1.delete(createdNativeAction); }
+            }
+
+            // finished
+            return (CGeViMessage*) createdNativeAction;
+        }
+
+
+        /// <summary>
+        ///   Converts a native action object to a .NET action object
+        /// </summary>
+        /// <returns>.NET action</returns>
+        public static unsafe GeViAct_IlluminatorLightOff FromNativeAction(CGeViMessage* nativeAction)
+        {
+            
+            int lInitIlluminator;
+            {
+                byte* sourceObj = (byte*) nativeAction;
+                
+                // Requires a non-null CActIlluminatorLightOff; reads bytes 40-43.
+                lInitIlluminator = *(int*)(sourceObj + 40);
+                
+            }
+            
+            // The native message is only read, not freed.
+            return new GeViAct_IlluminatorLightOff(lInitIlluminator);
+        }
+
+
+        // *** Properties *** 
+        public int aIlluminator
+        {
+            get { return FIlluminator; }
+            set { FIlluminator = value; }
+        }
+
+    } // End public class GeViAct_IlluminatorLightOff
+} // End namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions

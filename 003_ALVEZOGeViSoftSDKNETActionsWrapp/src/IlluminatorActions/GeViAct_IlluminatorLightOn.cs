@@ -1,0 +1,107 @@
+using System.Runtime;
+using ALVEZO.GeViSoftSDKNET;
+using ALVEZO.GeViSoftSDKNET.ActionsWrapper;
+using ALVEZO.GeViSoftSDKNET.GCStringWrapper;
+using ALVEZO.GeViSoftSDKNET.ActionsWrapper.NetToNative;
+using GeViAPI_Namespace;
+
+namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
+{
+    // **************************************************************************
+    //   Class to represent action 'GeViAct_IlluminatorLightOn'
+    // **************************************************************************
+    public class GeViAct_IlluminatorLightOn : GeViAction
+    {
+        /// <summary>
+        /// Illuminator maps to native offset 40 of a 48-byte object.
+        /// </summary>
+        int FIlluminator;
+
+
+        /// <summary>
+        ///   Constructor
+        /// </summary>
+        public GeViAct_IlluminatorLightOn(int initIlluminator  )
+          : base(GeViActionKind.ak_Illuminator, GeViActionCode.ac_IlluminatorLightOn)
+        {
+
+            // Any int is accepted.
+            FIlluminator = initIlluminator;
+
+        }
+
+
+        /// <summary>
+        ///   Converts a .NET action object to a native action object
+        /// </summary>
+        /// <returns>native action object</returns>
+        public override unsafe CGeViMessage* ToNativeAction()
+        {
+            // Null result when the 48-byte allocation fails.
+            CActIlluminatorLightOn*  createdNativeAction; // native object to be created
+
+            // ---
+            // call constructor
+
+            int lInitIlluminator = FIlluminator;
+
+            // ---
+            createdNativeAction = (CActIlluminatorLightOn*) Module1.@new(48); // Create CActIlluminatorLightOn-object 
+            {
+                // If Module1.mub throws, the finally block deletes the allocation.
+                bool doThrow = true;
+                try
+                {
+                    // A null allocation returns null.
+                    if (createdNativeAction != null)
+                    {
+
+                        // The value returned by Module1.mub is the result.
+                        createdNativeAction = Module1.mub(createdNativeAction, lInitIlluminator);
+                        doThrow = false;
+                    }
+                    else
+                    {
+                        // Null path leaves nothing to delete.
+                        createdNativeAction = default(CActIlluminatorLightOn*);
+                        doThrow = false;
+                    }
+                }
+                finally { if (doThrow) Module1.delete(createdNativeAction); }
+            }
+
+            // finished
+            return (CGeViMessage*) createdNativeAction;
+        }
+
+
+        /// <summary>
+        ///   Converts a native action object to a .NET action object
+        /// </summary>
+        /// <returns>.NET action</returns>
+        public static unsafe GeViAct_IlluminatorLightOn FromNativeAction(CGeViMessage* nativeAction)
+        {
+            
+            int lInitIlluminator;
+            {
+                byte* sourceObj = (byte*) nativeAction;
+                
+                // Requires a non-null CActIlluminatorLightOn; reads bytes 40-43.
+                lInitIlluminator = *(int*)(sourceObj + 40);
+                
+            }
+            
+            // The native message is not released here.
+            return new GeViAct_IlluminatorLightOn(lInitIlluminator);
+        }
+
+
+        // *** Properties *** 
+        public int aIlluminator
+        {
+            get { return FIlluminator; }
+            set { FIlluminator = value; }
+        }
+
+    } // End public class GeViAct_IlluminatorLightOn
+} // End namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions

@@ -1,0 +1,107 @@
+using System.Runtime;
+using ALVEZO.GeViSoftSDKNET;
+using ALVEZO.GeViSoftSDKNET.ActionsWrapper;
+using ALVEZO.GeViSoftSDKNET.GCStringWrapper;
+using ALVEZO.GeViSoftSDKNET.ActionsWrapper.NetToNative;
+using GeViAPI_Namespace;
+
+namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
+{
+    // **************************************************************************
+    //   Class to represent action 'GeViAct_IlluminatorSpecFuncVOn'
+    // **************************************************************************
+    public class GeViAct_IlluminatorSpecFuncVOn : GeViAction
+    {
+        /// <summary>
+        /// Illuminator maps to native offset 40 of a 48-byte object.
+        /// </summary>
+        int FIlluminator;
+
+
+        /// <summary>
+        ///   Constructor
+        /// </summary>
+        public GeViAct_IlluminatorSpecFuncVOn(int initIlluminator  )
+          : base(GeViActionKind.ak_Illuminator, GeViActionCode.ac_IlluminatorSpecFuncVOn)
+        {
+
+            // Any int is accepted.
+            FIlluminator = initIlluminator;
+
+        }
+
+
+        /// <summary>
+        ///   Converts a .NET action object to a native action object
+        /// </summary>
+        /// <returns>native action object</returns>
+        public override unsafe CGeViMessage* ToNativeAction()
+        {
+            // Null result when the 48-byte allocation fails.
+            CActIlluminatorSpecFuncVOn*  createdNativeAction; // native object to be created
+
+            // ---
+            // call constructor
+
+            int lInitIlluminator = FIlluminator;
+
+            // ---
+            createdNativeAction = (CActIlluminatorSpecFuncVOn*) Module1.@new(48); // Create CActIlluminatorSpecFuncVOn-object 
+            {
+                // If Module1.mwj throws, the finally block deletes the allocation.
+                bool doThrow = true;
+                try
+                {
+                    // A null allocation returns null.
+                    if (createdNativeAction != null)
+                    {
+
+                        // The value returned by Module1.mwj is the result.
+                        createdNativeAction = Module1.mwj(createdNativeAction, lInitIlluminator);
+                        doThrow = false;
+                    }
+                    else
+                    {
+                        // Null path leaves nothing to delete.
+                        createdNativeAction = default(CActIlluminatorSpecFuncVOn*);
+                        doThrow = false;
+                    }
+                }
+                finally { if (doThrow) Module1.delete(createdNativeAction); }
+            }
+
+            // finished
+            return (CGeViMessage*) createdNativeAction;
+        }
+
+
+        /// <summary>
+        ///   Converts a native action object to a .NET action object
+        /// </summary>
+        /// <returns>.NET action</returns>
+        public static unsafe GeViAct_IlluminatorSpecFuncVOn FromNativeAction(CGeViMessage* nativeAction)
+        {
+            
+            int lInitIlluminator;
+            {
+                byte* sourceObj = (byte*) nativeAction;
+                
+                // Requires a non-null CActIlluminatorSpecFuncVOn; reads bytes 40-43.
+                lInitIlluminator = *(int*)(sourceObj + 40);
+                
+            }
+            
+            // The native message stays with its owner.
+            return new GeViAct_IlluminatorSpecFuncVOn(lInitIlluminator);
+        }
+
+
+        // *** Properties *** 
+        public int aIlluminator
+        {
+            get { return FIlluminator; }
+            set { FIlluminator = value; }
+        }
+
+    } // End public class GeViAct_IlluminatorSpecFuncVOn
+} // End namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions

@@ -1,0 +1,70 @@
+using ALVEZO.GeViSoftSDKNET.ActionsWrapper;
+
+namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
+{
+	/// <summary>
+	/// State query for a single int resource ID, stored at offset 40 of a 48-byte native message.
+	/// </summary>
+	public class GeViSQ_GetInputContact : GeViStateQuery
+	{
+		private int _resID;
+
+		public int sResID
+		{
+			get
+			{
+				return _resID;
+			}
+			set
+			{
+				_resID = value;
+			}
+		}
+
+		public GeViSQ_GetInputContact(int initResID)
+			: base(ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries.GeViStateQueryKind.sqk_GetInputContact)
+		{
+			_resID = initResID;
+		}
+
+		/// <summary>
+		/// A throw from the constructor deletes the block in finally. A null allocation returns
+		/// null.
+		/// </summary>
+		public override unsafe GeViAPI_Namespace.CGeViMessage* ToNativeAction()
+		{
+			int resID = _resID;
+			GeViAPI_Namespace.CSQGetInputContact* obj = (GeViAPI_Namespace.CSQGetInputContact*)Module1.@new(48u);
+			GeViAPI_Namespace.CSQGetInputContact* query;
+			bool constructed = false;
+			try
+			{
+				if (obj != null)
+				{
+					query = Module1.ont(obj, resID);
+				}
+				else
+				{
+					query = null;
+				}
+				constructed = true;
+			}
+			finally
+			{
+				if (!constructed)
+				{
+					Module1.delete((void*)obj);
+				}
+			}
+			return (GeViAPI_Namespace.CGeViMessage*)query;
+		}
+
+		/// <summary>
+		/// Reads the 4-byte ID at offset 40, which must match the layout built in ToNativeAction.
+		/// </summary>
+		public static unsafe GeViSQ_GetInputContact FromNativeQuery(GeViAPI_Namespace.CStateQuery* nativeQuery)
+		{
+			return new ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries.GeViSQ_GetInputContact(*(int*)((nint)nativeQuery + 40));
+		}
+	}
+}

@@ -1,0 +1,43 @@
+using ALVEZO.GeViSoftSDKNET.ActionsWrapper;
+
+namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SystemActions
+{
+	/// <summary>
+	/// System action starting the timer with the given id and name.
+	/// </summary>
+	public class GeViAct_StartTimer : GeViAction
+	{
+		public GeViAct_StartTimer(int initTimerID, string initTimerName)
+			: base(GeViActionKind.ak_System, GeViActionCode.ac_StartTimer)
+		{
+			this.myTimerID = initTimerID;
+			this.myTimerName = initTimerName;
+		}
+
+		//**********************
+		//Accessors to members
+		//**********************
+		public int aTimerID
+		{
+			get {
+				return this.myTimerID;
+			}
+			set {
+				this.myTimerID = value;
+			}
+		}
+		public string aTimerName
+		{
+			get {
+				return this.myTimerName;
+			}
+			set {
+				this.myTimerName = value;
+			}
+		}
+		//member variables declaration
+		private int myTimerID;
+		private string myTimerName;
+	};
+
+}

@@ -1,0 +1,54 @@
+using ALVEZO.GeViSoftSDKNET.ActionsWrapper;
+
+namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SystemActions
+{
+	/// <summary>
+	/// System action reporting changed system settings, with two user strings and the host.
+	/// </summary>
+	public class GeViAct_SystemSettingsChanged : GeViAction
+	{
+		public GeViAct_SystemSettingsChanged(string initUser1, string initUser2, string initHost)
+			: base(GeViActionKind.ak_System, GeViActionCode.ac_SystemSettingsChanged)
+		{
+			this.myUser1 = initUser1;
+			this.myUser2 = initUser2;
+			this.myHost = initHost;
+		}
+
+		//**********************
+		//Accessors to members
+		//**********************
+		public string aUser1
+		{
+			get {
+				return this.myUser1;
+			}
+			set {
+				this.myUser1 = value;
+			}
+		}
+		public string aUser2
+		{
+			get {
+				return this.myUser2;
+			}
+			set {
+				this.myUser2 = value;
+			}
+		}
+		public string aHost
+		{
+			get {
+				return this.myHost;
+			}
+			set {
+				this.myHost = value;
+			}
+		}
+		//member variables declaration
+		private string myUser1;
+		private string myUser2;
+		private string myHost;
+	};
+
+}
