@@ -1,4 +1,4 @@
-using ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace;
+using GeViAPI_Namespace;
 
 namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 {

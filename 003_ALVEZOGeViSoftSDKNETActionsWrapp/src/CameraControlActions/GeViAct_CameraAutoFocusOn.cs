@@ -17,16 +17,16 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		//************************
 		//Interface to NativeCode
 		//************************
-		public override unsafe ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* ToNativeAction()
+		public override unsafe GeViAPI_Namespace.CGeViMessage* ToNativeAction()
 		{
-			ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CActCameraAutoFocusOn* native = null;
-			ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CActCameraAutoFocusOn* nativeReturn;
+			GeViAPI_Namespace.CActCameraAutoFocusOn* native = null;
+			GeViAPI_Namespace.CActCameraAutoFocusOn* nativeReturn;
 
 			int native_VideoInput = this.myVideoInput;
 
 			// 48 bytes hold the 40-byte header plus the 4-byte video input at offset 40, padded to
 			// 8 bytes.
-			native = (ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CActCameraAutoFocusOn*) MarshalingLib.UnsafeNativeMethods.Gs_Malloc(48);
+			native = (GeViAPI_Namespace.CActCameraAutoFocusOn*) MarshalingLib.UnsafeNativeMethods.Gs_Malloc(48);
 			// Stays false only if the native constructor throws, so the finally block frees the
 			// buffer only then.
 			bool MemAlloc = false;
@@ -52,13 +52,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 			}
 
 			// On success the caller owns the native message; it is not freed here.
-			return (ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage*) nativeReturn;
+			return (GeViAPI_Namespace.CGeViMessage*) nativeReturn;
 		}
 
 		//*****************************
 		//Interface from NativeCode
 		//*****************************
-		public static unsafe GeViAct_CameraAutoFocusOn FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe GeViAct_CameraAutoFocusOn FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			// The offset must match the native layout, which puts the video input right after the
 			// 40-byte header.

@@ -31,7 +31,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		/// object does not keep the native pointer. A null or freed pointer is dereferenced
 		/// directly and fails inside unsafe code, not with a managed argument check.
 		/// </summary>
-		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraClearPrePosText FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraClearPrePosText FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			// The first parameter is read as a 32-bit integer at byte offset 40 of the native
 			// message, so it occupies bytes 40 to 43. The pointer must refer to a message of this
@@ -89,7 +89,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		/// Reads the monitor ID as a 32-bit integer at byte offset 40 of the native message. The
 		/// pointer is not checked for null or for action code before the read.
 		/// </summary>
-		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraCycleNext FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraCycleNext FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			return new ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraCycleNext(*((Int32*)(((IntPtr)nativeAction) + 40)));
 		}
@@ -125,7 +125,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		/// <summary>
 		/// Same layout as the other cycle commands: one 32-bit monitor ID at byte offset 40.
 		/// </summary>
-		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraCyclePause FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraCyclePause FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			return new ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraCyclePause(*((Int32*)(((IntPtr)nativeAction) + 40)));
 		}
@@ -161,7 +161,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		/// <summary>
 		/// Same layout as the other cycle commands: one 32-bit monitor ID at byte offset 40.
 		/// </summary>
-		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraCyclePrev FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraCyclePrev FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			return new ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraCyclePrev(*((Int32*)(((IntPtr)nativeAction) + 40)));
 		}
@@ -197,7 +197,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		/// <summary>
 		/// Same layout as the other cycle commands: one 32-bit monitor ID at byte offset 40.
 		/// </summary>
-		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraCycleResume FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraCycleResume FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			return new ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraCycleResume(*((Int32*)(((IntPtr)nativeAction) + 40)));
 		}
@@ -289,7 +289,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		/// <summary>
 		/// Same layout as the other cycle commands: one 32-bit monitor ID at byte offset 40.
 		/// </summary>
-		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraCycleStop FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraCycleStop FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			return new ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraCycleStop(*((Int32*)(((IntPtr)nativeAction) + 40)));
 		}
@@ -326,7 +326,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		/// Reads the video input as a 32-bit integer at byte offset 40. Only four bytes are read,
 		/// so any further fields of the message are ignored.
 		/// </summary>
-		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraLightOff FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraLightOff FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			return new ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraLightOff(*((Int32*)(((IntPtr)nativeAction) + 40)));
 		}
@@ -363,7 +363,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		/// Reads the video input as a 32-bit integer at byte offset 40, matching the light-off
 		/// command.
 		/// </summary>
-		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraLightOn FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraLightOn FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			return new ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraLightOn(*((Int32*)(((IntPtr)nativeAction) + 40)));
 		}
@@ -400,7 +400,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		/// Reads the video input as a 32-bit integer at byte offset 40. The caller must ensure the
 		/// message really is CameraManualIrisOff.
 		/// </summary>
-		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraManualIrisOff FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraManualIrisOff FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			return new ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraManualIrisOff(*((Int32*)(((IntPtr)nativeAction) + 40)));
 		}
@@ -437,7 +437,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		/// Reads the video input as a 32-bit integer at byte offset 40, matching the
 		/// manual-iris-off command.
 		/// </summary>
-		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraManualIrisOn FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraManualIrisOn FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			return new ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraManualIrisOn(*((Int32*)(((IntPtr)nativeAction) + 40)));
 		}
@@ -474,7 +474,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		/// Reads the video input as a 32-bit integer at byte offset 40 and wraps it without any
 		/// range check, so negative or zero values pass through unchanged.
 		/// </summary>
-		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraOff FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraOff FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			return new ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraOff(*((Int32*)(((IntPtr)nativeAction) + 40)));
 		}
@@ -511,7 +511,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		/// Reads the video input as a 32-bit integer at byte offset 40, matching the camera-off
 		/// command.
 		/// </summary>
-		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraOn FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraOn FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			return new ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraOn(*((Int32*)(((IntPtr)nativeAction) + 40)));
 		}
@@ -547,7 +547,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		/// <summary>
 		/// Reads the video input as a 32-bit integer at byte offset 40.
 		/// </summary>
-		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraPumpOff FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraPumpOff FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			return new ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraPumpOff(*((Int32*)(((IntPtr)nativeAction) + 40)));
 		}
@@ -584,7 +584,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		/// Reads the video input as a 32-bit integer at byte offset 40, matching the pump-off
 		/// command.
 		/// </summary>
-		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraPumpOn FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraPumpOn FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			return new ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraPumpOn(*((Int32*)(((IntPtr)nativeAction) + 40)));
 		}
@@ -670,7 +670,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		/// Builds a managed copy from a native message. The caller must pass a message whose code
 		/// is CameraSelectCharMode, because the layout is assumed rather than checked.
 		/// </summary>
-		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSelectCharMode FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSelectCharMode FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			// Reads the video input as a 32-bit integer at byte offset 40, the same slot every
 			// single-input command in this file uses.
@@ -807,7 +807,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		/// <summary>
 		/// Reads the video input as a 32-bit integer at byte offset 40.
 		/// </summary>
-		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSmearAndWashOff FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSmearAndWashOff FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			return new ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSmearAndWashOff(*((Int32*)(((IntPtr)nativeAction) + 40)));
 		}
@@ -844,7 +844,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		/// Reads the video input as a 32-bit integer at byte offset 40, matching the
 		/// smear-and-wash-off command.
 		/// </summary>
-		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSmearAndWashOn FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSmearAndWashOn FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			return new ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSmearAndWashOn(*((Int32*)(((IntPtr)nativeAction) + 40)));
 		}
@@ -880,7 +880,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		/// <summary>
 		/// Reads the video input as a 32-bit integer at byte offset 40.
 		/// </summary>
-		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSpec1FuncOff FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSpec1FuncOff FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			return new ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSpec1FuncOff(*((Int32*)(((IntPtr)nativeAction) + 40)));
 		}
@@ -917,7 +917,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		/// Reads the video input as a 32-bit integer at byte offset 40, matching the
 		/// special-function-1-off command.
 		/// </summary>
-		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSpec1FuncOn FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSpec1FuncOn FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			return new ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSpec1FuncOn(*((Int32*)(((IntPtr)nativeAction) + 40)));
 		}
@@ -953,7 +953,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		/// <summary>
 		/// Reads the video input as a 32-bit integer at byte offset 40.
 		/// </summary>
-		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSpecUFuncOff FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSpecUFuncOff FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			return new ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSpecUFuncOff(*((Int32*)(((IntPtr)nativeAction) + 40)));
 		}
@@ -990,7 +990,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		/// Reads the video input as a 32-bit integer at byte offset 40, matching the U-function-off
 		/// command.
 		/// </summary>
-		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSpecUFuncOn FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSpecUFuncOn FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			return new ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSpecUFuncOn(*((Int32*)(((IntPtr)nativeAction) + 40)));
 		}
@@ -1026,7 +1026,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		/// <summary>
 		/// Reads the video input as a 32-bit integer at byte offset 40.
 		/// </summary>
-		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSpecVFuncOff FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSpecVFuncOff FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			return new ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSpecVFuncOff(*((Int32*)(((IntPtr)nativeAction) + 40)));
 		}
@@ -1063,7 +1063,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 		/// Reads the video input as a 32-bit integer at byte offset 40, matching the V-function-off
 		/// command.
 		/// </summary>
-		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSpecVFuncOn FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSpecVFuncOn FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			return new ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions.GeViAct_CameraSpecVFuncOn(*((Int32*)(((IntPtr)nativeAction) + 40)));
 		}

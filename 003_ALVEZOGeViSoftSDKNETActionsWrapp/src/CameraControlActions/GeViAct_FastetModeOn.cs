@@ -1,7 +1,7 @@
 using System;
 using ALVEZO.GeViSoftSDKNET;
 using ALVEZO.GeViSoftSDKNET.GeViAPI;
-using ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace;
+using GeViAPI_Namespace;
 
 namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
 {

@@ -15,13 +15,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseActions
 		//************************
 		//Interface to NativeCode
 		//************************
-		public override unsafe ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* ToNativeAction()
+		public override unsafe GeViAPI_Namespace.CGeViMessage* ToNativeAction()
 		{
-			ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CActDataBaseMissing* native = null;
-			ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CActDataBaseMissing* nativeReturn;
+			GeViAPI_Namespace.CActDataBaseMissing* native = null;
+			GeViAPI_Namespace.CActDataBaseMissing* nativeReturn;
 
 			// 40 bytes is the bare message header, as this action carries no fields.
-			native = (ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CActDataBaseMissing*) MarshalingLib.UnsafeNativeMethods.Gs_Malloc(40);
+			native = (GeViAPI_Namespace.CActDataBaseMissing*) MarshalingLib.UnsafeNativeMethods.Gs_Malloc(40);
 			// Stays false only if the native constructor throws, so the buffer is freed only then.
 			bool MemAlloc = false;
 			try
@@ -45,13 +45,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseActions
 				}
 			}
 
-			return (ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage*) nativeReturn;
+			return (GeViAPI_Namespace.CGeViMessage*) nativeReturn;
 		}
 
 		//*****************************
 		//Interface from NativeCode
 		//*****************************
-		public static unsafe GeViAct_DataBaseMissing FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe GeViAct_DataBaseMissing FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 
 			// No fields are read from the native message, since the action has none.

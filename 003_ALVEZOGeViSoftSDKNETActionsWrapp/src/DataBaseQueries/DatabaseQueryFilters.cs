@@ -31,7 +31,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
         /// must be released by the caller. A null return means the native allocation failed.
         /// </summary>
         unsafe
-        public override ALVEZO.GeViSoftSDKNET.Action.Wrapper.GeViAPI_Namespace.CGeViMessage* ToNativeAction()
+        public override GeViAPI_Namespace.CGeViMessage* ToNativeAction()
         {
             GeViAPI_Namespace.CDBFActionKind* cDBFActionKindPtr;
             // The fields are copied into locals first, so the native call sees one consistent
@@ -369,7 +369,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
         /// initialises through nho.
         /// </summary>
         unsafe
-        public override ALVEZO.GeViSoftSDKNET.Action.Wrapper.GeViAPI_Namespace.CGeViMessage* ToNativeAction()
+        public override GeViAPI_Namespace.CGeViMessage* ToNativeAction()
         {
             GeViAPI_Namespace.CDBFMonitorGroupID* cDBFMonitorGroupIDPtr;
             long handleValue = this.handle;
@@ -549,7 +549,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
         /// failed, and the caller then owns nothing.
         /// </summary>
         unsafe
-        public override ALVEZO.GeViSoftSDKNET.Action.Wrapper.GeViAPI_Namespace.CGeViMessage* ToNativeAction()
+        public override GeViAPI_Namespace.CGeViMessage* ToNativeAction()
         {
             GeViAPI_Namespace.CDBFPK_GrtEqu* cDBFPKGrtEqu;
             long handleValue = this.handle;
@@ -624,7 +624,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
         /// caller's only after ngj returns.
         /// </summary>
         unsafe
-        public override ALVEZO.GeViSoftSDKNET.Action.Wrapper.GeViAPI_Namespace.CGeViMessage* ToNativeAction()
+        public override GeViAPI_Namespace.CGeViMessage* ToNativeAction()
         {
             GeViAPI_Namespace.CDBFPK_LowEqu* ptr;
             long handleValue = this.handle;
@@ -752,7 +752,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
         /// means the allocation failed.
         /// </summary>
         unsafe
-        public override ALVEZO.GeViSoftSDKNET.Action.Wrapper.GeViAPI_Namespace.CGeViMessage* ToNativeAction()
+        public override GeViAPI_Namespace.CGeViMessage* ToNativeAction()
         {
             GeViAPI_Namespace.CDBFSenderID* cDBFSenderID;
             long handleValue = this.handle;

@@ -1,6 +1,6 @@
 using System;
 
-using ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace;
+using GeViAPI_Namespace;
 
 namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SystemActions
 {

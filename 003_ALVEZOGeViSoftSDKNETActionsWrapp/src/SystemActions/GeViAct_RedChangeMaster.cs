@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-using ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace;
+using GeViAPI_Namespace;
 
 namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SystemActions
 {

@@ -19,18 +19,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SystemActions
 		//************************
 		//Interface to NativeCode
 		//************************
-		public override unsafe ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* ToNativeAction()
+		public override unsafe GeViAPI_Namespace.CGeViMessage* ToNativeAction()
 		{
-			ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CActRedirectResource* native = null;
-			ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CActRedirectResource* nativeReturn;
+			GeViAPI_Namespace.CActRedirectResource* native = null;
+			GeViAPI_Namespace.CActRedirectResource* nativeReturn;
 
-			ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.TGeViResourceType native_ResourceType = (ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.TGeViResourceType) this.myResourceType;
+			GeViAPI_Namespace.TGeViResourceType native_ResourceType = (GeViAPI_Namespace.TGeViResourceType) this.myResourceType;
 			int native_OldNumber = this.myOldNumber;
 			int native_NewNumber = this.myNewNumber;
 
 			// Native buffer size 56 covers a header of 40 bytes plus three 4-byte fields read back
 			// at offsets 40, 44 and 48.
-			native = (ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CActRedirectResource*) MarshalingLib.UnsafeNativeMethods.Gs_Malloc(56);
+			native = (GeViAPI_Namespace.CActRedirectResource*) MarshalingLib.UnsafeNativeMethods.Gs_Malloc(56);
 			// The flag stays false only if the native constructor throws, so the finally block
 			// frees the buffer just in that case.
 			bool MemAlloc = false;
@@ -56,13 +56,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SystemActions
 			}
 
 			// On success the caller owns the native message; nothing here frees it.
-			return (ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage*) nativeReturn;
+			return (GeViAPI_Namespace.CGeViMessage*) nativeReturn;
 		}
 
 		//*****************************
 		//Interface from NativeCode
 		//*****************************
-		public static unsafe GeViAct_RedirectResource FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe GeViAct_RedirectResource FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			// Offsets must match the layout written by the native constructor: type at 40, old
 			// number at 44, new number at 48.

@@ -21,15 +21,15 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SystemActions
 		//************************
 		//Interface to NativeCode
 		//************************
-		public override unsafe ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* ToNativeAction()
+		public override unsafe GeViAPI_Namespace.CGeViMessage* ToNativeAction()
 		{
-			ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CActRescannRequest* native = null;
-			ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CActRescannRequest* nativeReturn;
+			GeViAPI_Namespace.CActRescannRequest* native = null;
+			GeViAPI_Namespace.CActRescannRequest* nativeReturn;
 
 			bool native_InformDevices = this.myInformDevices;
 
 			// 48 bytes cover the 40-byte header plus the flag, padded to 8 bytes.
-			native = (ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CActRescannRequest*) MarshalingLib.UnsafeNativeMethods.Gs_Malloc(48);
+			native = (GeViAPI_Namespace.CActRescannRequest*) MarshalingLib.UnsafeNativeMethods.Gs_Malloc(48);
 			// Stays false only if the native constructor throws, in which case the buffer is freed
 			// below.
 			bool MemAlloc = false;
@@ -54,13 +54,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SystemActions
 				}
 			}
 
-			return (ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage*) nativeReturn;
+			return (GeViAPI_Namespace.CGeViMessage*) nativeReturn;
 		}
 
 		//*****************************
 		//Interface from NativeCode
 		//*****************************
-		public static unsafe GeViAct_RescannRequest FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe GeViAct_RescannRequest FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			// Any nonzero byte counts as true, not only 1.
 			bool native__InformDevices = *(byte*) ((byte*)nativeAction + 40) != 0;

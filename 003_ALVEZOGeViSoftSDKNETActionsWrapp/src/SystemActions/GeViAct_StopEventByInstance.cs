@@ -17,15 +17,15 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SystemActions
 		//************************
 		//Interface to NativeCode
 		//************************
-		public override unsafe ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* ToNativeAction()
+		public override unsafe GeViAPI_Namespace.CGeViMessage* ToNativeAction()
 		{
-			ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CActStopEventByInstance* native = null;
-			ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CActStopEventByInstance* nativeReturn;
+			GeViAPI_Namespace.CActStopEventByInstance* native = null;
+			GeViAPI_Namespace.CActStopEventByInstance* nativeReturn;
 
 			long native_EventID = this.myEventID;
 
 			// 48 bytes hold the 40-byte header plus the 8-byte event id read back at offset 40.
-			native = (ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CActStopEventByInstance*) MarshalingLib.UnsafeNativeMethods.Gs_Malloc(48);
+			native = (GeViAPI_Namespace.CActStopEventByInstance*) MarshalingLib.UnsafeNativeMethods.Gs_Malloc(48);
 			// Stays false only if the native constructor throws, so the buffer is freed just then.
 			bool MemAlloc = false;
 			try
@@ -49,13 +49,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SystemActions
 				}
 			}
 
-			return (ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage*) nativeReturn;
+			return (GeViAPI_Namespace.CGeViMessage*) nativeReturn;
 		}
 
 		//*****************************
 		//Interface from NativeCode
 		//*****************************
-		public static unsafe GeViAct_StopEventByInstance FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe GeViAct_StopEventByInstance FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			// The id is read as a full 64-bit value, so truncating it to int would lose high bits.
 			long native__EventID = *(long*) ((byte*)nativeAction + 40);

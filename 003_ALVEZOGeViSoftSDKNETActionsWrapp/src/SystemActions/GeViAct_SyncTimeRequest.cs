@@ -18,15 +18,15 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SystemActions
 		//************************
 		//Interface to NativeCode
 		//************************
-		public override unsafe ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* ToNativeAction()
+		public override unsafe GeViAPI_Namespace.CGeViMessage* ToNativeAction()
 		{
-			ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CActSyncTimeRequest* native = null;
-			ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CActSyncTimeRequest* nativeReturn;
+			GeViAPI_Namespace.CActSyncTimeRequest* native = null;
+			GeViAPI_Namespace.CActSyncTimeRequest* nativeReturn;
 
 			bool native_InformDevices = this.myInformDevices;
 
 			// 48 bytes cover the 40-byte header plus the one-byte flag, padded.
-			native = (ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CActSyncTimeRequest*) MarshalingLib.UnsafeNativeMethods.Gs_Malloc(48);
+			native = (GeViAPI_Namespace.CActSyncTimeRequest*) MarshalingLib.UnsafeNativeMethods.Gs_Malloc(48);
 			// Stays false only if the native constructor throws, in which case the buffer is freed
 			// below.
 			bool MemAlloc = false;
@@ -51,13 +51,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SystemActions
 				}
 			}
 
-			return (ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage*) nativeReturn;
+			return (GeViAPI_Namespace.CGeViMessage*) nativeReturn;
 		}
 
 		//*****************************
 		//Interface from NativeCode
 		//*****************************
-		public static unsafe GeViAct_SyncTimeRequest FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe GeViAct_SyncTimeRequest FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			// Any nonzero byte is read as true.
 			bool native__InformDevices = *(byte*) ((byte*)nativeAction + 40) != 0;

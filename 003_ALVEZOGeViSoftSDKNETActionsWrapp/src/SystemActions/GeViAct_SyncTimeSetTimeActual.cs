@@ -18,15 +18,15 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SystemActions
 		//************************
 		//Interface to NativeCode
 		//************************
-		public override unsafe ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* ToNativeAction()
+		public override unsafe GeViAPI_Namespace.CGeViMessage* ToNativeAction()
 		{
-			ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CActSyncTimeSetTimeActual* native = null;
-			ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CActSyncTimeSetTimeActual* nativeReturn;
+			GeViAPI_Namespace.CActSyncTimeSetTimeActual* native = null;
+			GeViAPI_Namespace.CActSyncTimeSetTimeActual* nativeReturn;
 
 			bool native_InformDevices = this.myInformDevices;
 
 			// 48 bytes hold the 40-byte header plus the one-byte flag, padded.
-			native = (ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CActSyncTimeSetTimeActual*) MarshalingLib.UnsafeNativeMethods.Gs_Malloc(48);
+			native = (GeViAPI_Namespace.CActSyncTimeSetTimeActual*) MarshalingLib.UnsafeNativeMethods.Gs_Malloc(48);
 			// Stays false only if the native constructor throws, so only then is the buffer freed.
 			bool MemAlloc = false;
 			try
@@ -50,13 +50,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SystemActions
 				}
 			}
 
-			return (ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage*) nativeReturn;
+			return (GeViAPI_Namespace.CGeViMessage*) nativeReturn;
 		}
 
 		//*****************************
 		//Interface from NativeCode
 		//*****************************
-		public static unsafe GeViAct_SyncTimeSetTimeActual FromNativeAction(ALVEZO.GeViSoftSDKNET.GeViAPI_Namespace.CGeViMessage* nativeAction)
+		public static unsafe GeViAct_SyncTimeSetTimeActual FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			// Any nonzero byte at offset 40 counts as true.
 			bool native__InformDevices = *(byte*) ((byte*)nativeAction + 40) != 0;
