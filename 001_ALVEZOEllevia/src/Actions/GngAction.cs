@@ -396,6 +396,11 @@ namespace ALVEZO.Ellevia.Actions
         private static ulong CloneCounter = 0;
 
         /// <summary>
+        /// The code of an action the core does not know; its parameters are described generically.
+        /// </summary>
+        public const int mInvalidActionCode = 0;
+
+        /// <summary>
         /// Returns null when the core reports a nonzero status. On success the new interface is
         /// adopted without cloning. Buffer.Length is passed as the character count, so a null
         /// buffer throws.
@@ -469,7 +474,7 @@ namespace ALVEZO.Ellevia.Actions
                 m_Parameters = null;
                 GC.SuppressFinalize(this);
             }
-            if (Action != null)
+            if (Action != null && Marshal.IsComObject(m_Action))
                 Marshal.ReleaseComObject(m_Action);
             m_Action = null;
         }

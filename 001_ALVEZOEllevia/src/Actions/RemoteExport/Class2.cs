@@ -241,7 +241,7 @@ namespace ALVEZO.Ellevia.Actions.RemoteExport
         /// ExportProgress and ExportFinished carry for this export. SelectionBegin and SelectionEnd
         /// are stored independently, and their order is not checked here.
         /// </summary>
-        public StartRemoteExport(Guid ExportID, Guid Device, Int32 BackupFormat, TPlcMediaChannelID Channel, System.DateTimeOffset SelectionBegin, System.DateTimeOffset SelectionEnd, String JobID) : base("StartRemoteExport")
+        public StartRemoteExport(Guid ExportID, Guid Device, Int32 BackupFormat, TPlcMediaChannelID Channel, global::System.DateTimeOffset SelectionBegin, global::System.DateTimeOffset SelectionEnd, String JobID) : base("StartRemoteExport")
         {
             this.ExportID = ExportID;
             this.Device = Device;
@@ -299,7 +299,7 @@ namespace ALVEZO.Ellevia.Actions.RemoteExport
         {
             get { return Parameters["SelectionBegin"].Exists(); }
         }
-        public System.DateTimeOffset SelectionBegin
+        public global::System.DateTimeOffset SelectionBegin
         {
             get { return Parameters["SelectionBegin"].AsDateTime(); }
             set { Parameters["SelectionBegin"].SetAsDateTime(value); }
@@ -308,7 +308,7 @@ namespace ALVEZO.Ellevia.Actions.RemoteExport
         {
             get { return Parameters["SelectionEnd"].Exists(); }
         }
-        public System.DateTimeOffset SelectionEnd
+        public global::System.DateTimeOffset SelectionEnd
         {
             get { return Parameters["SelectionEnd"].AsDateTime(); }
             set { Parameters["SelectionEnd"].SetAsDateTime(value); }

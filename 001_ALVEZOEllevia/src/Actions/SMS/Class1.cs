@@ -20,7 +20,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
         /// Fills every parameter this wrapper knows. Each assignment goes through the matching
         /// property setter, so the keys and enum numbers used here are the ones the properties use.
         /// </summary>
-        public SMSDoorEvent(Int32 DoorState, Int32 RequestType, String DeviceName, Int32 DeviceID, System.DateTimeOffset Time, String ServerHost, Int32 ActionID) : base("SMSDoorEvent")
+        public SMSDoorEvent(Int32 DoorState, Int32 RequestType, String DeviceName, Int32 DeviceID, global::System.DateTimeOffset Time, String ServerHost, Int32 ActionID) : base("SMSDoorEvent")
         {
             // DoorState is stored as an enum tagged with 4187. RequestType is tagged with 4186,
             // the same number SMSIONotification uses for its RequestType.
@@ -99,7 +99,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
         {
             get { return Parameters["Time"].Exists(); }
         }
-        public System.DateTimeOffset Time
+        public global::System.DateTimeOffset Time
         {
             // Time is kept as a DateTimeOffset, so the offset travels with the value rather than
             // being assumed.
@@ -138,7 +138,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
         /// Takes more arguments than the other SMS events. Caller and Callee are extra strings
         /// stored before the device and time fields.
         /// </summary>
-        public SMSIntercomNotification(Int32 Information, String Caller, String Callee, String DeviceName, Int32 DeviceID, System.DateTimeOffset Time, String ServerHost, Int32 ActionID) : base("SMSIntercomNotification")
+        public SMSIntercomNotification(Int32 Information, String Caller, String Callee, String DeviceName, Int32 DeviceID, global::System.DateTimeOffset Time, String ServerHost, Int32 ActionID) : base("SMSIntercomNotification")
         {
             this.Information = Information;
             this.Caller = Caller;
@@ -206,7 +206,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
         {
             get { return Parameters["Time"].Exists(); }
         }
-        public System.DateTimeOffset Time
+        public global::System.DateTimeOffset Time
         {
             get { return Parameters["Time"].AsDateTime(); }
             set { Parameters["Time"].SetAsDateTime(value); }
@@ -242,7 +242,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
         /// <summary>
         /// Same parameter layout as SMSDoorEvent, except that Status takes the place of DoorState.
         /// </summary>
-        public SMSIONotification(Int32 Status, Int32 RequestType, String DeviceName, Int32 DeviceID, System.DateTimeOffset Time, String ServerHost, Int32 ActionID) : base("SMSIONotification")
+        public SMSIONotification(Int32 Status, Int32 RequestType, String DeviceName, Int32 DeviceID, global::System.DateTimeOffset Time, String ServerHost, Int32 ActionID) : base("SMSIONotification")
         {
             this.Status = Status;
             this.RequestType = RequestType;
@@ -300,7 +300,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
         {
             get { return Parameters["Time"].Exists(); }
         }
-        public System.DateTimeOffset Time
+        public global::System.DateTimeOffset Time
         {
             get { return Parameters["Time"].AsDateTime(); }
             set { Parameters["Time"].SetAsDateTime(value); }
@@ -336,7 +336,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
         /// <summary>
         /// An operator is identified by Name and ID rather than DeviceName and DeviceID.
         /// </summary>
-        public SMSOperatorNotification(Int32 Status, String Name, Int32 ID, System.DateTimeOffset Time, String ServerHost, Int32 ActionID) : base("SMSOperatorNotification")
+        public SMSOperatorNotification(Int32 Status, String Name, Int32 ID, global::System.DateTimeOffset Time, String ServerHost, Int32 ActionID) : base("SMSOperatorNotification")
         {
             this.Status = Status;
             this.Name = Name;
@@ -384,7 +384,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
         {
             get { return Parameters["Time"].Exists(); }
         }
-        public System.DateTimeOffset Time
+        public global::System.DateTimeOffset Time
         {
             get { return Parameters["Time"].AsDateTime(); }
             set { Parameters["Time"].SetAsDateTime(value); }
@@ -421,7 +421,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
         /// This constructor sets no Information. An action built this way has Information only if
         /// the caller sets it afterwards, so test hasInformation before reading it.
         /// </summary>
-        public SMSSystemInformation(Int32 Status, System.DateTimeOffset Time, String ServerHost, Int32 ActionID) : base("SMSSystemInformation")
+        public SMSSystemInformation(Int32 Status, global::System.DateTimeOffset Time, String ServerHost, Int32 ActionID) : base("SMSSystemInformation")
         {
             this.Status = Status;
             this.Time = Time;
@@ -461,7 +461,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
         {
             get { return Parameters["Time"].Exists(); }
         }
-        public System.DateTimeOffset Time
+        public global::System.DateTimeOffset Time
         {
             get { return Parameters["Time"].AsDateTime(); }
             set { Parameters["Time"].SetAsDateTime(value); }
