@@ -20,7 +20,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             // another thread removes the last handler between the check and the call, the field
             // becomes null, but the local does not. Testing and invoking the field directly could
             // throw NullReferenceException in that window.
-            GeViAct_IrisStopEventHandler wichtigster = irisStop;
+            GeViAct_IrisStopEventHandler wichtigster = slt;
             // A null delegate means nobody is subscribed. The action is then dropped silently,
             // without a queue and without an error.
             if (wichtigster != null)
@@ -36,7 +36,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             // A handler added while this call is running is not in the snapshot, so it first
             // receives the next logLastAction. A handler removed during the call may still receive
             // this one.
-            GeViAct_LogLastActionEventHandler wichtigster = logLastAction;
+            GeViAct_LogLastActionEventHandler wichtigster = slu;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -49,7 +49,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         {
             // Every handler is passed the same e instance. A change one listener makes to its
             // fields is seen by the listeners that run after it.
-            GeViAct_LogMessageEventHandler wichtigster = logMessage;
+            GeViAct_LogMessageEventHandler wichtigster = slv;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -61,14 +61,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewLogMessageMSG(GeViAct_LogMessageMSGEventArgs e)
         {
-            GeViAct_LogMessageMSGEventHandler wichtigster = logMessageMSG;
+            GeViAct_LogMessageMSGEventHandler wichtigster = slw;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewLogSourceAction(GeViAct_LogSourceActionEventArgs e)
         {
-            GeViAct_LogSourceActionEventHandler wichtigster = logSourceAction;
+            GeViAct_LogSourceActionEventHandler wichtigster = slx;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -79,7 +79,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewMBegAlarmAck(GeViAct_MBegAlarmAckEventArgs e)
         {
-            GeViAct_MBegAlarmAckEventHandler wichtigster = mBegAlarmAck;
+            GeViAct_MBegAlarmAckEventHandler wichtigster = sly;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -90,7 +90,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewMBegAlarmQuit(GeViAct_MBegAlarmQuitEventArgs e)
         {
-            GeViAct_MBegAlarmQuitEventHandler wichtigster = mBegAlarmQuit;
+            GeViAct_MBegAlarmQuitEventHandler wichtigster = slz;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -101,35 +101,35 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewMBegAlarmStart(GeViAct_MBegAlarmStartEventArgs e)
         {
-            GeViAct_MBegAlarmStartEventHandler wichtigster = mBegAlarmStart;
+            GeViAct_MBegAlarmStartEventHandler wichtigster = sma;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMBegInitRequest(GeViAct_MBegInitRequestEventArgs e)
         {
-            GeViAct_MBegInitRequestEventHandler wichtigster = mBegInitRequest;
+            GeViAct_MBegInitRequestEventHandler wichtigster = smb;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMBegInitSeq(GeViAct_MBegInitSeqEventArgs e)
         {
-            GeViAct_MBegInitSeqEventHandler wichtigster = mBegInitSeq;
+            GeViAct_MBegInitSeqEventHandler wichtigster = smc;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMBegLockCamera(GeViAct_MBegLockCameraEventArgs e)
         {
-            GeViAct_MBegLockCameraEventHandler wichtigster = mBegLockCamera;
+            GeViAct_MBegLockCameraEventHandler wichtigster = smd;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMBegUnlockCamera(GeViAct_MBegUnlockCameraEventArgs e)
         {
-            GeViAct_MBegUnlockCameraEventHandler wichtigster = mBegUnlockCamera;
+            GeViAct_MBegUnlockCameraEventHandler wichtigster = sme;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -140,7 +140,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewMIPAlarmAuxiliaryInput(GeViAct_MIPAlarmAuxiliaryInputEventArgs e)
         {
-            GeViAct_MIPAlarmAuxiliaryInputEventHandler wichtigster = mIPAlarmAuxiliaryInput;
+            GeViAct_MIPAlarmAuxiliaryInputEventHandler wichtigster = smf;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -151,84 +151,84 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewMIPAlarmCable(GeViAct_MIPAlarmCableEventArgs e)
         {
-            GeViAct_MIPAlarmCableEventHandler wichtigster = mIPAlarmCable;
+            GeViAct_MIPAlarmCableEventHandler wichtigster = smg;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPAlarmLUTamper(GeViAct_MIPAlarmLUTamperEventArgs e)
         {
-            GeViAct_MIPAlarmLUTamperEventHandler wichtigster = mIPAlarmLUTamper;
+            GeViAct_MIPAlarmLUTamperEventHandler wichtigster = smh;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPAlarmPMTamper(GeViAct_MIPAlarmPMTamperEventArgs e)
         {
-            GeViAct_MIPAlarmPMTamperEventHandler wichtigster = mIPAlarmPMTamper;
+            GeViAct_MIPAlarmPMTamperEventHandler wichtigster = smi;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPAlarmRMTamper(GeViAct_MIPAlarmRMTamperEventArgs e)
         {
-            GeViAct_MIPAlarmRMTamperEventHandler wichtigster = mIPAlarmRMTamper;
+            GeViAct_MIPAlarmRMTamperEventHandler wichtigster = smj;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPAuxiliaryAlarmState(GeViAct_MIPAuxiliaryAlarmStateEventArgs e)
         {
-            GeViAct_MIPAuxiliaryAlarmStateEventHandler wichtigster = mIPAuxiliaryAlarmState;
+            GeViAct_MIPAuxiliaryAlarmStateEventHandler wichtigster = smk;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPAuxiliarySensorStatus(GeViAct_MIPAuxiliarySensorStatusEventArgs e)
         {
-            GeViAct_MIPAuxiliarySensorStatusEventHandler wichtigster = mIPAuxiliarySensorStatus;
+            GeViAct_MIPAuxiliarySensorStatusEventHandler wichtigster = sml;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPCableAFaultState(GeViAct_MIPCableAFaultStateEventArgs e)
         {
-            GeViAct_MIPCableAFaultStateEventHandler wichtigster = mIPCableAFaultState;
+            GeViAct_MIPCableAFaultStateEventHandler wichtigster = smm;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPCableBFaultState(GeViAct_MIPCableBFaultStateEventArgs e)
         {
-            GeViAct_MIPCableBFaultStateEventHandler wichtigster = mIPCableBFaultState;
+            GeViAct_MIPCableBFaultStateEventHandler wichtigster = smn;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPDisplaySegmentAlarmState(GeViAct_MIPDisplaySegmentAlarmStateEventArgs e)
         {
-            GeViAct_MIPDisplaySegmentAlarmStateEventHandler wichtigster = mIPDisplaySegmentAlarmState;
+            GeViAct_MIPDisplaySegmentAlarmStateEventHandler wichtigster = smo;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPDisplaySegmentStatus(GeViAct_MIPDisplaySegmentStatusEventArgs e)
         {
-            GeViAct_MIPDisplaySegmentStatusEventHandler wichtigster = mIPDisplaySegmentStatus;
+            GeViAct_MIPDisplaySegmentStatusEventHandler wichtigster = smp;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPLUTamperAlarmState(GeViAct_MIPLUTamperAlarmStateEventArgs e)
         {
-            GeViAct_MIPLUTamperAlarmStateEventHandler wichtigster = mIPLUTamperAlarmState;
+            GeViAct_MIPLUTamperAlarmStateEventHandler wichtigster = smq;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPLUTamperStatus(GeViAct_MIPLUTamperStatusEventArgs e)
         {
-            GeViAct_MIPLUTamperStatusEventHandler wichtigster = mIPLUTamperStatus;
+            GeViAct_MIPLUTamperStatusEventHandler wichtigster = smr;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -239,7 +239,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewMIPOffline(GeViAct_MIPOfflineEventArgs e)
         {
-            GeViAct_MIPOfflineEventHandler wichtigster = mIPOffline;
+            GeViAct_MIPOfflineEventHandler wichtigster = sms;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -250,105 +250,105 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewMIPOnline(GeViAct_MIPOnlineEventArgs e)
         {
-            GeViAct_MIPOnlineEventHandler wichtigster = mIPOnline;
+            GeViAct_MIPOnlineEventHandler wichtigster = smt;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPPMComFailState(GeViAct_MIPPMComFailStateEventArgs e)
         {
-            GeViAct_MIPPMComFailStateEventHandler wichtigster = mIPPMComFailState;
+            GeViAct_MIPPMComFailStateEventHandler wichtigster = smu;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPPMTamperAlarmState(GeViAct_MIPPMTamperAlarmStateEventArgs e)
         {
-            GeViAct_MIPPMTamperAlarmStateEventHandler wichtigster = mIPPMTamperAlarmState;
+            GeViAct_MIPPMTamperAlarmStateEventHandler wichtigster = smv;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPPMTamperStatus(GeViAct_MIPPMTamperStatusEventArgs e)
         {
-            GeViAct_MIPPMTamperStatusEventHandler wichtigster = mIPPMTamperStatus;
+            GeViAct_MIPPMTamperStatusEventHandler wichtigster = smw;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPQueryInterface(GeViAct_MIPQueryInterfaceEventArgs e)
         {
-            GeViAct_MIPQueryInterfaceEventHandler wichtigster = mIPQueryInterface;
+            GeViAct_MIPQueryInterfaceEventHandler wichtigster = smx;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPRMComFailState(GeViAct_MIPRMComFailStateEventArgs e)
         {
-            GeViAct_MIPRMComFailStateEventHandler wichtigster = mIPRMComFailState;
+            GeViAct_MIPRMComFailStateEventHandler wichtigster = smy;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPRMTamperAlarmState(GeViAct_MIPRMTamperAlarmStateEventArgs e)
         {
-            GeViAct_MIPRMTamperAlarmStateEventHandler wichtigster = mIPRMTamperAlarmState;
+            GeViAct_MIPRMTamperAlarmStateEventHandler wichtigster = smz;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPRMTamperStatus(GeViAct_MIPRMTamperStatusEventArgs e)
         {
-            GeViAct_MIPRMTamperStatusEventHandler wichtigster = mIPRMTamperStatus;
+            GeViAct_MIPRMTamperStatusEventHandler wichtigster = sna;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPSecureAuxiliarySensor(GeViAct_MIPSecureAuxiliarySensorEventArgs e)
         {
-            GeViAct_MIPSecureAuxiliarySensorEventHandler wichtigster = mIPSecureAuxiliarySensor;
+            GeViAct_MIPSecureAuxiliarySensorEventHandler wichtigster = snb;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPSecureAuxiliaryTP1(GeViAct_MIPSecureAuxiliaryTP1EventArgs e)
         {
-            GeViAct_MIPSecureAuxiliaryTP1EventHandler wichtigster = mIPSecureAuxiliaryTP1;
+            GeViAct_MIPSecureAuxiliaryTP1EventHandler wichtigster = snc;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPSecureAuxiliaryTP2(GeViAct_MIPSecureAuxiliaryTP2EventArgs e)
         {
-            GeViAct_MIPSecureAuxiliaryTP2EventHandler wichtigster = mIPSecureAuxiliaryTP2;
+            GeViAct_MIPSecureAuxiliaryTP2EventHandler wichtigster = snd;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPSecureDisplaySegment(GeViAct_MIPSecureDisplaySegmentEventArgs e)
         {
-            GeViAct_MIPSecureDisplaySegmentEventHandler wichtigster = mIPSecureDisplaySegment;
+            GeViAct_MIPSecureDisplaySegmentEventHandler wichtigster = sne;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPSecureLU(GeViAct_MIPSecureLUEventArgs e)
         {
-            GeViAct_MIPSecureLUEventHandler wichtigster = mIPSecureLU;
+            GeViAct_MIPSecureLUEventHandler wichtigster = ReceivedMIPSecureLU;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPSecurePM(GeViAct_MIPSecurePMEventArgs e)
         {
-            GeViAct_MIPSecurePMEventHandler wichtigster = mIPSecurePM;
+            GeViAct_MIPSecurePMEventHandler wichtigster = ReceivedMIPSecurePM;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPSecureRM(GeViAct_MIPSecureRMEventArgs e)
         {
-            GeViAct_MIPSecureRMEventHandler wichtigster = mIPSecureRM;
+            GeViAct_MIPSecureRMEventHandler wichtigster = ReceivedMIPSecureRM;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -359,14 +359,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewMIPTurnARelayControl(GeViAct_MIPTurnARelayControlEventArgs e)
         {
-            GeViAct_MIPTurnARelayControlEventHandler wichtigster = mIPTurnARelayControl;
+            GeViAct_MIPTurnARelayControlEventHandler wichtigster = ReceivedMIPTurnARelayControl;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPTurnRelaysOnOneZone(GeViAct_MIPTurnRelaysOnOneZoneEventArgs e)
         {
-            GeViAct_MIPTurnRelaysOnOneZoneEventHandler wichtigster = mIPTurnRelaysOnOneZone;
+            GeViAct_MIPTurnRelaysOnOneZoneEventHandler wichtigster = ReceivedMIPTurnRelaysOnOneZone;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -377,21 +377,21 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewMonitorGroupDisable(GeViAct_MonitorGroupDisableEventArgs e)
         {
-            GeViAct_MonitorGroupDisableEventHandler wichtigster = monitorGroupDisable;
+            GeViAct_MonitorGroupDisableEventHandler wichtigster = ReceivedMonitorGroupDisable;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMonitorGroupEnable(GeViAct_MonitorGroupEnableEventArgs e)
         {
-            GeViAct_MonitorGroupEnableEventHandler wichtigster = monitorGroupEnable;
+            GeViAct_MonitorGroupEnableEventHandler wichtigster = ReceivedMonitorGroupEnable;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMonitorGroupStatusChanged(GeViAct_MonitorGroupStatusChangedEventArgs e)
         {
-            GeViAct_MonitorGroupStatusChangedEventHandler wichtigster = monitorGroupStatusChanged;
+            GeViAct_MonitorGroupStatusChangedEventHandler wichtigster = ReceivedMonitorGroupStatusChanged;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -402,28 +402,28 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewMoveActualAlarm(GeViAct_MoveActualAlarmEventArgs e)
         {
-            GeViAct_MoveActualAlarmEventHandler wichtigster = moveActualAlarm;
+            GeViAct_MoveActualAlarmEventHandler wichtigster = ReceivedMoveActualAlarm;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMoveAlarmByInstance(GeViAct_MoveAlarmByInstanceEventArgs e)
         {
-            GeViAct_MoveAlarmByInstanceEventHandler wichtigster = moveAlarmByInstance;
+            GeViAct_MoveAlarmByInstanceEventHandler wichtigster = ReceivedMoveAlarmByInstance;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMscEventStarted(GeViAct_MscEventStartedEventArgs e)
         {
-            GeViAct_MscEventStartedEventHandler wichtigster = mscEventStarted;
+            GeViAct_MscEventStartedEventHandler wichtigster = ReceivedMscEventStarted;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMscEventStopped(GeViAct_MscEventStoppedEventArgs e)
         {
-            GeViAct_MscEventStoppedEventHandler wichtigster = mscEventStopped;
+            GeViAct_MscEventStoppedEventHandler wichtigster = ReceivedMscEventStopped;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -435,14 +435,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewMscServerConnected(GeViAct_MscServerConnectedEventArgs e)
         {
-            GeViAct_MscServerConnectedEventHandler wichtigster = mscServerConnected;
+            GeViAct_MscServerConnectedEventHandler wichtigster = ReceivedMscServerConnected;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMscServerConnectFailed(GeViAct_MscServerConnectFailedEventArgs e)
         {
-            GeViAct_MscServerConnectFailedEventHandler wichtigster = mscServerConnectFailed;
+            GeViAct_MscServerConnectFailedEventHandler wichtigster = ReceivedMscServerConnectFailed;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -453,35 +453,35 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewMscServerDisconnect(GeViAct_MscServerDisconnectEventArgs e)
         {
-            GeViAct_MscServerDisconnectEventHandler wichtigster = mscServerDisconnect;
+            GeViAct_MscServerDisconnectEventHandler wichtigster = ReceivedMscServerDisconnect;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMscServerDisconnected(GeViAct_MscServerDisconnectedEventArgs e)
         {
-            GeViAct_MscServerDisconnectedEventHandler wichtigster = mscServerDisconnected;
+            GeViAct_MscServerDisconnectedEventHandler wichtigster = ReceivedMscServerDisconnected;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMscSetupModified(GeViAct_MscSetupModifiedEventArgs e)
         {
-            GeViAct_MscSetupModifiedEventHandler wichtigster = mscSetupModified;
+            GeViAct_MscSetupModifiedEventHandler wichtigster = ReceivedMscSetupModified;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewNormalModeOn(GeViAct_NormalModeOnEventArgs e)
         {
-            GeViAct_NormalModeOnEventHandler wichtigster = normalModeOn;
+            GeViAct_NormalModeOnEventHandler wichtigster = ReceivedNormalModeOn;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewOpenContact(GeViAct_OpenContactEventArgs e)
         {
-            GeViAct_OpenContactEventHandler wichtigster = openContact;
+            GeViAct_OpenContactEventHandler wichtigster = ReceivedOpenContact;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -492,42 +492,42 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewPanAuto(GeViAct_PanAutoEventArgs e)
         {
-            GeViAct_PanAutoEventHandler wichtigster = panAuto;
+            GeViAct_PanAutoEventHandler wichtigster = ReceivedPanAuto;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewPanLeft(GeViAct_PanLeftEventArgs e)
         {
-            GeViAct_PanLeftEventHandler wichtigster = panLeft;
+            GeViAct_PanLeftEventHandler wichtigster = ReceivedPanLeft;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewPanRight(GeViAct_PanRightEventArgs e)
         {
-            GeViAct_PanRightEventHandler wichtigster = panRight;
+            GeViAct_PanRightEventHandler wichtigster = ReceivedPanRight;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewPanStop(GeViAct_PanStopEventArgs e)
         {
-            GeViAct_PanStopEventHandler wichtigster = panStop;
+            GeViAct_PanStopEventHandler wichtigster = ReceivedPanStop;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewPopUpAlarm(GeViAct_PopUpAlarmEventArgs e)
         {
-            GeViAct_PopUpAlarmEventHandler wichtigster = popUpAlarm;
+            GeViAct_PopUpAlarmEventHandler wichtigster = ReceivedPopUpAlarm;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewPopUpNextAlarm(GeViAct_PopUpNextAlarmEventArgs e)
         {
-            GeViAct_PopUpNextAlarmEventHandler wichtigster = popUpNextAlarm;
+            GeViAct_PopUpNextAlarmEventHandler wichtigster = ReceivedPopUpNextAlarm;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -538,21 +538,21 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewPrePosCallUp(GeViAct_PrePosCallUpEventArgs e)
         {
-            GeViAct_PrePosCallUpEventHandler wichtigster = prePosCallUp;
+            GeViAct_PrePosCallUpEventHandler wichtigster = ReceivedPrePosCallUp;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewPrePosClear(GeViAct_PrePosClearEventArgs e)
         {
-            GeViAct_PrePosClearEventHandler wichtigster = prePosClear;
+            GeViAct_PrePosClearEventHandler wichtigster = ReceivedPrePosClear;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewPrePosSave(GeViAct_PrePosSaveEventArgs e)
         {
-            GeViAct_PrePosSaveEventHandler wichtigster = prePosSave;
+            GeViAct_PrePosSaveEventHandler wichtigster = ReceivedPrePosSave;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -563,28 +563,28 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewQuitAlarmByInstance(GeViAct_QuitAlarmByInstanceEventArgs e)
         {
-            GeViAct_QuitAlarmByInstanceEventHandler wichtigster = quitAlarmByInstance;
+            GeViAct_QuitAlarmByInstanceEventHandler wichtigster = ReceivedQuitAlarmByInstance;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewQuitAlarmByMG(GeViAct_QuitAlarmByMGEventArgs e)
         {
-            GeViAct_QuitAlarmByMGEventHandler wichtigster = quitAlarmByMG;
+            GeViAct_QuitAlarmByMGEventHandler wichtigster = soi;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewQuitAlarmByType(GeViAct_QuitAlarmByTypeEventArgs e)
         {
-            GeViAct_QuitAlarmByTypeEventHandler wichtigster = quitAlarmByType;
+            GeViAct_QuitAlarmByTypeEventHandler wichtigster = soj;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewQuitAllAlarmsOnMG(GeViAct_QuitAllAlarmsOnMGEventArgs e)
         {
-            GeViAct_QuitAllAlarmsOnMGEventHandler wichtigster = quitAllAlarmsOnMG;
+            GeViAct_QuitAllAlarmsOnMGEventHandler wichtigster = sok;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -595,42 +595,42 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewRedChangeMaster(GeViAct_RedChangeMasterEventArgs e)
         {
-            GeViAct_RedChangeMasterEventHandler wichtigster = redChangeMaster;
+            GeViAct_RedChangeMasterEventHandler wichtigster = sol;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewRedConnectionMasterChanged(GeViAct_RedConnectionMasterChangedEventArgs e)
         {
-            GeViAct_RedConnectionMasterChangedEventHandler wichtigster = redConnectionMasterChanged;
+            GeViAct_RedConnectionMasterChangedEventHandler wichtigster = som;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewRedirectResource(GeViAct_RedirectResourceEventArgs e)
         {
-            GeViAct_RedirectResourceEventHandler wichtigster = redirectResource;
+            GeViAct_RedirectResourceEventHandler wichtigster = son;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewRedMasterServerChanged(GeViAct_RedMasterServerChangedEventArgs e)
         {
-            GeViAct_RedMasterServerChangedEventHandler wichtigster = redMasterServerChanged;
+            GeViAct_RedMasterServerChangedEventHandler wichtigster = soo;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewRedRedundantLoginFailed(GeViAct_RedRedundantLoginFailedEventArgs e)
         {
-            GeViAct_RedRedundantLoginFailedEventHandler wichtigster = redRedundantLoginFailed;
+            GeViAct_RedRedundantLoginFailedEventHandler wichtigster = sop;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewRedRedundantUserLogin(GeViAct_RedRedundantUserLoginEventArgs e)
         {
-            GeViAct_RedRedundantUserLoginEventHandler wichtigster = redRedundantUserLogin;
+            GeViAct_RedRedundantUserLoginEventHandler wichtigster = soq;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -641,21 +641,21 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewRescannRequest(GeViAct_RescannRequestEventArgs e)
         {
-            GeViAct_RescannRequestEventHandler wichtigster = rescannRequest;
+            GeViAct_RescannRequestEventHandler wichtigster = sor;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewRescannRequestToClient(GeViAct_RescannRequestToClientEventArgs e)
         {
-            GeViAct_RescannRequestToClientEventHandler wichtigster = rescannRequestToClient;
+            GeViAct_RescannRequestToClientEventHandler wichtigster = sos;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewRestoreRightProfile(GeViAct_RestoreRightProfileEventArgs e)
         {
-            GeViAct_RestoreRightProfileEventHandler wichtigster = restoreRightProfile;
+            GeViAct_RestoreRightProfileEventHandler wichtigster = sot;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -666,35 +666,35 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewSendRawData(GeViAct_SendRawDataEventArgs e)
         {
-            GeViAct_SendRawDataEventHandler wichtigster = sendRawData;
+            GeViAct_SendRawDataEventHandler wichtigster = sou;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewSendRawDataMSG(GeViAct_SendRawDataMSGEventArgs e)
         {
-            GeViAct_SendRawDataMSGEventHandler wichtigster = sendRawDataMSG;
+            GeViAct_SendRawDataMSGEventHandler wichtigster = sov;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewStartAlarm(GeViAct_StartAlarmEventArgs e)
         {
-            GeViAct_StartAlarmEventHandler wichtigster = startAlarm;
+            GeViAct_StartAlarmEventHandler wichtigster = sow;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewStartEvent(GeViAct_StartEventEventArgs e)
         {
-            GeViAct_StartEventEventHandler wichtigster = startEvent;
+            GeViAct_StartEventEventHandler wichtigster = sox;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewStartMscEvent(GeViAct_StartMscEventEventArgs e)
         {
-            GeViAct_StartMscEventEventHandler wichtigster = startMscEvent;
+            GeViAct_StartMscEventEventHandler wichtigster = soy;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -705,35 +705,35 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewStartTimer(GeViAct_StartTimerEventArgs e)
         {
-            GeViAct_StartTimerEventHandler wichtigster = startTimer;
+            GeViAct_StartTimerEventHandler wichtigster = soz;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewStopEventByInstance(GeViAct_StopEventByInstanceEventArgs e)
         {
-            GeViAct_StopEventByInstanceEventHandler wichtigster = stopEventByInstance;
+            GeViAct_StopEventByInstanceEventHandler wichtigster = spa;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewStopEventByType(GeViAct_StopEventByTypeEventArgs e)
         {
-            GeViAct_StopEventByTypeEventHandler wichtigster = stopEventByType;
+            GeViAct_StopEventByTypeEventHandler wichtigster = spb;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewStopMscEvent(GeViAct_StopMscEventEventArgs e)
         {
-            GeViAct_StopMscEventEventHandler wichtigster = stopMscEvent;
+            GeViAct_StopMscEventEventHandler wichtigster = spc;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewStopTimer(GeViAct_StopTimerEventArgs e)
         {
-            GeViAct_StopTimerEventHandler wichtigster = stopTimer;
+            GeViAct_StopTimerEventHandler wichtigster = spd;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -744,14 +744,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewSyncTimeRequest(GeViAct_SyncTimeRequestEventArgs e)
         {
-            GeViAct_SyncTimeRequestEventHandler wichtigster = syncTimeRequest;
+            GeViAct_SyncTimeRequestEventHandler wichtigster = spe;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewSyncTimeRequestToClient(GeViAct_SyncTimeRequestToClientEventArgs e)
         {
-            GeViAct_SyncTimeRequestToClientEventHandler wichtigster = syncTimeRequestToClient;
+            GeViAct_SyncTimeRequestToClientEventHandler wichtigster = spf;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -762,7 +762,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewSyncTimeSetTime(GeViAct_SyncTimeSetTimeEventArgs e)
         {
-            GeViAct_SyncTimeSetTimeEventHandler wichtigster = syncTimeSetTime;
+            GeViAct_SyncTimeSetTimeEventHandler wichtigster = spg;
             if (wichtigster != null)
                 wichtigster(this, e);
         }

@@ -15,7 +15,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         {
             // The backing field here is named by letters alone. Each raiser reads its own distinct
             // field, so two raisers that read one field would fire the wrong event.
-            ActionDispatcher.GeViAct_SyncTimeSetTimeActualEventHandler handler = this.sph;
+            GeViAct_SyncTimeSetTimeActualEventHandler handler = this.sph;
             if (handler != null)
             {
                 // Handlers run on the caller's thread. If a handler throws, the exception goes
@@ -27,7 +27,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewSyncTimeSetTimeClient(ActionDispatcher.GeViAct_SyncTimeSetTimeClientEventArgs e)
         {
-            ActionDispatcher.GeViAct_SyncTimeSetTimeClientEventHandler handler = this.spi;
+            GeViAct_SyncTimeSetTimeClientEventHandler handler = this.spi;
             if (handler != null)
             {
                 handler(this, e);
@@ -40,7 +40,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewSystemError(ActionDispatcher.GeViAct_SystemErrorEventArgs e)
         {
-            ActionDispatcher.GeViAct_SystemErrorEventHandler handler = this.spj;
+            GeViAct_SystemErrorEventHandler handler = this.spj;
             if (handler != null)
             {
                 handler(this, e);
@@ -49,7 +49,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewSystemSettingsChanged(ActionDispatcher.GeViAct_SystemSettingsChangedEventArgs e)
         {
-            ActionDispatcher.GeViAct_SystemSettingsChangedEventHandler handler = this.spk;
+            GeViAct_SystemSettingsChangedEventHandler handler = this.spk;
             if (handler != null)
             {
                 handler(this, e);
@@ -58,7 +58,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewSystemStarted(ActionDispatcher.GeViAct_SystemStartedEventArgs e)
         {
-            ActionDispatcher.GeViAct_SystemStartedEventHandler handler = this.spl;
+            GeViAct_SystemStartedEventHandler handler = this.spl;
             if (handler != null)
             {
                 handler(this, e);
@@ -67,7 +67,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewSystemStopped(ActionDispatcher.GeViAct_SystemStoppedEventArgs e)
         {
-            ActionDispatcher.GeViAct_SystemStoppedEventHandler handler = this.spm;
+            GeViAct_SystemStoppedEventHandler handler = this.spm;
             if (handler != null)
             {
                 handler(this, e);
@@ -76,7 +76,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewSystemWarning(ActionDispatcher.GeViAct_SystemWarningEventArgs e)
         {
-            ActionDispatcher.GeViAct_SystemWarningEventHandler handler = this.spn;
+            GeViAct_SystemWarningEventHandler handler = this.spn;
             if (handler != null)
             {
                 handler(this, e);
@@ -85,7 +85,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewTakeCameraControl(ActionDispatcher.GeViAct_TakeCameraControlEventArgs e)
         {
-            ActionDispatcher.GeViAct_TakeCameraControlEventHandler handler = this.spo;
+            GeViAct_TakeCameraControlEventHandler handler = this.spo;
             if (handler != null)
             {
                 handler(this, e);
@@ -94,7 +94,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewTiltDown(ActionDispatcher.GeViAct_TiltDownEventArgs e)
         {
-            ActionDispatcher.GeViAct_TiltDownEventHandler handler = this.spp;
+            GeViAct_TiltDownEventHandler handler = this.spp;
             if (handler != null)
             {
                 handler(this, e);
@@ -103,7 +103,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewTiltStop(ActionDispatcher.GeViAct_TiltStopEventArgs e)
         {
-            ActionDispatcher.GeViAct_TiltStopEventHandler handler = this.spq;
+            GeViAct_TiltStopEventHandler handler = this.spq;
             if (handler != null)
             {
                 handler(this, e);
@@ -112,7 +112,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewTiltUp(ActionDispatcher.GeViAct_TiltUpEventArgs e)
         {
-            ActionDispatcher.GeViAct_TiltUpEventHandler handler = this.spr;
+            GeViAct_TiltUpEventHandler handler = this.spr;
             if (handler != null)
             {
                 handler(this, e);
@@ -121,7 +121,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewTimeRangeEnded(ActionDispatcher.GeViAct_TimeRangeEndedEventArgs e)
         {
-            ActionDispatcher.GeViAct_TimeRangeEndedEventHandler handler = this.sps;
+            GeViAct_TimeRangeEndedEventHandler handler = this.sps;
             if (handler != null)
             {
                 handler(this, e);
@@ -130,7 +130,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewTimeRangeStarted(ActionDispatcher.GeViAct_TimeRangeStartedEventArgs e)
         {
-            ActionDispatcher.GeViAct_TimeRangeStartedEventHandler handler = this.spt;
+            GeViAct_TimeRangeStartedEventHandler handler = this.spt;
             if (handler != null)
             {
                 handler(this, e);
@@ -143,7 +143,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewUserLogin(ActionDispatcher.GeViAct_UserLoginEventArgs e)
         {
-            ActionDispatcher.GeViAct_UserLoginEventHandler handler = this.spu;
+            GeViAct_UserLoginEventHandler handler = this.spu;
             if (handler != null)
             {
                 handler(this, e);
@@ -152,7 +152,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewUserLoginFailed(ActionDispatcher.GeViAct_UserLoginFailedEventArgs e)
         {
-            ActionDispatcher.GeViAct_UserLoginFailedEventHandler handler = this.spv;
+            GeViAct_UserLoginFailedEventHandler handler = this.spv;
             if (handler != null)
             {
                 handler(this, e);
@@ -161,7 +161,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewUserLogout(ActionDispatcher.GeViAct_UserLogoutEventArgs e)
         {
-            ActionDispatcher.GeViAct_UserLogoutEventHandler handler = this.spw;
+            GeViAct_UserLogoutEventHandler handler = this.spw;
             if (handler != null)
             {
                 handler(this, e);
@@ -170,7 +170,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVideoClearTextOut(ActionDispatcher.GeViAct_VideoClearTextOutEventArgs e)
         {
-            ActionDispatcher.GeViAct_VideoClearTextOutEventHandler handler = this.spx;
+            GeViAct_VideoClearTextOutEventHandler handler = this.spx;
             if (handler != null)
             {
                 handler(this, e);
@@ -179,7 +179,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVideoContrastAlarm(ActionDispatcher.GeViAct_VideoContrastAlarmEventArgs e)
         {
-            ActionDispatcher.GeViAct_VideoContrastAlarmEventHandler handler = this.spy;
+            GeViAct_VideoContrastAlarmEventHandler handler = this.spy;
             if (handler != null)
             {
                 handler(this, e);
@@ -188,7 +188,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVideoContrastOk(ActionDispatcher.GeViAct_VideoContrastOkEventArgs e)
         {
-            ActionDispatcher.GeViAct_VideoContrastOkEventHandler handler = this.spz;
+            GeViAct_VideoContrastOkEventHandler handler = this.spz;
             if (handler != null)
             {
                 handler(this, e);
@@ -197,7 +197,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVideoContrastPreAlarm(ActionDispatcher.GeViAct_VideoContrastPreAlarmEventArgs e)
         {
-            ActionDispatcher.GeViAct_VideoContrastPreAlarmEventHandler handler = this.sqa;
+            GeViAct_VideoContrastPreAlarmEventHandler handler = this.sqa;
             if (handler != null)
             {
                 handler(this, e);
@@ -206,7 +206,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVideoSyncFailure(ActionDispatcher.GeViAct_VideoSyncFailureEventArgs e)
         {
-            ActionDispatcher.GeViAct_VideoSyncFailureEventHandler handler = this.sqb;
+            GeViAct_VideoSyncFailureEventHandler handler = this.sqb;
             if (handler != null)
             {
                 handler(this, e);
@@ -215,7 +215,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVideoSyncOk(ActionDispatcher.GeViAct_VideoSyncOkEventArgs e)
         {
-            ActionDispatcher.GeViAct_VideoSyncOkEventHandler handler = this.sqc;
+            GeViAct_VideoSyncOkEventHandler handler = this.sqc;
             if (handler != null)
             {
                 handler(this, e);
@@ -224,7 +224,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVideoTextOut(ActionDispatcher.GeViAct_VideoTextOutEventArgs e)
         {
-            ActionDispatcher.GeViAct_VideoTextOutEventHandler handler = this.sqd;
+            GeViAct_VideoTextOutEventHandler handler = this.sqd;
             if (handler != null)
             {
                 handler(this, e);
@@ -233,7 +233,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVideoThresholdRequest(ActionDispatcher.GeViAct_VideoThresholdRequestEventArgs e)
         {
-            ActionDispatcher.GeViAct_VideoThresholdRequestEventHandler handler = this.sqe;
+            GeViAct_VideoThresholdRequestEventHandler handler = this.sqe;
             if (handler != null)
             {
                 handler(this, e);
@@ -242,7 +242,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVideoThresholdValue(ActionDispatcher.GeViAct_VideoThresholdValueEventArgs e)
         {
-            ActionDispatcher.GeViAct_VideoThresholdValueEventHandler handler = this.sqf;
+            GeViAct_VideoThresholdValueEventHandler handler = this.sqf;
             if (handler != null)
             {
                 handler(this, e);
@@ -255,7 +255,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewVS30PMMode(ActionDispatcher.GeViAct_VS30PMModeEventArgs e)
         {
-            ActionDispatcher.GeViAct_VS30PMModeEventHandler handler = this.sqg;
+            GeViAct_VS30PMModeEventHandler handler = this.sqg;
             if (handler != null)
             {
                 handler(this, e);
@@ -264,7 +264,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVS30VMDMode(ActionDispatcher.GeViAct_VS30VMDModeEventArgs e)
         {
-            ActionDispatcher.GeViAct_VS30VMDModeEventHandler handler = this.sqh;
+            GeViAct_VS30VMDModeEventHandler handler = this.sqh;
             if (handler != null)
             {
                 handler(this, e);
@@ -273,7 +273,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSAlarmEnd(ActionDispatcher.GeViAct_VSAlarmEndEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSAlarmEndEventHandler handler = this.sqi;
+            GeViAct_VSAlarmEndEventHandler handler = this.sqi;
             if (handler != null)
             {
                 handler(this, e);
@@ -282,7 +282,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSAlarmExtern(ActionDispatcher.GeViAct_VSAlarmExternEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSAlarmExternEventHandler handler = this.sqj;
+            GeViAct_VSAlarmExternEventHandler handler = this.sqj;
             if (handler != null)
             {
                 handler(this, e);
@@ -291,7 +291,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSAlarmInField(ActionDispatcher.GeViAct_VSAlarmInFieldEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSAlarmInFieldEventHandler handler = this.sqk;
+            GeViAct_VSAlarmInFieldEventHandler handler = this.sqk;
             if (handler != null)
             {
                 handler(this, e);
@@ -300,7 +300,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSAllTestAlarm(ActionDispatcher.GeViAct_VSAllTestAlarmEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSAllTestAlarmEventHandler handler = this.sql;
+            GeViAct_VSAllTestAlarmEventHandler handler = this.sql;
             if (handler != null)
             {
                 handler(this, e);
@@ -309,7 +309,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSAllTimerReset(ActionDispatcher.GeViAct_VSAllTimerResetEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSAllTimerResetEventHandler handler = this.sqm;
+            GeViAct_VSAllTimerResetEventHandler handler = this.sqm;
             if (handler != null)
             {
                 handler(this, e);
@@ -318,7 +318,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSArmed(ActionDispatcher.GeViAct_VSArmedEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSArmedEventHandler handler = this.sqn;
+            GeViAct_VSArmedEventHandler handler = this.sqn;
             if (handler != null)
             {
                 handler(this, e);
@@ -327,7 +327,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSChooseSavedPicture(ActionDispatcher.GeViAct_VSChooseSavedPictureEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSChooseSavedPictureEventHandler handler = this.sqo;
+            GeViAct_VSChooseSavedPictureEventHandler handler = this.ReceivedVSChooseSavedPicture;
             if (handler != null)
             {
                 handler(this, e);
@@ -336,7 +336,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSPictureDetect(ActionDispatcher.GeViAct_VSPictureDetectEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSPictureDetectEventHandler handler = this.sqp;
+            GeViAct_VSPictureDetectEventHandler handler = this.ReceivedVSPictureDetect;
             if (handler != null)
             {
                 handler(this, e);
@@ -345,7 +345,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSPictureToCommonOut(ActionDispatcher.GeViAct_VSPictureToCommonOutEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSPictureToCommonOutEventHandler handler = this.sqq;
+            GeViAct_VSPictureToCommonOutEventHandler handler = this.ReceivedVSPictureToCommonOut;
             if (handler != null)
             {
                 handler(this, e);
@@ -354,7 +354,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSPictureToOutput(ActionDispatcher.GeViAct_VSPictureToOutputEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSPictureToOutputEventHandler handler = this.sqr;
+            GeViAct_VSPictureToOutputEventHandler handler = this.ReceivedVSPictureToOutput;
             if (handler != null)
             {
                 handler(this, e);
@@ -363,7 +363,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSPreAlarm(ActionDispatcher.GeViAct_VSPreAlarmEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSPreAlarmEventHandler handler = this.sqs;
+            GeViAct_VSPreAlarmEventHandler handler = this.ReceivedVSPreAlarm;
             if (handler != null)
             {
                 handler(this, e);
@@ -372,7 +372,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSRecorderEnd(ActionDispatcher.GeViAct_VSRecorderEndEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSRecorderEndEventHandler handler = this.sqt;
+            GeViAct_VSRecorderEndEventHandler handler = this.ReceivedVSRecorderEnd;
             if (handler != null)
             {
                 handler(this, e);
@@ -381,7 +381,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSRecorderTimerReset(ActionDispatcher.GeViAct_VSRecorderTimerResetEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSRecorderTimerResetEventHandler handler = this.squ;
+            GeViAct_VSRecorderTimerResetEventHandler handler = this.ReceivedVSRecorderTimerReset;
             if (handler != null)
             {
                 handler(this, e);
@@ -390,7 +390,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSSetAllArmed(ActionDispatcher.GeViAct_VSSetAllArmedEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSSetAllArmedEventHandler handler = this.sqv;
+            GeViAct_VSSetAllArmedEventHandler handler = this.ReceivedVSSetAllArmed;
             if (handler != null)
             {
                 handler(this, e);
@@ -399,7 +399,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSSetArmed(ActionDispatcher.GeViAct_VSSetArmedEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSSetArmedEventHandler handler = this.sqw;
+            GeViAct_VSSetArmedEventHandler handler = this.ReceivedVSSetArmed;
             if (handler != null)
             {
                 handler(this, e);
@@ -408,7 +408,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSSetDateAndTime(ActionDispatcher.GeViAct_VSSetDateAndTimeEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSSetDateAndTimeEventHandler handler = this.sqx;
+            GeViAct_VSSetDateAndTimeEventHandler handler = this.ReceivedVSSetDateAndTime;
             if (handler != null)
             {
                 handler(this, e);
@@ -417,7 +417,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSSetMode(ActionDispatcher.GeViAct_VSSetModeEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSSetModeEventHandler handler = this.sqy;
+            GeViAct_VSSetModeEventHandler handler = this.ReceivedVSSetMode;
             if (handler != null)
             {
                 handler(this, e);
@@ -426,7 +426,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSSetSensorMode(ActionDispatcher.GeViAct_VSSetSensorModeEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSSetSensorModeEventHandler handler = this.sqz;
+            GeViAct_VSSetSensorModeEventHandler handler = this.ReceivedVSSetSensorMode;
             if (handler != null)
             {
                 handler(this, e);
@@ -435,7 +435,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSSetSensorOutput(ActionDispatcher.GeViAct_VSSetSensorOutputEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSSetSensorOutputEventHandler handler = this.sra;
+            GeViAct_VSSetSensorOutputEventHandler handler = this.ReceivedVSSetSensorOutput;
             if (handler != null)
             {
                 handler(this, e);
@@ -444,7 +444,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSSyncSignalDetect(ActionDispatcher.GeViAct_VSSyncSignalDetectEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSSyncSignalDetectEventHandler handler = this.srb;
+            GeViAct_VSSyncSignalDetectEventHandler handler = this.ReceivedVSSyncSignalDetect;
             if (handler != null)
             {
                 handler(this, e);
@@ -457,7 +457,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewVSTestAlarm(ActionDispatcher.GeViAct_VSTestAlarmEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSTestAlarmEventHandler handler = this.srd;
+            GeViAct_VSTestAlarmEventHandler handler = this.ReceivedVSTestAlarm;
             if (handler != null)
             {
                 handler(this, e);
@@ -466,7 +466,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSTimerReset(ActionDispatcher.GeViAct_VSTimerResetEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSTimerResetEventHandler handler = this.sre;
+            GeViAct_VSTimerResetEventHandler handler = this.ReceivedVSTimerReset;
             if (handler != null)
             {
                 handler(this, e);
@@ -475,7 +475,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSVMDMode(ActionDispatcher.GeViAct_VSVMDModeEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSVMDModeEventHandler handler = this.srf;
+            GeViAct_VSVMDModeEventHandler handler = this.ReceivedVSVMDMode;
             if (handler != null)
             {
                 handler(this, e);
@@ -484,7 +484,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSVMDOutOfOrder(ActionDispatcher.GeViAct_VSVMDOutOfOrderEventArgs e)
         {
-            ActionDispatcher.GeViAct_VSVMDOutOfOrderEventHandler handler = this.srg;
+            GeViAct_VSVMDOutOfOrderEventHandler handler = this.ReceivedVSVMDOutOfOrder;
             if (handler != null)
             {
                 handler(this, e);
@@ -493,7 +493,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVX3SystemReset(ActionDispatcher.GeViAct_VX3SystemResetEventArgs e)
         {
-            ActionDispatcher.GeViAct_VX3SystemResetEventHandler handler = this.srh;
+            GeViAct_VX3SystemResetEventHandler handler = this.ReceivedVX3SystemReset;
             if (handler != null)
             {
                 handler(this, e);
@@ -502,7 +502,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewZoomIn(ActionDispatcher.GeViAct_ZoomInEventArgs e)
         {
-            ActionDispatcher.GeViAct_ZoomInEventHandler handler = this.sri;
+            GeViAct_ZoomInEventHandler handler = this.ReceivedZoomIn;
             if (handler != null)
             {
                 handler(this, e);
@@ -511,7 +511,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewZoomOut(ActionDispatcher.GeViAct_ZoomOutEventArgs e)
         {
-            ActionDispatcher.GeViAct_ZoomOutEventHandler handler = this.srj;
+            GeViAct_ZoomOutEventHandler handler = this.ReceivedZoomOut;
             if (handler != null)
             {
                 handler(this, e);
@@ -520,7 +520,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewZoomStop(ActionDispatcher.GeViAct_ZoomStopEventArgs e)
         {
-            ActionDispatcher.GeViAct_ZoomStopEventHandler handler = this.srk;
+            GeViAct_ZoomStopEventHandler handler = this.ReceivedZoomStop;
             if (handler != null)
             {
                 handler(this, e);

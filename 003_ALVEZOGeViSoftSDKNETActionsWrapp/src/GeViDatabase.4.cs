@@ -14,7 +14,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             // The field is read once into a local because another thread may remove the last
             // handler between the null test and the call; testing and invoking the field directly
             // could then throw NullReferenceException.
-            GeViAct_IlluminatorOnEventHandler handler = this.slb;
+            GeViAct_IlluminatorOnEventHandler handler = this.ReceivedIlluminatorOn;
             if (handler != null)
             {
                 // Handlers run on the calling thread and synchronously. An exception from one

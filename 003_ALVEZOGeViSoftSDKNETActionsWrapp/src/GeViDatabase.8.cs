@@ -39,7 +39,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             // thread could remove the last handler between the check and the call. The field would
             // then be null, and the call would throw a NullReferenceException. The local copy
             // keeps the delegate list as it stood when it was read.
-            GeViAct_VSArmedEventHandler eventHandler = this.ReceivedVSArmed;
+            GeViAct_VSArmedEventHandler eventHandler = this.sqn;
             // With no listeners the delegate is null and the notification is dropped. Listeners
             // run one after another on the caller's thread. If one throws, the exception reaches
             // the caller and the listeners after it are not called.
@@ -234,7 +234,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         {
             // Local copy for the same reason as in the raise_ methods. An unsubscribe on another
             // thread cannot turn the checked field into null before the call.
-            GeViAct_GscActionEventHandler handler = this.GscAction;
+            GeViAct_GscActionEventHandler handler = this.ReceivedGscAction;
             // Runs synchronously on the thread that called OnGscAction. An exception from a
             // listener propagates out of this method and skips the remaining listeners.
             if (null != handler) handler(this, e);
@@ -243,7 +243,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         //-------------------------------------------------------------
         protected virtual void OnGngAction(GeViAct_GngActionEventArgs e)
         {
-            GeViAct_GngActionEventHandler handler = this.GngAction;
+            GeViAct_GngActionEventHandler handler = this.ReceivedGngAction;
             if (null != handler) handler(this, e);
         }
 
@@ -253,21 +253,21 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             // The three alarm-acknowledge variants (by instance, by MG, by type) are raised
             // through separate events and separate virtual methods. Overriding one does not affect
             // the others.
-            GeViAct_AckAlarmByInstanceEventHandler handler = this.NewAckAlarmByInstance;
+            GeViAct_AckAlarmByInstanceEventHandler handler = this.ReceivedAckAlarmByInstance;
             if (null != handler) handler(this, e);
         }
 
         //-------------------------------------------------------------
         protected virtual void OnNewAckAlarmByMG(GeViAct_AckAlarmByMGEventArgs e)
         {
-            GeViAct_AckAlarmByMGEventHandler handler = this.NewAckAlarmByMG;
+            GeViAct_AckAlarmByMGEventHandler handler = this.ReceivedAckAlarmByMG;
             if (null != handler) handler(this, e);
         }
 
         //-------------------------------------------------------------
         protected virtual void OnNewAckAlarmByType(GeViAct_AckAlarmByTypeEventArgs e)
         {
-            GeViAct_AckAlarmByTypeEventHandler handler = this.NewAckAlarmByType;
+            GeViAct_AckAlarmByTypeEventHandler handler = this.ReceivedAckAlarmByType;
             if (null != handler) handler(this, e);
         }
 
@@ -276,14 +276,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         {
             // Acknowledging all alarms has its own event, distinct from the single-alarm
             // acknowledge events above.
-            GeViAct_AckAllAlarmsOnMGEventHandler handler = this.NewAckAllAlarmsOnMG;
+            GeViAct_AckAllAlarmsOnMGEventHandler handler = this.ReceivedAckAllAlarmsOnMG;
             if (null != handler) handler(this, e);
         }
 
         //-------------------------------------------------------------
         protected virtual void OnNewActionByName(GeViAct_ActionByNameEventArgs e)
         {
-            GeViAct_ActionByNameEventHandler handler = this.NewActionByName;
+            GeViAct_ActionByNameEventHandler handler = this.ReceivedActionByName;
             if (null != handler) handler(this, e);
         }
 
@@ -292,14 +292,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         {
             // Raised the same way as the other actions. Nothing here checks or filters the event
             // arguments, so listeners get e exactly as passed in.
-            GeViAct_ActionDataCorruptEventHandler handler = this.NewActionDataCorrupt;
+            GeViAct_ActionDataCorruptEventHandler handler = this.ReceivedActionDataCorrupt;
             if (null != handler) handler(this, e);
         }
 
         //-------------------------------------------------------------
         protected virtual void OnNewActivateAssignmentProfile(GeViAct_ActivateAssignmentProfileEventArgs e)
         {
-            GeViAct_ActivateAssignmentProfileEventHandler handler = this.NewActivateAssignmentProfile;
+            GeViAct_ActivateAssignmentProfileEventHandler handler = this.ReceivedActivateAssignmentProfile;
             if (null != handler) handler(this, e);
         }
 
@@ -309,42 +309,42 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             // The alarm life-cycle notifications (acked, copied, displayed, moved, quitted,
             // retriggered, started) are independent events. Their order is decided by the caller,
             // not by these methods.
-            GeViAct_AlarmAckedEventHandler handler = this.NewAlarmAcked;
+            GeViAct_AlarmAckedEventHandler handler = this.ReceivedAlarmAcked;
             if (null != handler) handler(this, e);
         }
 
         //-------------------------------------------------------------
         protected virtual void OnNewAlarmCopied(GeViAct_AlarmCopiedEventArgs e)
         {
-            GeViAct_AlarmCopiedEventHandler handler = this.NewAlarmCopied;
+            GeViAct_AlarmCopiedEventHandler handler = this.ReceivedAlarmCopied;
             if (null != handler) handler(this, e);
         }
 
         //-------------------------------------------------------------
         protected virtual void OnNewAlarmDisplayed(GeViAct_AlarmDisplayedEventArgs e)
         {
-            GeViAct_AlarmDisplayedEventHandler handler = this.NewAlarmDisplayed;
+            GeViAct_AlarmDisplayedEventHandler handler = this.ReceivedAlarmDisplayed;
             if (null != handler) handler(this, e);
         }
 
         //-------------------------------------------------------------
         protected virtual void OnNewAlarmMoved(GeViAct_AlarmMovedEventArgs e)
         {
-            GeViAct_AlarmMovedEventHandler handler = this.NewAlarmMoved;
+            GeViAct_AlarmMovedEventHandler handler = this.ReceivedAlarmMoved;
             if (null != handler) handler(this, e);
         }
 
         //-------------------------------------------------------------
         protected virtual void OnNewAlarmQuitted(GeViAct_AlarmQuittedEventArgs e)
         {
-            GeViAct_AlarmQuittedEventHandler handler = this.NewAlarmQuitted;
+            GeViAct_AlarmQuittedEventHandler handler = this.ReceivedAlarmQuitted;
             if (null != handler) handler(this, e);
         }
 
         //-------------------------------------------------------------
         protected virtual void OnNewAlarmRetriggered(GeViAct_AlarmRetriggeredEventArgs e)
         {
-            GeViAct_AlarmRetriggeredEventHandler handler = this.NewAlarmRetriggered;
+            GeViAct_AlarmRetriggeredEventHandler handler = this.ReceivedAlarmRetriggered;
             if (null != handler) handler(this, e);
         }
 
@@ -353,14 +353,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         {
             // With no listener attached, starting an alarm raises nothing here. Any handling that
             // must always happen belongs in an override, not in a listener.
-            GeViAct_AlarmStartedEventHandler handler = this.NewAlarmStarted;
+            GeViAct_AlarmStartedEventHandler handler = this.ReceivedAlarmStarted;
             if (null != handler) handler(this, e);
         }
 
         //-------------------------------------------------------------
         protected virtual void OnNewAlternateContact(GeViAct_AlternateContactEventArgs e)
         {
-            GeViAct_AlternateContactEventHandler handler = this.NewAlternateContact;
+            GeViAct_AlternateContactEventHandler handler = this.ReceivedAlternateContact;
             if (null != handler) handler(this, e);
         }
 
@@ -369,14 +369,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         {
             // Auto focus off and on are separate events. A listener tracking focus state needs
             // both.
-            GeViAct_CameraAutoFocusOffEventHandler handler = this.NewCameraAutoFocusOff;
+            GeViAct_CameraAutoFocusOffEventHandler handler = this.ReceivedCameraAutoFocusOff;
             if (null != handler) handler(this, e);
         }
 
         //-------------------------------------------------------------
         protected virtual void OnNewCameraAutoFocusOn(GeViAct_CameraAutoFocusOnEventArgs e)
         {
-            GeViAct_CameraAutoFocusOnEventHandler handler = this.NewCameraAutoFocusOn;
+            GeViAct_CameraAutoFocusOnEventHandler handler = this.ReceivedCameraAutoFocusOn;
             if (null != handler) handler(this, e);
         }
 
@@ -385,7 +385,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         {
             // Same pattern as all On* methods: snapshot the delegate, skip on null, otherwise call
             // every listener in order with this as the sender.
-            GeViAct_CameraClearPrePosTextEventHandler handler = this.NewCameraClearPrePosText;
+            GeViAct_CameraClearPrePosTextEventHandler handler = this.ReceivedCameraClearPrePosText;
             if (null != handler) handler(this, e);
         }
         #endregion

@@ -16,7 +16,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         {
             // Delegates are immutable, so this local keeps the invocation list as it was at this
             // moment. Handlers added or removed after this line do not affect this raise.
-            GeViAct_CameraCycleNextEventHandler h = NewCameraCycleNext;
+            GeViAct_CameraCycleNextEventHandler h = ReceivedCameraCycleNext;
             // Null means nobody is subscribed, and the action is dropped without error. The
             // handlers run one after another, on the caller's thread, before this method returns.
             if (h != null) h(this, e);
@@ -29,7 +29,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewCameraCyclePause(ActionDispatcher.GeViAct_CameraCyclePauseEventArgs e)
         {
-            GeViAct_CameraCyclePauseEventHandler h = NewCameraCyclePause;
+            GeViAct_CameraCyclePauseEventHandler h = ReceivedCameraCyclePause;
             // If one handler throws, the handlers after it in the list are not called, and the
             // exception goes back to whoever raised the action.
             if (h != null) h(this, e);
@@ -41,7 +41,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewCameraCyclePrev(ActionDispatcher.GeViAct_CameraCyclePrevEventArgs e)
         {
-            GeViAct_CameraCyclePrevEventHandler h = NewCameraCyclePrev;
+            GeViAct_CameraCyclePrevEventHandler h = ReceivedCameraCyclePrev;
             if (h != null) h(this, e);
         }
 
@@ -51,7 +51,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewCameraCycleResume(ActionDispatcher.GeViAct_CameraCycleResumeEventArgs e)
         {
-            GeViAct_CameraCycleResumeEventHandler h = NewCameraCycleResume;
+            GeViAct_CameraCycleResumeEventHandler h = ReceivedCameraCycleResume;
             if (h != null) h(this, e);
         }
 
@@ -61,13 +61,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewCameraCycleStart(ActionDispatcher.GeViAct_CameraCycleStartEventArgs e)
         {
-            GeViAct_CameraCycleStartEventHandler h = NewCameraCycleStart;
+            GeViAct_CameraCycleStartEventHandler h = ReceivedCameraCycleStart;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraCycleStop(ActionDispatcher.GeViAct_CameraCycleStopEventArgs e)
         {
-            GeViAct_CameraCycleStopEventHandler h = NewCameraCycleStop;
+            GeViAct_CameraCycleStopEventHandler h = ReceivedCameraCycleStop;
             if (h != null) h(this, e);
         }
 
@@ -77,13 +77,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewCameraLightOff(ActionDispatcher.GeViAct_CameraLightOffEventArgs e)
         {
-            GeViAct_CameraLightOffEventHandler h = NewCameraLightOff;
+            GeViAct_CameraLightOffEventHandler h = ReceivedCameraLightOff;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraLightOn(ActionDispatcher.GeViAct_CameraLightOnEventArgs e)
         {
-            GeViAct_CameraLightOnEventHandler h = NewCameraLightOn;
+            GeViAct_CameraLightOnEventHandler h = ReceivedCameraLightOn;
             if (h != null) h(this, e);
         }
 
@@ -93,37 +93,37 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewCameraManualIrisOff(ActionDispatcher.GeViAct_CameraManualIrisOffEventArgs e)
         {
-            GeViAct_CameraManualIrisOffEventHandler h = NewCameraManualIrisOff;
+            GeViAct_CameraManualIrisOffEventHandler h = ReceivedCameraManualIrisOff;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraManualIrisOn(ActionDispatcher.GeViAct_CameraManualIrisOnEventArgs e)
         {
-            GeViAct_CameraManualIrisOnEventHandler h = NewCameraManualIrisOn;
+            GeViAct_CameraManualIrisOnEventHandler h = ReceivedCameraManualIrisOn;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraOff(ActionDispatcher.GeViAct_CameraOffEventArgs e)
         {
-            GeViAct_CameraOffEventHandler h = NewCameraOff;
+            GeViAct_CameraOffEventHandler h = ReceivedCameraOff;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraOn(ActionDispatcher.GeViAct_CameraOnEventArgs e)
         {
-            GeViAct_CameraOnEventHandler h = NewCameraOn;
+            GeViAct_CameraOnEventHandler h = ReceivedCameraOn;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraPumpOff(ActionDispatcher.GeViAct_CameraPumpOffEventArgs e)
         {
-            GeViAct_CameraPumpOffEventHandler h = NewCameraPumpOff;
+            GeViAct_CameraPumpOffEventHandler h = ReceivedCameraPumpOff;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraPumpOn(ActionDispatcher.GeViAct_CameraPumpOnEventArgs e)
         {
-            GeViAct_CameraPumpOnEventHandler h = NewCameraPumpOn;
+            GeViAct_CameraPumpOnEventHandler h = ReceivedCameraPumpOn;
             if (h != null) h(this, e);
         }
 
@@ -133,13 +133,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewCameraRAWOutput(ActionDispatcher.GeViAct_CameraRAWOutputEventArgs e)
         {
-            GeViAct_CameraRAWOutputEventHandler h = NewCameraRAWOutput;
+            GeViAct_CameraRAWOutputEventHandler h = ReceivedCameraRAWOutput;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraSelectCharMode(ActionDispatcher.GeViAct_CameraSelectCharModeEventArgs e)
         {
-            GeViAct_CameraSelectCharModeEventHandler h = NewCameraSelectCharMode;
+            GeViAct_CameraSelectCharModeEventHandler h = ReceivedCameraSelectCharMode;
             if (h != null) h(this, e);
         }
 
@@ -149,61 +149,61 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewCameraSetCameraText(ActionDispatcher.GeViAct_CameraSetCameraTextEventArgs e)
         {
-            GeViAct_CameraSetCameraTextEventHandler h = NewCameraSetCameraText;
+            GeViAct_CameraSetCameraTextEventHandler h = ReceivedCameraSetCameraText;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraSetPrePosText(ActionDispatcher.GeViAct_CameraSetPrePosTextEventArgs e)
         {
-            GeViAct_CameraSetPrePosTextEventHandler h = NewCameraSetPrePosText;
+            GeViAct_CameraSetPrePosTextEventHandler h = ReceivedCameraSetPrePosText;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraSmearAndWashOff(ActionDispatcher.GeViAct_CameraSmearAndWashOffEventArgs e)
         {
-            GeViAct_CameraSmearAndWashOffEventHandler h = NewCameraSmearAndWashOff;
+            GeViAct_CameraSmearAndWashOffEventHandler h = ReceivedCameraSmearAndWashOff;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraSmearAndWashOn(ActionDispatcher.GeViAct_CameraSmearAndWashOnEventArgs e)
         {
-            GeViAct_CameraSmearAndWashOnEventHandler h = NewCameraSmearAndWashOn;
+            GeViAct_CameraSmearAndWashOnEventHandler h = six;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraSpec1FuncOff(ActionDispatcher.GeViAct_CameraSpec1FuncOffEventArgs e)
         {
-            GeViAct_CameraSpec1FuncOffEventHandler h = NewCameraSpec1FuncOff;
+            GeViAct_CameraSpec1FuncOffEventHandler h = siy;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraSpec1FuncOn(ActionDispatcher.GeViAct_CameraSpec1FuncOnEventArgs e)
         {
-            GeViAct_CameraSpec1FuncOnEventHandler h = NewCameraSpec1FuncOn;
+            GeViAct_CameraSpec1FuncOnEventHandler h = siz;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraSpecUFuncOff(ActionDispatcher.GeViAct_CameraSpecUFuncOffEventArgs e)
         {
-            GeViAct_CameraSpecUFuncOffEventHandler h = NewCameraSpecUFuncOff;
+            GeViAct_CameraSpecUFuncOffEventHandler h = sja;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraSpecUFuncOn(ActionDispatcher.GeViAct_CameraSpecUFuncOnEventArgs e)
         {
-            GeViAct_CameraSpecUFuncOnEventHandler h = NewCameraSpecUFuncOn;
+            GeViAct_CameraSpecUFuncOnEventHandler h = sjb;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraSpecVFuncOff(ActionDispatcher.GeViAct_CameraSpecVFuncOffEventArgs e)
         {
-            GeViAct_CameraSpecVFuncOffEventHandler h = NewCameraSpecVFuncOff;
+            GeViAct_CameraSpecVFuncOffEventHandler h = sjc;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraSpecVFuncOn(ActionDispatcher.GeViAct_CameraSpecVFuncOnEventArgs e)
         {
-            GeViAct_CameraSpecVFuncOnEventHandler h = NewCameraSpecVFuncOn;
+            GeViAct_CameraSpecVFuncOnEventHandler h = sjd;
             if (h != null) h(this, e);
         }
 
@@ -213,19 +213,19 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewCameraStopAll(ActionDispatcher.GeViAct_CameraStopAllEventArgs e)
         {
-            GeViAct_CameraStopAllEventHandler h = NewCameraStopAll;
+            GeViAct_CameraStopAllEventHandler h = sje;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraTextOff(ActionDispatcher.GeViAct_CameraTextOffEventArgs e)
         {
-            GeViAct_CameraTextOffEventHandler h = NewCameraTextOff;
+            GeViAct_CameraTextOffEventHandler h = sjf;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraTextOn(ActionDispatcher.GeViAct_CameraTextOnEventArgs e)
         {
-            GeViAct_CameraTextOnEventHandler h = NewCameraTextOn;
+            GeViAct_CameraTextOnEventHandler h = sjg;
             if (h != null) h(this, e);
         }
 
@@ -235,43 +235,43 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewCameraTourNext(ActionDispatcher.GeViAct_CameraTourNextEventArgs e)
         {
-            GeViAct_CameraTourNextEventHandler h = NewCameraTourNext;
+            GeViAct_CameraTourNextEventHandler h = sjh;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraTourPause(ActionDispatcher.GeViAct_CameraTourPauseEventArgs e)
         {
-            GeViAct_CameraTourPauseEventHandler h = NewCameraTourPause;
+            GeViAct_CameraTourPauseEventHandler h = sji;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraTourPrev(ActionDispatcher.GeViAct_CameraTourPrevEventArgs e)
         {
-            GeViAct_CameraTourPrevEventHandler h = NewCameraTourPrev;
+            GeViAct_CameraTourPrevEventHandler h = sjj;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraTourResume(ActionDispatcher.GeViAct_CameraTourResumeEventArgs e)
         {
-            GeViAct_CameraTourResumeEventHandler h = NewCameraTourResume;
+            GeViAct_CameraTourResumeEventHandler h = sjk;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraTourStart(ActionDispatcher.GeViAct_CameraTourStartEventArgs e)
         {
-            GeViAct_CameraTourStartEventHandler h = NewCameraTourStart;
+            GeViAct_CameraTourStartEventHandler h = sjl;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraTourStop(ActionDispatcher.GeViAct_CameraTourStopEventArgs e)
         {
-            GeViAct_CameraTourStopEventHandler h = NewCameraTourStop;
+            GeViAct_CameraTourStopEventHandler h = sjm;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraVerOff(ActionDispatcher.GeViAct_CameraVerOffEventArgs e)
         {
-            GeViAct_CameraVerOffEventHandler h = NewCameraVerOff;
+            GeViAct_CameraVerOffEventHandler h = sjn;
             if (h != null) h(this, e);
         }
 
@@ -281,7 +281,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewChangeRightProfile(ActionDispatcher.GeViAct_ChangeRightProfileEventArgs e)
         {
-            GeViAct_ChangeRightProfileEventHandler h = NewChangeRightProfile;
+            GeViAct_ChangeRightProfileEventHandler h = sjo;
             if (h != null) h(this, e);
         }
 
@@ -291,19 +291,19 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewClearAlarmFlagVideoInput(ActionDispatcher.GeViAct_ClearAlarmFlagVideoInputEventArgs e)
         {
-            GeViAct_ClearAlarmFlagVideoInputEventHandler h = NewClearAlarmFlagVideoInput;
+            GeViAct_ClearAlarmFlagVideoInputEventHandler h = sjp;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewClearAlarmFlagVideoOutput(ActionDispatcher.GeViAct_ClearAlarmFlagVideoOutputEventArgs e)
         {
-            GeViAct_ClearAlarmFlagVideoOutputEventHandler h = NewClearAlarmFlagVideoOutput;
+            GeViAct_ClearAlarmFlagVideoOutputEventHandler h = sjq;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewClearVideoOutput(ActionDispatcher.GeViAct_ClearVideoOutputEventArgs e)
         {
-            GeViAct_ClearVideoOutputEventHandler h = NewClearVideoOutput;
+            GeViAct_ClearVideoOutputEventHandler h = sjr;
             if (h != null) h(this, e);
         }
 
@@ -313,7 +313,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewCloseContact(ActionDispatcher.GeViAct_CloseContactEventArgs e)
         {
-            GeViAct_CloseContactEventHandler h = NewCloseContact;
+            GeViAct_CloseContactEventHandler h = sjs;
             if (h != null) h(this, e);
         }
 
@@ -323,19 +323,19 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewCopyActualAlarm(ActionDispatcher.GeViAct_CopyActualAlarmEventArgs e)
         {
-            GeViAct_CopyActualAlarmEventHandler h = NewCopyActualAlarm;
+            GeViAct_CopyActualAlarmEventHandler h = sjt;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCopyAlarmByInstance(ActionDispatcher.GeViAct_CopyAlarmByInstanceEventArgs e)
         {
-            GeViAct_CopyAlarmByInstanceEventHandler h = NewCopyAlarmByInstance;
+            GeViAct_CopyAlarmByInstanceEventHandler h = sju;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCopyCameraOnMonitor(ActionDispatcher.GeViAct_CopyCameraOnMonitorEventArgs e)
         {
-            GeViAct_CopyCameraOnMonitorEventHandler h = NewCopyCameraOnMonitor;
+            GeViAct_CopyCameraOnMonitorEventHandler h = sjv;
             if (h != null) h(this, e);
         }
 
@@ -345,13 +345,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewCrossSwitch(ActionDispatcher.GeViAct_CrossSwitchEventArgs e)
         {
-            GeViAct_CrossSwitchEventHandler h = NewCrossSwitch;
+            GeViAct_CrossSwitchEventHandler h = sjw;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCrossSwitchWithAlarm(ActionDispatcher.GeViAct_CrossSwitchWithAlarmEventArgs e)
         {
-            GeViAct_CrossSwitchWithAlarmEventHandler h = NewCrossSwitchWithAlarm;
+            GeViAct_CrossSwitchWithAlarmEventHandler h = sjx;
             if (h != null) h(this, e);
         }
 
@@ -361,7 +361,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewCustomAction(ActionDispatcher.GeViAct_CustomActionEventArgs e)
         {
-            GeViAct_CustomActionEventHandler h = NewCustomAction;
+            GeViAct_CustomActionEventHandler h = sjy;
             if (h != null) h(this, e);
         }
 
@@ -371,61 +371,61 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewDataBaseFailure(ActionDispatcher.GeViAct_DataBaseFailureEventArgs e)
         {
-            GeViAct_DataBaseFailureEventHandler h = NewDataBaseFailure;
+            GeViAct_DataBaseFailureEventHandler h = ReceivedDataBaseFailure;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewDataBaseMissing(ActionDispatcher.GeViAct_DataBaseMissingEventArgs e)
         {
-            GeViAct_DataBaseMissingEventHandler h = NewDataBaseMissing;
+            GeViAct_DataBaseMissingEventHandler h = ReceivedDataBaseMissing;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewDataBaseReady(ActionDispatcher.GeViAct_DataBaseReadyEventArgs e)
         {
-            GeViAct_DataBaseReadyEventHandler h = NewDataBaseReady;
+            GeViAct_DataBaseReadyEventHandler h = ReceivedDataBaseReady;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewDefaultPosCallUp(ActionDispatcher.GeViAct_DefaultPosCallUpEventArgs e)
         {
-            GeViAct_DefaultPosCallUpEventHandler h = NewDefaultPosCallUp;
+            GeViAct_DefaultPosCallUpEventHandler h = ReceivedDefaultPosCallUp;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewDefaultPosClear(ActionDispatcher.GeViAct_DefaultPosClearEventArgs e)
         {
-            GeViAct_DefaultPosClearEventHandler h = NewDefaultPosClear;
+            GeViAct_DefaultPosClearEventHandler h = ReceivedDefaultPosClear;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewDefaultPosSave(ActionDispatcher.GeViAct_DefaultPosSaveEventArgs e)
         {
-            GeViAct_DefaultPosSaveEventHandler h = NewDefaultPosSave;
+            GeViAct_DefaultPosSaveEventHandler h = ReceivedDefaultPosSave;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewDisconnectUser(ActionDispatcher.GeViAct_DisconnectUserEventArgs e)
         {
-            GeViAct_DisconnectUserEventHandler h = NewDisconnectUser;
+            GeViAct_DisconnectUserEventHandler h = ReceivedDisconnectUser;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewEventRelation(ActionDispatcher.GeViAct_EventRelationEventArgs e)
         {
-            GeViAct_EventRelationEventHandler h = NewEventRelation;
+            GeViAct_EventRelationEventHandler h = ReceivedEventRelation;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewEventStarted(ActionDispatcher.GeViAct_EventStartedEventArgs e)
         {
-            GeViAct_EventStartedEventHandler h = NewEventStarted;
+            GeViAct_EventStartedEventHandler h = ReceivedEventStarted;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewEventStopped(ActionDispatcher.GeViAct_EventStoppedEventArgs e)
         {
-            GeViAct_EventStoppedEventHandler h = NewEventStopped;
+            GeViAct_EventStoppedEventHandler h = ReceivedEventStopped;
             if (h != null) h(this, e);
         }
 
@@ -435,25 +435,25 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewFastetModeOn(ActionDispatcher.GeViAct_FastetModeOnEventArgs e)
         {
-            GeViAct_FastetModeOnEventHandler h = NewFastetModeOn;
+            GeViAct_FastetModeOnEventHandler h = ReceivedFastetModeOn;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewFocusFar(ActionDispatcher.GeViAct_FocusFarEventArgs e)
         {
-            GeViAct_FocusFarEventHandler h = NewFocusFar;
+            GeViAct_FocusFarEventHandler h = ReceivedFocusFar;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewFocusNear(ActionDispatcher.GeViAct_FocusNearEventArgs e)
         {
-            GeViAct_FocusNearEventHandler h = NewFocusNear;
+            GeViAct_FocusNearEventHandler h = ReceivedFocusNear;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewFocusStop(ActionDispatcher.GeViAct_FocusStopEventArgs e)
         {
-            GeViAct_FocusStopEventHandler h = NewFocusStop;
+            GeViAct_FocusStopEventHandler h = ReceivedFocusStop;
             if (h != null) h(this, e);
         }
 
@@ -463,19 +463,19 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewGCoreServerConnected(ActionDispatcher.GeViAct_GCoreServerConnectedEventArgs e)
         {
-            GeViAct_GCoreServerConnectedEventHandler h = NewGCoreServerConnected;
+            GeViAct_GCoreServerConnectedEventHandler h = ReceivedGCoreServerConnected;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewGCoreServerConnectionFailed(ActionDispatcher.GeViAct_GCoreServerConnectionFailedEventArgs e)
         {
-            GeViAct_GCoreServerConnectionFailedEventHandler h = NewGCoreServerConnectionFailed;
+            GeViAct_GCoreServerConnectionFailedEventHandler h = ReceivedGCoreServerConnectionFailed;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewGCoreServerDisconnected(ActionDispatcher.GeViAct_GCoreServerDisconnectedEventArgs e)
         {
-            GeViAct_GCoreServerDisconnectedEventHandler h = NewGCoreServerDisconnected;
+            GeViAct_GCoreServerDisconnectedEventHandler h = ReceivedGCoreServerDisconnected;
             if (h != null) h(this, e);
         }
 
@@ -485,19 +485,19 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewGeviScopeServerConnected(ActionDispatcher.GeViAct_GeviScopeServerConnectedEventArgs e)
         {
-            GeViAct_GeviScopeServerConnectedEventHandler h = NewGeviScopeServerConnected;
+            GeViAct_GeviScopeServerConnectedEventHandler h = ReceivedGeviScopeServerConnected;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewGeviScopeServerConnectionFailed(ActionDispatcher.GeViAct_GeviScopeServerConnectionFailedEventArgs e)
         {
-            GeViAct_GeviScopeServerConnectionFailedEventHandler h = NewGeviScopeServerConnectionFailed;
+            GeViAct_GeviScopeServerConnectionFailedEventHandler h = ReceivedGeviScopeServerConnectionFailed;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewGeviScopeServerDisconnected(ActionDispatcher.GeViAct_GeviScopeServerDisconnectedEventArgs e)
         {
-            GeViAct_GeviScopeServerDisconnectedEventHandler h = NewGeviScopeServerDisconnected;
+            GeViAct_GeviScopeServerDisconnectedEventHandler h = ReceivedGeviScopeServerDisconnected;
             if (h != null) h(this, e);
         }
 
@@ -507,19 +507,19 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewHistoricalAlarm(ActionDispatcher.GeViAct_HistoricalAlarmEventArgs e)
         {
-            GeViAct_HistoricalAlarmEventHandler h = NewHistoricalAlarm;
+            GeViAct_HistoricalAlarmEventHandler h = ReceivedHistoricalAlarm;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewHistoricalInput(ActionDispatcher.GeViAct_HistoricalInputEventArgs e)
         {
-            GeViAct_HistoricalInputEventHandler h = NewHistoricalInput;
+            GeViAct_HistoricalInputEventHandler h = ReceivedHistoricalInput;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewIlluminatorCameraOutput(ActionDispatcher.GeViAct_IlluminatorCameraOutputEventArgs e)
         {
-            GeViAct_IlluminatorCameraOutputEventHandler h = NewIlluminatorCameraOutput;
+            GeViAct_IlluminatorCameraOutputEventHandler h = ReceivedIlluminatorCameraOutput;
             if (h != null) h(this, e);
         }
 
@@ -528,7 +528,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewIlluminatorDimLevel(ActionDispatcher.GeViAct_IlluminatorDimLevelEventArgs e)
         {
-            GeViAct_IlluminatorDimLevelEventHandler h = NewIlluminatorDimLevel;
+            GeViAct_IlluminatorDimLevelEventHandler h = ReceivedIlluminatorDimLevel;
             if (h != null) h(this, e);
         }
 
@@ -538,37 +538,37 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewIlluminatorGetDimLevel(ActionDispatcher.GeViAct_IlluminatorGetDimLevelEventArgs e)
         {
-            GeViAct_IlluminatorGetDimLevelEventHandler h = NewIlluminatorGetDimLevel;
+            GeViAct_IlluminatorGetDimLevelEventHandler h = ReceivedIlluminatorGetDimLevel;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewIlluminatorLightOff(ActionDispatcher.GeViAct_IlluminatorLightOffEventArgs e)
         {
-            GeViAct_IlluminatorLightOffEventHandler h = NewIlluminatorLightOff;
+            GeViAct_IlluminatorLightOffEventHandler h = ReceivedIlluminatorLightOff;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewIlluminatorLightOn(ActionDispatcher.GeViAct_IlluminatorLightOnEventArgs e)
         {
-            GeViAct_IlluminatorLightOnEventHandler h = NewIlluminatorLightOn;
+            GeViAct_IlluminatorLightOnEventHandler h = ReceivedIlluminatorLightOn;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewIlluminatorOff(ActionDispatcher.GeViAct_IlluminatorOffEventArgs e)
         {
-            GeViAct_IlluminatorOffEventHandler h = NewIlluminatorOff;
+            GeViAct_IlluminatorOffEventHandler h = ReceivedIlluminatorOff;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewIlluminatorOn(ActionDispatcher.GeViAct_IlluminatorOnEventArgs e)
         {
-            GeViAct_IlluminatorOnEventHandler h = NewIlluminatorOn;
+            GeViAct_IlluminatorOnEventHandler h = ReceivedIlluminatorOn;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewIlluminatorSetDimLevel(ActionDispatcher.GeViAct_IlluminatorSetDimLevelEventArgs e)
         {
-            GeViAct_IlluminatorSetDimLevelEventHandler h = NewIlluminatorSetDimLevel;
+            GeViAct_IlluminatorSetDimLevelEventHandler h = slc;
             if (h != null) h(this, e);
         }
 
@@ -578,49 +578,49 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewIlluminatorSpecFuncUOff(ActionDispatcher.GeViAct_IlluminatorSpecFuncUOffEventArgs e)
         {
-            GeViAct_IlluminatorSpecFuncUOffEventHandler h = NewIlluminatorSpecFuncUOff;
+            GeViAct_IlluminatorSpecFuncUOffEventHandler h = sld;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewIlluminatorSpecFuncUOn(ActionDispatcher.GeViAct_IlluminatorSpecFuncUOnEventArgs e)
         {
-            GeViAct_IlluminatorSpecFuncUOnEventHandler h = NewIlluminatorSpecFuncUOn;
+            GeViAct_IlluminatorSpecFuncUOnEventHandler h = sle;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewIlluminatorSpecFuncVOff(ActionDispatcher.GeViAct_IlluminatorSpecFuncVOffEventArgs e)
         {
-            GeViAct_IlluminatorSpecFuncVOffEventHandler h = NewIlluminatorSpecFuncVOff;
+            GeViAct_IlluminatorSpecFuncVOffEventHandler h = slf;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewIlluminatorSpecFuncVOn(ActionDispatcher.GeViAct_IlluminatorSpecFuncVOnEventArgs e)
         {
-            GeViAct_IlluminatorSpecFuncVOnEventHandler h = NewIlluminatorSpecFuncVOn;
+            GeViAct_IlluminatorSpecFuncVOnEventHandler h = slg;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewIlluminatorSpecFuncXOff(ActionDispatcher.GeViAct_IlluminatorSpecFuncXOffEventArgs e)
         {
-            GeViAct_IlluminatorSpecFuncXOffEventHandler h = NewIlluminatorSpecFuncXOff;
+            GeViAct_IlluminatorSpecFuncXOffEventHandler h = slh;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewIlluminatorSpecFuncXOn(ActionDispatcher.GeViAct_IlluminatorSpecFuncXOnEventArgs e)
         {
-            GeViAct_IlluminatorSpecFuncXOnEventHandler h = NewIlluminatorSpecFuncXOn;
+            GeViAct_IlluminatorSpecFuncXOnEventHandler h = sli;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewIlluminatorSpecFuncYOff(ActionDispatcher.GeViAct_IlluminatorSpecFuncYOffEventArgs e)
         {
-            GeViAct_IlluminatorSpecFuncYOffEventHandler h = NewIlluminatorSpecFuncYOff;
+            GeViAct_IlluminatorSpecFuncYOffEventHandler h = slj;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewIlluminatorSpecFuncYOn(ActionDispatcher.GeViAct_IlluminatorSpecFuncYOnEventArgs e)
         {
-            GeViAct_IlluminatorSpecFuncYOnEventHandler h = NewIlluminatorSpecFuncYOn;
+            GeViAct_IlluminatorSpecFuncYOnEventHandler h = slk;
             if (h != null) h(this, e);
         }
 
@@ -630,25 +630,25 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewInformAllUsers(ActionDispatcher.GeViAct_InformAllUsersEventArgs e)
         {
-            GeViAct_InformAllUsersEventHandler h = NewInformAllUsers;
+            GeViAct_InformAllUsersEventHandler h = sll;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewInformAllUsersMSG(ActionDispatcher.GeViAct_InformAllUsersMSGEventArgs e)
         {
-            GeViAct_InformAllUsersMSGEventHandler h = NewInformAllUsersMSG;
+            GeViAct_InformAllUsersMSGEventHandler h = slm;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewInformUser(ActionDispatcher.GeViAct_InformUserEventArgs e)
         {
-            GeViAct_InformUserEventHandler h = NewInformUser;
+            GeViAct_InformUserEventHandler h = sln;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewInformUserMSG(ActionDispatcher.GeViAct_InformUserMSGEventArgs e)
         {
-            GeViAct_InformUserMSGEventHandler h = NewInformUserMSG;
+            GeViAct_InformUserMSGEventHandler h = slo;
             if (h != null) h(this, e);
         }
 
@@ -658,13 +658,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewInputContact(ActionDispatcher.GeViAct_InputContactEventArgs e)
         {
-            GeViAct_InputContactEventHandler h = NewInputContact;
+            GeViAct_InputContactEventHandler h = slp;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewInputContactSabotage(ActionDispatcher.GeViAct_InputContactSabotageEventArgs e)
         {
-            GeViAct_InputContactSabotageEventHandler h = NewInputContactSabotage;
+            GeViAct_InputContactSabotageEventHandler h = slq;
             if (h != null) h(this, e);
         }
 
@@ -673,7 +673,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewIrisClose(ActionDispatcher.GeViAct_IrisCloseEventArgs e)
         {
-            GeViAct_IrisCloseEventHandler h = NewIrisClose;
+            GeViAct_IrisCloseEventHandler h = slr;
             if (h != null) h(this, e);
         }
 
@@ -683,7 +683,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewIrisOpen(ActionDispatcher.GeViAct_IrisOpenEventArgs e)
         {
-            GeViAct_IrisOpenEventHandler h = NewIrisOpen;
+            GeViAct_IrisOpenEventHandler h = sls;
             if (h != null) h(this, e);
         }
     }

@@ -4,3 +4,6 @@ namespace ALVEZO.GeViSoftSDKNET.GeViAPI { }
 namespace ALVEZO.GeViSoftSDKNET.GCStringWrapper { }
 namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.NetToNative { }
 namespace ALVEZO.GeViSoftSDKNET.GeViSoftSDK.Action { }
+namespace ALVEZO.GeViSoftSDKNET.GscActionsNET_4_0 { }
+namespace ALVEZO.GeViSoftSDKNET.GActionsNET_4_0 { }
+namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.VideoOutputDispatcher { }

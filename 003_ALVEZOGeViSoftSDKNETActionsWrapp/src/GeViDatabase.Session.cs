@@ -1,0 +1,95 @@
+using System;
+using System.Runtime.InteropServices;
+using GeViAPI_Namespace;
+
+namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
+{
+    public partial class GeViDatabase
+    {
+        /// <summary>
+        /// Create GeViSoft Database Instance: a native session for the address and user, with this
+        /// instance's notification callback. A session created before is destroyed first.
+        /// </summary>
+        public unsafe void Create(string address, string username, string plainTextPassword, string ipVersion, string bindAddrStr)
+        {
+            srl();
+            m_NativeDatabaseHandle = Module1.GeViAPI_Database_Create(address, username, plainTextPassword, ipVersion, bindAddrStr);
+            m_DBNotificationCallbackWrapper = (GeViSoftDatabaseNotificationCallbackWrapper*)Module1.@new((uint)sizeof(GeViSoftDatabaseNotificationCallbackWrapper));
+            *(nint*)m_DBNotificationCallbackWrapper = (nint)(delegate*<void*, TServerNotification, void*, void>)&Module1.NativeDatabaseCallback;
+            Module1.AllocDatabaseNotificationHandle((oe*)((nint)m_DBNotificationCallbackWrapper + 8), new GeViSoftDatabaseNotificationDelegate(NotificationReceived));
+            Module1.GeViAPI_Database_SetCBNotification(m_NativeDatabaseHandle,
+                (nint)Module1.GetDatabaseNotificationNativeCallback(m_DBNotificationCallbackWrapper), (nint)m_DBNotificationCallbackWrapper);
+        }
+
+        /// <summary>
+        /// Connect to the database created before; raises ConnectProgress for each step.
+        /// </summary>
+        public unsafe GeViConnectResult Connect()
+        {
+            if (m_NativeDatabaseHandle == null)
+                return GeViConnectResult.connectGenericError;
+            var progress = (GeViSoftConnectProgressCallbackWrapper*)Module1.@new((uint)sizeof(GeViSoftConnectProgressCallbackWrapper));
+            *(nint*)progress = (nint)(delegate*<void*, int, int, bool>)&Module1.NativeConnectProgressCB;
+            Module1.AllocConnectProgressHandle((od*)((nint)progress + 8), new GeViSoftConnectProgressDelegate(OnConnectProgress));
+            try
+            {
+                return Module1.GeViAPI_Database_Connect(m_NativeDatabaseHandle, (nint)Module1.GetConnectProgressNativeCallback(progress), (nint)progress);
+            }
+            finally
+            {
+                Module1.ReleaseConnectProgressHandle(progress);
+                Module1.delete(progress);
+            }
+        }
+
+        /// <summary>
+        /// Send a message (an action) to the database.
+        /// </summary>
+        /// <returns>true: the message was sent. false: no connection.</returns>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public unsafe bool SendMessage(GeViMessage message)
+        {
+            if (m_NativeDatabaseHandle == null)
+                return false;
+            CGeViMessage* native = message.ToNativeAction();
+            try
+            {
+                return Module1.GeViAPI_Database_SendMessage(m_NativeDatabaseHandle, native);
+            }
+            finally
+            {
+                Module1.delete(native);
+            }
+        }
+
+        /// <summary>
+        /// Destroys the native session and releases the notification callback.
+        /// </summary>
+        private unsafe void srl()
+        {
+            Internal_GeViAPI_Database_Destroy();
+            Internal_Release();
+            if (m_DBNotificationCallbackWrapper != null)
+            {
+                Module1.FreeDatabaseNotificationHandle((oe*)((nint)m_DBNotificationCallbackWrapper + 8));
+                Module1.delete(m_DBNotificationCallbackWrapper);
+                m_DBNotificationCallbackWrapper = null;
+            }
+        }
+
+        /// <summary>
+        /// The native notification: raised as DatabaseNotification; a new action is raised as its
+        /// own event.
+        /// </summary>
+        private unsafe void NotificationReceived(GeViSoftDatabaseNotificationEventArgs e)
+        {
+            raise_DatabaseNotification(this, e);
+            if (e.ServerNotificationType == GeViServerNotification.NFServer_NewMessage)
+            {
+                CGeViMessage* message = Module1.GetMessagePointer((mt*)e.Params);
+                if (Module1.MessageTypeIs1(message))
+                    DispatchAction(message);
+            }
+        }
+    }
+}
