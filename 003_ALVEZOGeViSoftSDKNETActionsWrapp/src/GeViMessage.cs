@@ -26,7 +26,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
     public virtual unsafe CGeViMessage* ToNativeAction()
     {
       object[] values = ConstructorValues();
-      return NativeLayout.Message(NativeLayout.Allocate(NativeLayout.Header, values), _MessageKind, 0, NativeLayout.Header, values);
+      return NativeLayout.Message(NativeLayout.Allocate(NativeLayout.Header, values), _MessageKind, this is GeViStateQuery query ? (int)query._StateQueryKind : 0, NativeLayout.Header, values);
     }
 
     /// <summary>
@@ -50,7 +50,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
       return GetType().GetConstructors()[0].GetParameters().Select(p =>
       {
         string name = p.Name.StartsWith("init") ? p.Name.Substring(4) : p.Name;
-        string[] candidates = { "a" + name, name, "m" + name, "my" + name, "_a" + name, "m_" + name, "_" + name, "f" + name };
+        string[] candidates = { "a" + name, name, "m" + name, "my" + name, "_a" + name, "m_" + name, "_" + name, "f" + name, "s" + name };
         MemberInfo member = candidates.SelectMany(c => members.Where(m => string.Equals(m.Name, c, StringComparison.OrdinalIgnoreCase)
           && (m is FieldInfo f ? f.FieldType : ((PropertyInfo)m).PropertyType) == p.ParameterType)).First();
         return member is FieldInfo field ? field.GetValue(this) : ((PropertyInfo)member).GetValue(this);

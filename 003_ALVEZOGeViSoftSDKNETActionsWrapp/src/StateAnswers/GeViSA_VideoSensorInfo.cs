@@ -60,7 +60,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateAnswers
             accessible = this._Accessible;
 
             // allocate native state answer ...
-            nativeStateAnswer = (CSAVideoSensorInfo*)Module1.@new((UIntPtr)sizeof(CSAVideoSensorInfo));
+            nativeStateAnswer = (CSAVideoSensorInfo*)Module1.@new((uint)sizeof(CSAVideoSensorInfo));
 
             // ... in a try/catch block to free the memory in case of an exception
             try

@@ -57,7 +57,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 		}
 
 		public GeViSQ_GetFirstInputContactOfClient([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool initActiveOnly, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool initEnabledOnly, long initClientID)
-			: base(ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries.GeViStateQueryKind.sqk_GetFirstInputContactOfClient)
+			: base(ALVEZO.GeViSoftSDKNET.ActionsWrapper.GeViStateQueryKind.sqk_GetFirstInputContactOfClient)
 		{
 			_activeOnly = initActiveOnly;
 			_enabledOnly = initEnabledOnly;

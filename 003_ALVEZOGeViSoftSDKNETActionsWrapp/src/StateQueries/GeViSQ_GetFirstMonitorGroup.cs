@@ -41,7 +41,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 		}
 
 		public GeViSQ_GetFirstMonitorGroup([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool initActiveOnly, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool initEnabledOnly)
-			: base(ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries.GeViStateQueryKind.sqk_GetFirstMonitorGroup)
+			: base(ALVEZO.GeViSoftSDKNET.ActionsWrapper.GeViStateQueryKind.sqk_GetFirstMonitorGroup)
 		{
 			_activeOnly = initActiveOnly;
 			_enabledOnly = initEnabledOnly;

@@ -40,7 +40,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 		}
 
 		public GeViSQ_GetFirstOutputContact([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool initActiveOnly, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool initEnabledOnly)
-			: base(ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries.GeViStateQueryKind.sqk_GetFirstOutputContact)
+			: base(ALVEZO.GeViSoftSDKNET.ActionsWrapper.GeViStateQueryKind.sqk_GetFirstOutputContact)
 		{
 			_activeOnly = initActiveOnly;
 			_enabledOnly = initEnabledOnly;

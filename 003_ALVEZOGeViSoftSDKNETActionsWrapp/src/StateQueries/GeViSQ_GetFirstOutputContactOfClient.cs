@@ -55,7 +55,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 		}
 
 		public GeViSQ_GetFirstOutputContactOfClient([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool initActiveOnly, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool initEnabledOnly, long initClientID)
-			: base(ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries.GeViStateQueryKind.sqk_GetFirstOutputContactOfClient)
+			: base(ALVEZO.GeViSoftSDKNET.ActionsWrapper.GeViStateQueryKind.sqk_GetFirstOutputContactOfClient)
 		{
 			_activeOnly = initActiveOnly;
 			_enabledOnly = initEnabledOnly;

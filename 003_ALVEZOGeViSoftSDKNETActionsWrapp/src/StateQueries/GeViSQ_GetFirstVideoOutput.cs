@@ -40,7 +40,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 		}
 
 		public GeViSQ_GetFirstVideoOutput([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool initActiveOnly, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool initEnabledOnly)
-			: base(ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries.GeViStateQueryKind.sqk_GetFirstVideoOutput)
+			: base(ALVEZO.GeViSoftSDKNET.ActionsWrapper.GeViStateQueryKind.sqk_GetFirstVideoOutput)
 		{
 			_activeOnly = initActiveOnly;
 			_enabledOnly = initEnabledOnly;

@@ -9,7 +9,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 	public class GeViSQ_GetInfoDatabaseCreationTime : GeViStateQuery
 	{
 		public GeViSQ_GetInfoDatabaseCreationTime()
-			: base(ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries.GeViStateQueryKind.sqk_GetInfoDatabaseCreationTime)
+			: base(ALVEZO.GeViSoftSDKNET.ActionsWrapper.GeViStateQueryKind.sqk_GetInfoDatabaseCreationTime)
 		{
 		}
 

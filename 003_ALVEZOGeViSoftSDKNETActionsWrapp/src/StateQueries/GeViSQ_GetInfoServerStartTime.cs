@@ -8,7 +8,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 	public class GeViSQ_GetInfoServerStartTime : GeViStateQuery
 	{
 		public GeViSQ_GetInfoServerStartTime()
-			: base(ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries.GeViStateQueryKind.sqk_GetInfoServerStartTime)
+			: base(ALVEZO.GeViSoftSDKNET.ActionsWrapper.GeViStateQueryKind.sqk_GetInfoServerStartTime)
 		{
 		}
 

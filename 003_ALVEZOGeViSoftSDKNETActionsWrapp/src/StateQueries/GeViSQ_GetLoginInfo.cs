@@ -37,7 +37,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 		}
 
 		public GeViSQ_GetLoginInfo(long initClientID, int initEntryNumber)
-			: base(ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries.GeViStateQueryKind.sqk_GetLoginInfo)
+			: base(ALVEZO.GeViSoftSDKNET.ActionsWrapper.GeViStateQueryKind.sqk_GetLoginInfo)
 		{
 			_clientID = initClientID;
 			_entryNumber = initEntryNumber;
