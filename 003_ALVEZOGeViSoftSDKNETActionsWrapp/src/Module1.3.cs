@@ -3,7 +3,7 @@ using GeViAPI_Namespace;
 using System.Runtime.InteropServices;
 using GscPLC;
 
-internal static partial class Module1
+internal partial class Module1
 {
 	/// <summary>
 	/// Every handler in this run returns default, which is false, so it declines the action it is
