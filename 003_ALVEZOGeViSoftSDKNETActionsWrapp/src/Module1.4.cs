@@ -259,18 +259,17 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Only the low 32 bits of the pointer are stored, so these buffer helpers assume a 32-bit
-    /// process.
+    /// The buffer's pointer is kept whole in a pointer-sized slot.
     /// </summary>
     internal static lu* MarshalBufferAllocate(lu* e, uint _size)
     {
-        *(int*)e = (int)qda(_size);
+        *(nint*)e = (nint)qda(_size);
         return e;
     }
 
-    internal static void MarshalBufferFree(lu* e) => qcz((void*)*(int*)e);
+    internal static void MarshalBufferFree(lu* e) => qcz((void*)*(nint*)e);
 
-    internal static sbyte* MarshalBufferGet(lu* e) => (sbyte*)*(int*)e;
+    internal static sbyte* MarshalBufferGet(lu* e) => (sbyte*)*(nint*)e;
 
     /// <summary>
     /// Hands ownership to the caller. The slot is cleared so a later MarshalBufferFree on this
@@ -278,8 +277,8 @@ internal unsafe partial class Module1
     /// </summary>
     internal static sbyte* MarshalBufferRelease(lu* e)
     {
-        int h = *(int*)e;
-        *(int*)e = 0;
+        nint h = *(nint*)e;
+        *(nint*)e = 0;
         return (sbyte*)h;
     }
 
@@ -364,11 +363,11 @@ internal unsafe partial class Module1
 
     internal static mt* SetMessagePointer(mt* e, CGeViMessage* _Ptr)
     {
-        *(int*)e = (int)_Ptr;
+        *(nint*)e = (nint)_Ptr;
         return e;
     }
 
-    internal static CGeViMessage* GetMessagePointer(mt* e) => (CGeViMessage*)*(int*)e;
+    internal static CGeViMessage* GetMessagePointer(mt* e) => (CGeViMessage*)*(nint*)e;
 
     internal static void StaticInit09()
     {
@@ -424,7 +423,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void ReleaseConnectProgressHandle(GeViSoftConnectProgressCallbackWrapper* e) => FreeConnectProgressHandle((od*)((nint)e + 8));
 
-    internal static void* GetConnectProgressNativeCallback(GeViSoftConnectProgressCallbackWrapper* e) => (void*)*(int*)e;
+    internal static void* GetConnectProgressNativeCallback(GeViSoftConnectProgressCallbackWrapper* e) => (void*)*(nint*)e;
 
     internal static GeViSoftConnectProgressDelegate
         GetConnectProgressDelegate(GeViSoftConnectProgressCallbackWrapper* e)
@@ -432,7 +431,7 @@ internal unsafe partial class Module1
         return GetConnectProgressTarget((od*)((nint)e + 8));
     }
 
-    internal static void* GetDatabaseNotificationNativeCallback(GeViSoftDatabaseNotificationCallbackWrapper* e) => (void*)*(int*)e;
+    internal static void* GetDatabaseNotificationNativeCallback(GeViSoftDatabaseNotificationCallbackWrapper* e) => (void*)*(nint*)e;
 
     internal static GeViSoftDatabaseNotificationDelegate
         GetDatabaseNotificationDelegate(GeViSoftDatabaseNotificationCallbackWrapper* e)
@@ -524,7 +523,7 @@ internal unsafe partial class Module1
     internal static od* AllocConnectProgressHandle(od* e, GeViSoftConnectProgressDelegate t)
     {
         IntPtr h = (IntPtr)GCHandle.Alloc((object)t);
-        *(int*)e = (int)h.ToPointer();
+        *(nint*)e = (nint)h.ToPointer();
         return e;
     }
 
@@ -534,16 +533,16 @@ internal unsafe partial class Module1
     {
         // Freeing an already zeroed slot fails in the GCHandle conversion, so Free must be called
         // once per Alloc.
-        IntPtr h = new IntPtr(*(int*)e);
+        IntPtr h = new IntPtr(*(nint*)e);
         GCHandle gCHandle = (GCHandle)h;
         gCHandle.Free();
-        *(int*)e = 0;
+        *(nint*)e = 0;
     }
 
     [SecuritySafeCritical]
     internal static GeViSoftConnectProgressDelegate GetConnectProgressTarget(od* e)
     {
-        IntPtr h = new IntPtr(*(int*)e);
+        IntPtr h = new IntPtr(*(nint*)e);
         GCHandle gCHandle = (GCHandle)h;
         return (GeViSoftConnectProgressDelegate)gCHandle.Target;
     }
@@ -551,7 +550,7 @@ internal unsafe partial class Module1
     internal static oe* AllocDatabaseNotificationHandle(oe* e, GeViSoftDatabaseNotificationDelegate t)
     {
         IntPtr h = (IntPtr)GCHandle.Alloc((object)t);
-        *(int*)e = (int)h.ToPointer();
+        *(nint*)e = (nint)h.ToPointer();
         return e;
     }
 
@@ -559,16 +558,16 @@ internal unsafe partial class Module1
     [DebuggerStepThrough]
     internal static void FreeDatabaseNotificationHandle(oe* e)
     {
-        IntPtr h = new IntPtr(*(int*)e);
+        IntPtr h = new IntPtr(*(nint*)e);
         GCHandle gCHandle = (GCHandle)h;
         gCHandle.Free();
-        *(int*)e = 0;
+        *(nint*)e = 0;
     }
 
     [SecuritySafeCritical]
     internal static GeViSoftDatabaseNotificationDelegate GetDatabaseNotificationTarget(oe* e)
     {
-        IntPtr h = new IntPtr(*(int*)e);
+        IntPtr h = new IntPtr(*(nint*)e);
         GCHandle gCHandle = (GCHandle)h;
         return (GeViSoftDatabaseNotificationDelegate)gCHandle.Target;
     }
