@@ -15,8 +15,8 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             srl();
             m_NativeDatabaseHandle = Module1.GeViAPI_Database_Create(address, username, plainTextPassword, ipVersion, bindAddrStr);
             m_DBNotificationCallbackWrapper = (GeViSoftDatabaseNotificationCallbackWrapper*)Module1.@new((uint)sizeof(GeViSoftDatabaseNotificationCallbackWrapper));
-            *(nint*)m_DBNotificationCallbackWrapper = (nint)(delegate*<void*, TServerNotification, void*, void>)&Module1.NativeDatabaseCallback;
-            Module1.AllocDatabaseNotificationHandle((oe*)((nint)m_DBNotificationCallbackWrapper + 8), new GeViSoftDatabaseNotificationDelegate(NotificationReceived));
+            m_DBNotificationCallbackWrapper->Callback = (delegate*<void*, TServerNotification, void*, void>)&Module1.NativeDatabaseCallback;
+            Module1.AllocDatabaseNotificationHandle((oe*)&m_DBNotificationCallbackWrapper->Handle, new GeViSoftDatabaseNotificationDelegate(NotificationReceived));
             Module1.GeViAPI_Database_SetCBNotification(m_NativeDatabaseHandle,
                 (nint)Module1.GetDatabaseNotificationNativeCallback(m_DBNotificationCallbackWrapper), (nint)m_DBNotificationCallbackWrapper);
         }
@@ -29,8 +29,8 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             if (m_NativeDatabaseHandle == null)
                 return GeViConnectResult.connectGenericError;
             var progress = (GeViSoftConnectProgressCallbackWrapper*)Module1.@new((uint)sizeof(GeViSoftConnectProgressCallbackWrapper));
-            *(nint*)progress = (nint)(delegate*<void*, int, int, bool>)&Module1.NativeConnectProgressCB;
-            Module1.AllocConnectProgressHandle((od*)((nint)progress + 8), new GeViSoftConnectProgressDelegate(OnConnectProgress));
+            progress->Callback = (delegate*<void*, int, int, bool>)&Module1.NativeConnectProgressCB;
+            Module1.AllocConnectProgressHandle((od*)&progress->Handle, new GeViSoftConnectProgressDelegate(OnConnectProgress));
             try
             {
                 return Module1.GeViAPI_Database_Connect(m_NativeDatabaseHandle, (nint)Module1.GetConnectProgressNativeCallback(progress), (nint)progress);
@@ -71,7 +71,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             Internal_Release();
             if (m_DBNotificationCallbackWrapper != null)
             {
-                Module1.FreeDatabaseNotificationHandle((oe*)((nint)m_DBNotificationCallbackWrapper + 8));
+                Module1.FreeDatabaseNotificationHandle((oe*)&m_DBNotificationCallbackWrapper->Handle);
                 Module1.delete(m_DBNotificationCallbackWrapper);
                 m_DBNotificationCallbackWrapper = null;
             }
@@ -86,7 +86,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             raise_DatabaseNotification(this, e);
             if (e.ServerNotificationType == GeViServerNotification.NFServer_NewMessage)
             {
-                CGeViMessage* message = Module1.GetMessagePointer((mt*)e.Params);
+                CGeViMessage* message = Module1.GetMessagePointer((std.mt*)e.Params);
                 if (Module1.MessageTypeIs1(message))
                     DispatchAction(message);
             }

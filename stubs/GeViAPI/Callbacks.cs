@@ -12,18 +12,19 @@ namespace GeViAPI_Namespace
         NFServer_GoingShutdown = 11,
         NFServer_NewMessage = 12
     }
+}
 
-    [StructLayout(LayoutKind.Explicit, Size = 16)]
-    public unsafe struct GeViSoftDatabaseNotificationCallbackWrapper
-    {
-        [FieldOffset(0)] public void* Callback;
-        [FieldOffset(8)] public nint Handle;
-    }
+// The wrappers are named unqualified in the session's namespace.
+[StructLayout(LayoutKind.Explicit, Size = 16)]
+public unsafe struct GeViSoftDatabaseNotificationCallbackWrapper
+{
+    [FieldOffset(0)] public void* Callback;
+    [FieldOffset(8)] public nint Handle;
+}
 
-    [StructLayout(LayoutKind.Explicit, Size = 16)]
-    public unsafe struct GeViSoftConnectProgressCallbackWrapper
-    {
-        [FieldOffset(0)] public void* Callback;
-        [FieldOffset(8)] public nint Handle;
-    }
+[StructLayout(LayoutKind.Explicit, Size = 16)]
+public unsafe struct GeViSoftConnectProgressCallbackWrapper
+{
+    [FieldOffset(0)] public void* Callback;
+    [FieldOffset(8)] public nint Handle;
 }

@@ -83,9 +83,9 @@ namespace GeViAPI_Namespace
             }
             foreach (GeViSession session in Sessions())
             {
-                session.Notify(TServerNotification.GoingShutdown, null);
+                session.Notify(TServerNotification.NFServer_GoingShutdown, null);
                 Detach(session);
-                session.Notify(TServerNotification.Disconnected, null);
+                session.Notify(TServerNotification.NFServer_Disconnected, null);
             }
         }
 
@@ -157,7 +157,7 @@ namespace GeViAPI_Namespace
             void* copy = Module1.@new((uint)message.Length);
             message.CopyTo(new Span<byte>(copy, message.Length));
             void* @params = &copy;
-            try { Notify(TServerNotification.NewMessage, @params); }
+            try { Notify(TServerNotification.NFServer_NewMessage, @params); }
             finally { Module1.delete(copy); }
         }
     }
