@@ -39,6 +39,15 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
       _DBAnswerKind = answerKind;
     }
 
+    /// <summary>
+    /// Converts an answer whose class has no conversion of its own: its constructor's parameters
+    /// from 40.
+    /// </summary>
+    public override unsafe CGeViMessage* ToNativeAction()
+    {
+      return DBIHelperFunctions.ToNative(this, (int)_DBAnswerKind);
+    }
+
     /// <summary></summary>
     public static unsafe ALVEZO.GeViSoftSDKNET.ActionsWrapper.GeViDBAnswer InternalFromNativeQuery(CDataBaseAnswer* nativeAnswer)
     {

@@ -15,5 +15,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
       // GeViDBQuery.
       _DBQueryKind = queryKind;
     }
+
+    /// <summary>
+    /// Converts a filter whose class has no conversion of its own: the handle at 32, the query kind
+    /// at 28, the other constructor parameters from 48.
+    /// </summary>
+    public override unsafe CGeViMessage* ToNativeAction()
+    {
+      return DBIHelperFunctions.ToNative(this, (int)_DBQueryKind);
+    }
   }
 }

@@ -36,6 +36,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseAnswers
 
         #endregion
 
+        /// <summary>
+        /// Reads back an answer written by the base class conversion.
+        /// </summary>
+        public unsafe static GeViDBA_ActionEntry FromNativeDBAnswer(GeViAPI_Namespace.CDataBaseAnswer* nativeDBAnswer)
+        {
+            return (GeViDBA_ActionEntry)DBIHelperFunctions.FromNative(typeof(GeViDBA_ActionEntry), (GeViAPI_Namespace.CGeViMessage*)nativeDBAnswer);
+        }
+
         #region Public Properties
         public Int64 sPK
         {

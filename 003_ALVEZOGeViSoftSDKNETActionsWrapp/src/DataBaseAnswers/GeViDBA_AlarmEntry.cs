@@ -44,6 +44,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseAnswers
             sStartMonitorGroupDesc = initStartMonitorGroupDesc;
          }
          #endregion
+
+         /// <summary>
+         /// Reads back an answer written by the base class conversion.
+         /// </summary>
+         public unsafe static GeViDBA_AlarmEntry FromNativeDBAnswer(GeViAPI_Namespace.CDataBaseAnswer* nativeDBAnswer)
+         {
+             return (GeViDBA_AlarmEntry)DBIHelperFunctions.FromNative(typeof(GeViDBA_AlarmEntry), (GeViAPI_Namespace.CGeViMessage*)nativeDBAnswer);
+         }
     
          #region Public Properties
          public Int64 sPK

@@ -20,6 +20,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseAnswers
             sErrorText = initErrorText;
         }
         #endregion
+
+        /// <summary>
+        /// Reads back an answer written by the base class conversion.
+        /// </summary>
+        public unsafe static GeViDBA_DBError FromNativeDBAnswer(GeViAPI_Namespace.CDataBaseAnswer* nativeDBAnswer)
+        {
+            return (GeViDBA_DBError)DBIHelperFunctions.FromNative(typeof(GeViDBA_DBError), (GeViAPI_Namespace.CGeViMessage*)nativeDBAnswer);
+        }
     
         #region Public Properties
         /// <summary>

@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using ALVEZO.GeViSoftSDKNET.ActionsWrapper;
-using ALVEZO.GeViSoftSDKNET.Action.Wrapper;
 using ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher;
-using ALVEZO.GeViSoftSDKNET.Action.Helpers;
 
 
 namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
@@ -12,14 +9,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
     /// Filters actions by kind over the range from up to to. The handle identifies the query, and
     /// the base class is given the query kind, which tells the filters apart.
     /// </summary>
-    public class GeViDBF_ActionKind : GeViDatabase.GeViDBFilter
+    public class GeViDBF_ActionKind : GeViDBFilter
     {
         private long handle;
         private int up;
         private int to;
 
         public GeViDBF_ActionKind(long initHandle, int initUp, int initTo)
-            : base(GeViDatabase.GeViDBQueryKind.dbqc_ActionKind)
+            : base(GeViDBQueryKind.dbqc_ActionKind)
         {
             this.handle = initHandle;
             this.up = initUp;
@@ -119,13 +116,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
     /// This filter holds a handle and an action list string but has no override here, so its
     /// conversion to native is left to the base filter class.
     /// </summary>
-    public class GeViDBF_ActionList : GeViDatabase.GeViDBFilter
+    public class GeViDBF_ActionList : GeViDBFilter
     {
         private long handle;
         private string actionList;
 
         public GeViDBF_ActionList(long initHandle, string initActionList)
-            : base(GeViDatabase.GeViDBQueryKind.dbqc_ActionList)
+            : base(GeViDBQueryKind.dbqc_ActionList)
         {
             this.handle = initHandle;
             this.actionList = initActionList;
@@ -159,13 +156,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
     /// <summary>
     /// A plain holder for a handle and a name. It has no native conversion of its own in this file.
     /// </summary>
-    public class GeViDBF_GCoreSystem : GeViDatabase.GeViDBFilter
+    public class GeViDBF_GCoreSystem : GeViDBFilter
     {
         private long handle;
         private string gCoreName;
 
         public GeViDBF_GCoreSystem(long initHandle, string initGCoreName)
-            : base(GeViDatabase.GeViDBQueryKind.dbqc_GCoreSystem)
+            : base(GeViDBQueryKind.dbqc_GCoreSystem)
         {
             this.handle = initHandle;
             this.gCoreName = initGCoreName;
@@ -196,13 +193,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
         }
     }
 
-    public class GeViDBF_GscSystem : GeViDatabase.GeViDBFilter
+    public class GeViDBF_GscSystem : GeViDBFilter
     {
         private long handle;
         private string gscName;
 
         public GeViDBF_GscSystem(long initHandle, string initGscName)
-            : base(GeViDatabase.GeViDBQueryKind.dbqc_GscSystem)
+            : base(GeViDBQueryKind.dbqc_GscSystem)
         {
             this.handle = initHandle;
             this.gscName = initGscName;
@@ -237,13 +234,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
     /// The time field is public and has no property, unlike sHandle. The filter keeps records whose
     /// local time is greater than or equal to it.
     /// </summary>
-    public class GeViDBF_LocalTime_GrtEqu : GeViDatabase.GeViDBFilter
+    public class GeViDBF_LocalTime_GrtEqu : GeViDBFilter
     {
         private long handle;
         public GeViTGeViDateTime sLocalTime;
 
         public GeViDBF_LocalTime_GrtEqu(long initHandle, GeViTGeViDateTime initLocalTime)
-            : base(GeViDatabase.GeViDBQueryKind.dbqc_LocalTime_GrtEqu)
+            : base(GeViDBQueryKind.dbqc_LocalTime_GrtEqu)
         {
             this.handle = initHandle;
             this.sLocalTime = initLocalTime;
@@ -266,13 +263,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
     /// The counterpart of the GrtEqu filter. It keeps records whose local time is less than or
     /// equal to sLocalTime, so using both filters gives a closed time window.
     /// </summary>
-    public class GeViDBF_LocalTime_LowEqu : GeViDatabase.GeViDBFilter
+    public class GeViDBF_LocalTime_LowEqu : GeViDBFilter
     {
         private long handle;
         public GeViTGeViDateTime sLocalTime;
 
         public GeViDBF_LocalTime_LowEqu(long initHandle, GeViTGeViDateTime initLocalTime)
-            : base(GeViDatabase.GeViDBQueryKind.dbqc_LocalTime_LowEqu)
+            : base(GeViDBQueryKind.dbqc_LocalTime_LowEqu)
         {
             this.handle = initHandle;
             this.sLocalTime = initLocalTime;
@@ -295,14 +292,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
     /// The description is matched using the chosen GeViDBCompare mode. The string is stored as
     /// given, with no null or empty check.
     /// </summary>
-    public class GeViDBF_MonitorGroupDesc : GeViDatabase.GeViDBFilter
+    public class GeViDBF_MonitorGroupDesc : GeViDBFilter
     {
         private long handle;
         private string mgDesc;
-        private GeViDatabase.GeViDBCompare compare;
+        private GeViDBCompare compare;
 
-        public GeViDBF_MonitorGroupDesc(long initHandle, string initMGDesc, GeViDatabase.GeViDBCompare initCompare)
-            : base(GeViDatabase.GeViDBQueryKind.dbqc_MonitorGroupDesc)
+        public GeViDBF_MonitorGroupDesc(long initHandle, string initMGDesc, GeViDBCompare initCompare)
+            : base(GeViDBQueryKind.dbqc_MonitorGroupDesc)
         {
             this.handle = initHandle;
             this.mgDesc = initMGDesc;
@@ -333,7 +330,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
             }
         }
 
-        public GeViDatabase.GeViDBCompare sCompare
+        public GeViDBCompare sCompare
         {
             get
             {
@@ -350,14 +347,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
     /// Filters by monitor group ID over the range from up to to. It has the same shape and the same
     /// 56-byte block as the action-kind filter.
     /// </summary>
-    public class GeViDBF_MonitorGroupID : GeViDatabase.GeViDBFilter
+    public class GeViDBF_MonitorGroupID : GeViDBFilter
     {
         private long handle;
         private int up;
         private int to;
 
         public GeViDBF_MonitorGroupID(long initHandle, int initUp, int initTo)
-            : base(GeViDatabase.GeViDBQueryKind.dbqc_MonitorGroupID)
+            : base(GeViDBQueryKind.dbqc_MonitorGroupID)
         {
             this.handle = initHandle;
             this.up = initUp;
@@ -440,14 +437,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
         }
     }
 
-    public class GeViDBF_MonitorGroupName : GeViDatabase.GeViDBFilter
+    public class GeViDBF_MonitorGroupName : GeViDBFilter
     {
         private long handle;
         private string mgName;
-        private GeViDatabase.GeViDBCompare compare;
+        private GeViDBCompare compare;
 
-        public GeViDBF_MonitorGroupName(long initHandle, string initMGName, GeViDatabase.GeViDBCompare initCompare)
-            : base(GeViDatabase.GeViDBQueryKind.dbqc_MonitorGroupName)
+        public GeViDBF_MonitorGroupName(long initHandle, string initMGName, GeViDBCompare initCompare)
+            : base(GeViDBQueryKind.dbqc_MonitorGroupName)
         {
             this.handle = initHandle;
             this.mgName = initMGName;
@@ -478,7 +475,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
             }
         }
 
-        public GeViDatabase.GeViDBCompare sCompare
+        public GeViDBCompare sCompare
         {
             get
             {
@@ -491,13 +488,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
         }
     }
 
-    public class GeViDBF_MscSystem : GeViDatabase.GeViDBFilter
+    public class GeViDBF_MscSystem : GeViDBFilter
     {
         private long handle;
         private string mscName;
 
         public GeViDBF_MscSystem(long initHandle, string initMscName)
-            : base(GeViDatabase.GeViDBQueryKind.dbqc_MscSystem)
+            : base(GeViDBQueryKind.dbqc_MscSystem)
         {
             this.handle = initHandle;
             this.mscName = initMscName;
@@ -532,13 +529,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
     /// Keeps records whose primary key is greater than or equal to pk. Both the handle and the key
     /// are 64-bit.
     /// </summary>
-    public class GeViDBF_PK_GrtEqu : GeViDatabase.GeViDBFilter
+    public class GeViDBF_PK_GrtEqu : GeViDBFilter
     {
         private long handle;
         private long pk;
 
         public GeViDBF_PK_GrtEqu(long initHandle, long initPK)
-            : base(GeViDatabase.GeViDBQueryKind.dbqc_PK_GrtEqu)
+            : base(GeViDBQueryKind.dbqc_PK_GrtEqu)
         {
             this.handle = initHandle;
             this.pk = initPK;
@@ -607,13 +604,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
     /// Keeps records whose primary key is less than or equal to pk. Paired with PK_GrtEqu, it
     /// selects a key range.
     /// </summary>
-    public class GeViDBF_PK_LowEqu : GeViDatabase.GeViDBFilter
+    public class GeViDBF_PK_LowEqu : GeViDBFilter
     {
         private long handle;
         private long pk;
 
         public GeViDBF_PK_LowEqu(long initHandle, long initPK)
-            : base(GeViDatabase.GeViDBQueryKind.dbqc_PK_LowEqu)
+            : base(GeViDBQueryKind.dbqc_PK_LowEqu)
         {
             this.handle = initHandle;
             this.pk = initPK;
@@ -678,14 +675,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
         }
     }
 
-    public class GeViDBF_SenderDesc : GeViDatabase.GeViDBFilter
+    public class GeViDBF_SenderDesc : GeViDBFilter
     {
         private long handle;
         private string clientDesc;
-        private GeViDatabase.GeViDBCompare compare;
+        private GeViDBCompare compare;
 
-        public GeViDBF_SenderDesc(long initHandle, string initClientDesc, GeViDatabase.GeViDBCompare initCompare)
-            : base(GeViDatabase.GeViDBQueryKind.dbqc_SenderDesc)
+        public GeViDBF_SenderDesc(long initHandle, string initClientDesc, GeViDBCompare initCompare)
+            : base(GeViDBQueryKind.dbqc_SenderDesc)
         {
             this.handle = initHandle;
             this.clientDesc = initClientDesc;
@@ -716,7 +713,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
             }
         }
 
-        public GeViDatabase.GeViDBCompare sCompare
+        public GeViDBCompare sCompare
         {
             get
             {
@@ -733,14 +730,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
     /// Unlike the int-range filters, the sender ID bounds are 64-bit, so the native object is
     /// larger.
     /// </summary>
-    public class GeViDBF_SenderID : GeViDatabase.GeViDBFilter
+    public class GeViDBF_SenderID : GeViDBFilter
     {
         private long handle;
         private long up;
         private long to;
 
         public GeViDBF_SenderID(long initHandle, long initUp, long initTo)
-            : base(GeViDatabase.GeViDBQueryKind.dbqc_SenderID)
+            : base(GeViDBQueryKind.dbqc_SenderID)
         {
             this.handle = initHandle;
             this.up = initUp;
@@ -829,14 +826,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
     /// Matches the sender's name using the chosen compare mode. It has no native conversion in this
     /// file.
     /// </summary>
-    public class GeViDBF_SenderName : GeViDatabase.GeViDBFilter
+    public class GeViDBF_SenderName : GeViDBFilter
     {
         private long handle;
         private string clientName;
-        private GeViDatabase.GeViDBCompare compare;
+        private GeViDBCompare compare;
 
-        public GeViDBF_SenderName(long initHandle, string initClientName, GeViDatabase.GeViDBCompare initCompare)
-            : base(GeViDatabase.GeViDBQueryKind.dbqc_SenderName)
+        public GeViDBF_SenderName(long initHandle, string initClientName, GeViDBCompare initCompare)
+            : base(GeViDBQueryKind.dbqc_SenderName)
         {
             this.handle = initHandle;
             this.clientName = initClientName;
@@ -867,7 +864,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
             }
         }
 
-        public GeViDatabase.GeViDBCompare sCompare
+        public GeViDBCompare sCompare
         {
             get
             {
@@ -884,14 +881,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
     /// Matches the start monitor group description using the chosen compare mode. It is distinct
     /// from dbqc_MonitorGroupDesc by its query kind only.
     /// </summary>
-    public class GeViDBF_StartMonitorGroupDesc : GeViDatabase.GeViDBFilter
+    public class GeViDBF_StartMonitorGroupDesc : GeViDBFilter
     {
         private long handle;
         private string mgDesc;
-        private GeViDatabase.GeViDBCompare compare;
+        private GeViDBCompare compare;
 
-        public GeViDBF_StartMonitorGroupDesc(long initHandle, string initMGDesc, GeViDatabase.GeViDBCompare initCompare)
-            : base(GeViDatabase.GeViDBQueryKind.dbqc_StartMonitorGroupDesc)
+        public GeViDBF_StartMonitorGroupDesc(long initHandle, string initMGDesc, GeViDBCompare initCompare)
+            : base(GeViDBQueryKind.dbqc_StartMonitorGroupDesc)
         {
             this.handle = initHandle;
             this.mgDesc = initMGDesc;
@@ -922,7 +919,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
             }
         }
 
-        public GeViDatabase.GeViDBCompare sCompare
+        public GeViDBCompare sCompare
         {
             get
             {

@@ -1,3 +1,5 @@
+using GeViAPI_Namespace;
+
 namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
 {
     /// <summary>
