@@ -1,6 +1,10 @@
 using System;
 using System.Runtime.InteropServices;
+using ALVEZO.Ellevia.Actions;
+using ALVEZO.GeViScope.Wrapper.Actions;
+using ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher;
 using GeViAPI_Namespace;
+using GscPLC;
 
 namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 {
@@ -89,7 +93,26 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
                 CGeViMessage* message = Module1.GetMessagePointer((std.mt*)e.Params);
                 if (Module1.MessageTypeIs1(message))
                     DispatchAction(message);
+                else if (message->mKind == (int)TMessageKind.mk_GngAction)
+                    OnGngAction(new GeViAct_GngActionEventArgs(GngAction.Create(new ReadOnlySpan<byte>((byte*)message + 44, *(int*)((byte*)message + 40)).ToArray())));
+                else if (message->mKind == (int)TMessageKind.mk_GscAction)
+                    OnGscAction(new GeViAct_GscActionEventArgs(ReadGscAction((byte*)message + 44, (uint)*(int*)((byte*)message + 40))));
             }
+        }
+
+        /// <summary>
+        /// A Gsc action in its binary form, read by the Gsc action library, as its text.
+        /// </summary>
+        private static unsafe GscAction ReadGscAction(byte* binary, uint size)
+        {
+            uint read, written;
+            CGscAction* action = Module1.nyu(binary, size, &read);
+            if (action == null)
+                return null;
+            sbyte* text = stackalloc sbyte[(int)size];
+            bool stored = Module1.nyt((CGscMessage*)action, text, size, false, true, &written);
+            Module1.ijk(action);
+            return stored ? new GscAction(new string(text, 0, (int)written, System.Text.Encoding.UTF8)) : null;
         }
     }
 }

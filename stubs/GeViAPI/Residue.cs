@@ -18,7 +18,8 @@ namespace GeViAPI_Namespace
     public struct CGeViBinTransferBuffer { }
     public struct CGeViASCIITransferBuffer { }
     public enum TActionCode { }
-    public enum TMessageKind { }
+    /// <summary>Native message kinds beyond the managed ones: an action of another system, relayed in its binary form.</summary>
+    public enum TMessageKind { mk_GscAction = 9, mk_GngAction = 10 }
     public enum TGeViPort { }
     public enum TLoginFailure { }
     public enum TDBCompare { }

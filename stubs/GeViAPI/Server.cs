@@ -7,7 +7,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Threading;
+using ALVEZO.Ellevia.PLC;
 using ALVEZO.GeViSoftSDKNET.ActionsWrapper;
 
 namespace GeViAPI_Namespace
@@ -112,6 +114,35 @@ namespace GeViAPI_Namespace
             };
             lock (Log) Log.Add(entry);
             foreach (GeViSession session in Sessions()) session.Deliver(entry.Message);
+        }
+
+        /// <summary>Stands for another system delivering one of its actions, given in text form, through this server.</summary>
+        public void RelayGngAction(string text)
+        {
+            GngAct.CreateIGngActionFromTextBuffer(out IGCoreAction action, text, text.Length);
+            action.writeToBinBuffer(out byte[] binary, out _);
+            Relay(TMessageKind.mk_GngAction, binary);
+        }
+
+        /// <summary>The same for a Gsc action: its binary form is its text, UTF-8, after an int length.</summary>
+        public void RelayGscAction(string text)
+        {
+            byte[] utf8 = Encoding.UTF8.GetBytes(text);
+            Relay(TMessageKind.mk_GscAction, BitConverter.GetBytes(utf8.Length).Concat(utf8).ToArray());
+        }
+
+        /// <summary>A message of the kind that holds the binary form at 40 after an int length.</summary>
+        void Relay(TMessageKind kind, byte[] binary)
+        {
+            var message = new byte[(NativeLayout.Header + 4 + binary.Length + 7) / 8 * 8];
+            fixed (byte* m = message)
+            {
+                ((CGeViMessage*)m)->mSize = message.Length;
+                ((CGeViMessage*)m)->mKind = (int)kind;
+                *(int*)(m + NativeLayout.Header) = binary.Length;
+            }
+            binary.CopyTo(message, NativeLayout.Header + 4);
+            foreach (GeViSession session in Sessions()) session.Deliver(message);
         }
 
         /// <summary>Answers a state or database query; null when nothing answers it.</summary>

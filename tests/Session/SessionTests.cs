@@ -1,4 +1,9 @@
+using System;
 using System.Collections.Generic;
+using ALVEZO.Ellevia.Actions;
+using ALVEZO.Ellevia.Actions.SMS;
+using ALVEZO.Ellevia.PLC;
+using ALVEZO.Ellevia.PLC.Enums;
 using ALVEZO.GeViSoftSDKNET.ActionsWrapper;
 using ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher;
 using ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions;
@@ -91,6 +96,29 @@ namespace Tests.Session
                 (second, GeViServerNotification.NFServer_GoingShutdown), (second, GeViServerNotification.NFServer_Disconnected) }, seen);
             Assert.False(first.SendPing());
             Assert.False(second.SendPing());
+        }
+
+        [Fact]
+        public void ActionsOfOtherSystemsArriveAsGngAndGscActions()
+        {
+            using GeViDatabase db = Connected();
+            var gng = new List<GngAction>();
+            var gsc = new List<string>();
+            db.ReceivedGngAction += (s, e) => gng.Add(e.m_GngAction);
+            db.ReceivedGscAction += (s, e) => gsc.Add(e.m_GscAction.ActionText);
+            var time = new DateTimeOffset(2025, 3, 4, 5, 6, 7, TimeSpan.Zero);
+            var sent = new SMSDoorEvent(SMSDoorState.sdsDoorForcedOpen, SMSRequestType.srtSet, "Tor 2", 9, time, "host", 77);
+
+            server.RelayGngAction(sent.ActionText);
+            server.RelayGscAction("CustomAction(42, \"Tür offen\")");
+
+            var dispatcher = new Dispatcher();
+            SMSDoorEvent door = null;
+            dispatcher.SMSDoorEvent += (s, a) => door = a;
+            dispatcher.Dispatch(Assert.Single(gng));
+            Assert.Equal((SMSDoorState.sdsDoorForcedOpen, SMSRequestType.srtSet, "Tor 2", 9, time, "host", 77),
+                (door.DoorState, door.RequestType, door.DeviceName, door.DeviceID, door.Time, door.ServerHost, door.ActionID));
+            Assert.Equal(new[] { "CustomAction(42, \"Tür offen\")" }, gsc);
         }
     }
 }
