@@ -17,5 +17,3 @@ namespace ALVEZO.GeViSoftSDKNET.Lib
         public static void delete(void* p) => Module1.delete(p);
     }
 }
-
-namespace GeViAPINetCli { }
