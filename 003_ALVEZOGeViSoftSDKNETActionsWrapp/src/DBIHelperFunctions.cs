@@ -7,7 +7,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 {
     /// <summary>
     /// The conversion of database queries, filters and answers that have none of their own: the
-    /// constructor's parameters "initX" in order, with the values of the members "sX"; a query's or
+    /// constructor's parameters in order, with the values the message holds for them; a query's or
     /// filter's leading handle goes to the header, an action data as its string.
     /// </summary>
     public class DBIHelperFunctions
@@ -16,15 +16,8 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         internal static unsafe CGeViMessage* ToNative(GeViMessage message, int kind)
         {
-            const BindingFlags all = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-            Type type = message.GetType();
-            ParameterInfo[] parameters = type.GetConstructors()[0].GetParameters();
-            object[] values = parameters.Select(p =>
-            {
-                string name = "s" + p.Name.Substring(4);
-                object value = type.GetProperty(name, all) is PropertyInfo property ? property.GetValue(message) : type.GetField(name, all).GetValue(message);
-                return value is GeViActionData data ? data._ActionData : value;
-            }).ToArray();
+            ParameterInfo[] parameters = message.GetType().GetConstructors()[0].GetParameters();
+            object[] values = message.ConstructorValues().Select(v => v is GeViActionData data ? data._ActionData : v).ToArray();
             if (message._MessageKind != GeViMessageKind.mk_DataBaseQuery)
                 return DatabaseLayout.Answer((CGeViMessage*)NativeLayout.Allocate(NativeLayout.Header, values), (GeViDBAnswerKind)kind, values);
             bool handle = LeadingHandle(parameters);

@@ -67,6 +67,27 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         }
 
         /// <summary>
+        /// Sends a query and reads its answer; the native query and answer are freed here.
+        /// </summary>
+        private unsafe T SendQuery<T>(GeViMessage query, Func<IntPtr, T> read) where T : class
+        {
+            if (m_NativeDatabaseHandle == null)
+                return null;
+            CGeViMessage* native = query.ToNativeAction();
+            CGeViMessage* answer = null;
+            try
+            {
+                answer = Module1.GeViAPI_Database_SendQuery(m_NativeDatabaseHandle, native, m_sendQueryTimeout);
+                return answer == null ? null : read((IntPtr)answer);
+            }
+            finally
+            {
+                Module1.delete(native);
+                Module1.delete(answer);
+            }
+        }
+
+        /// <summary>
         /// Destroys the native session and releases the notification callback.
         /// </summary>
         private unsafe void srl()

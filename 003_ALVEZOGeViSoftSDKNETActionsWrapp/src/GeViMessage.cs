@@ -43,7 +43,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
     /// The value held for each constructor parameter "initX": the accessor "aX", else the member
     /// that stores X under one of the prefixes the classes use.
     /// </summary>
-    protected object[] ConstructorValues()
+    protected internal object[] ConstructorValues()
     {
       const BindingFlags all = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
       MemberInfo[] members = GetType().GetFields(all).Cast<MemberInfo>().Concat(GetType().GetProperties(all)).ToArray();

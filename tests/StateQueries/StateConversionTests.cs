@@ -17,25 +17,6 @@ namespace Tests.StateQueries
 
         public static IEnumerable<object[]> Classes => Types.Select(t => new object[] { t.Name });
 
-        static object Value(Type t, int seed)
-        {
-            if (t == typeof(int)) return 1000 + seed;
-            if (t == typeof(long)) return (1L << 40) + seed;
-            if (t == typeof(bool)) return seed % 2 == 1;
-            if (t == typeof(byte)) return (byte)(200 + seed);
-            if (t == typeof(string)) return "Name-" + seed + "-\u00e4";
-            if (t.IsEnum) return Enum.GetValues(t).GetValue(seed % Enum.GetValues(t).Length);
-            if (t == typeof(GeViTGeViDateTime)) return new GeViTGeViDateTime { TimePart = (uint)(3600 + seed), DatePart = (uint)(45000 + seed) };
-            throw new NotSupportedException(t.Name);
-        }
-
-        static GeViMessage Create(Type type, int seed) =>
-            (GeViMessage)type.GetConstructors().Single().Invoke(type.GetConstructors().Single().GetParameters()
-                .Select((p, i) => Value(p.ParameterType, seed + i)).ToArray());
-
-        static List<object> Values(GeViMessage m) =>
-            m.GetType().GetProperties().Select(p => p.GetValue(m)).Concat(m.GetType().GetFields().Select(f => f.GetValue(m))).ToList();
-
         static GeViMessage ReadBack(Type type, CGeViMessage* m)
         {
             if (type.IsSubclassOf(typeof(GeViStateAnswer)))
@@ -53,16 +34,16 @@ namespace Tests.StateQueries
         public void ConvertsToNativeAndBack(string name)
         {
             Type type = Types.Single(t => t.Name == name);
-            GeViMessage message = Create(type, 1), other = Create(type, 2);
+            GeViMessage message = TestMessages.Create(type, 1), other = TestMessages.Create(type, 2);
             CGeViMessage* m = message.ToNativeAction(), n = other.ToNativeAction();
             Assert.Equal((int)message._MessageKind, m->mKind);
             Assert.Equal(message is GeViStateQuery q ? (int)q._StateQueryKind : (int)((GeViStateAnswer)message)._StateAnswerKind, m->mSubKind);
             GeViMessage back = ReadBack(type, m);
             Assert.Equal(type, back.GetType());
-            Assert.Equal(Values(message), Values(back));
-            Assert.Equal(Values(other), Values(ReadBack(type, n)));
+            Assert.Equal(TestMessages.Values(message), TestMessages.Values(back));
+            Assert.Equal(TestMessages.Values(other), TestMessages.Values(ReadBack(type, n)));
             if (type.GetConstructors().Single().GetParameters().Length > 0)
-                Assert.NotEqual(Values(message), Values(other));
+                Assert.NotEqual(TestMessages.Values(message), TestMessages.Values(other));
             NativeMemory.Free(m); NativeMemory.Free(n);
         }
     }
