@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
+using ALVEZO.GeViSoftSDKNET.ActionsWrapper;
 using ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher;
 
 
