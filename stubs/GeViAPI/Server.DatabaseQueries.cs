@@ -25,6 +25,8 @@ namespace GeViAPI_Namespace
             public GeViActionKind Kind;
             public int TypeID, MG, StartMG;
             public string Name = "", Text = "", Sender = "", SenderDesc = "", TypeName = "", TypeDesc = "", ActionData = "";
+            /// <summary>An action's parameters by name (AlarmID, VideoInput …); the state queries read them too.</summary>
+            public Dictionary<string, object> Values;
 
             public GeViDBAnswer Answer(GeViServer server) => IsAlarm
                 ? new GeViDBA_AlarmEntry(PK, DbTime(Time), DbTime(Time.ToUniversalTime()), TypeID, StartMG, MGChanged, MscII, Acked, Quitted,
@@ -192,7 +194,7 @@ namespace GeViAPI_Namespace
                 name = name.StartsWith("ac_") ? name.Substring(3) : name;
                 var entry = new DbEntry
                 {
-                    PK = l.PrimaryKey, Time = l.Time, Name = name, Text = name, Sender = l.Sender ?? "", ActionData = Convert.ToBase64String(l.Message),
+                    PK = l.PrimaryKey, Time = l.Time, Name = name, Text = name, Sender = l.Sender ?? "", ActionData = Convert.ToBase64String(l.Message), Values = values,
                     SenderID = Setup.Of("user").TakeWhile(r => r[1] != l.Sender).Count() + 1,
                 };
                 if (!dbActionClasses.TryGetValue("GeViAct_" + name, out ConstructorInfo ctor)) return entry;
