@@ -177,7 +177,7 @@ namespace GeViAPI_Namespace
 
         static long UnixTime(DbEntry action) => action == null ? 0 : new DateTimeOffset(action.Time).ToUnixTimeSeconds();
 
-        /// <summary>The setup's rows of a kind in id order, with the state the logged actions left them in.</summary>
+        /// <summary>The setup's rows of a kind in id order, with the state the logged actions (as the database read them) left them in.</summary>
         List<Resource> Resources(string type)
         {
             List<Resource> list = Setup.Of(type).Select(row => new Resource
@@ -185,34 +185,25 @@ namespace GeViAPI_Namespace
                 Id = long.Parse(row[1]), Name = row[2], Description = row[3], Flags = row[4].Split(','),
                 Owner = row.Length > 5 ? long.Parse(row[5]) : 0,
             }).OrderBy(r => r.Id).ToList();
-            LogEntry[] log;
-            lock (Log) log = Log.ToArray();
-            foreach (LogEntry entry in log)
+            foreach (DbEntry action in dbActions.Values)
             {
-                byte[] m = entry.Message;
-                int At(int offset) => BitConverter.ToInt32(m, offset);
-                if (At(24) != (int)GeViMessageKind.mk_Action)
-                    continue;
-                (string kind, int target, int state, int period) = (GeViActionCode)At(32) switch
+                int Int(string name) => Convert.ToInt32(action.Values[name]);
+                (string kind, string target, int state, int period) = action.Name switch
                 {
-                    GeViActionCode.ac_CrossSwitch or GeViActionCode.ac_CrossSwitchWithAlarm => ("videooutput", At(44), At(40), 0),
-                    GeViActionCode.ac_ClearVideoOutput => ("videooutput", At(40), 0, 0),
-                    GeViActionCode.ac_InputContact => ("inputcontact", At(40), m[44] != 0 ? 1 : 0, 0),
-                    GeViActionCode.ac_OpenContact => ("outputcontact", At(40), 0, 0),
-                    GeViActionCode.ac_CloseContact => ("outputcontact", At(40), 1, 0),
-                    GeViActionCode.ac_AlternateContact => ("outputcontact", At(40), 2, At(44)),
-                    _ => (null, 0, 0, 0),
+                    "CrossSwitch" or "CrossSwitchWithAlarm" => ("videooutput", "VideoOutput", Int("VideoInput"), 0),
+                    "ClearVideoOutput" => ("videooutput", "VideoOutput", 0, 0),
+                    "InputContact" => ("inputcontact", "GlobalContactID", (bool)action.Values["ChangedTo"] ? 1 : 0, 0),
+                    "OpenContact" => ("outputcontact", "GlobalContactID", 0, 0),
+                    "CloseContact" => ("outputcontact", "GlobalContactID", 1, 0),
+                    "AlternateContact" => ("outputcontact", "GlobalContactID", 2, Int("BlinkPeriod")),
+                    _ => (null, null, 0, 0),
                 };
-                Resource r = kind == type ? list.Find(x => x.Id == target) : null;
+                Resource r = kind == type ? list.Find(x => x.Id == Int(target)) : null;
                 if (r == null)
                     continue;
                 r.State = state;
                 r.Period = period;
-                r.Changed = new GeViTGeViDateTime
-                {
-                    TimePart = (uint)entry.Time.TimeOfDay.TotalSeconds,
-                    DatePart = (uint)(entry.Time.Date - new DateTime(1900, 1, 1)).TotalDays,
-                };
+                r.Changed = DbTime(action.Time);
             }
             return list;
         }
