@@ -78,6 +78,7 @@ namespace Tests.Ellevia
             action.Parameters.Add("Text", "abc");
             action.Parameters.Add("Ratio", 0.5);
             Assert.False(action.Parameters["List"].Set((object)new List<int>()));
+            Assert.False(action.Parameters["Note"].Set((object)null));
 
             int count;
             Assert.True(action.Parameters["Count"].Get(out count));

@@ -215,6 +215,7 @@ namespace ALVEZO.Ellevia.PLC.Extensions
         /// </summary>
         public static bool Set(this GngAction.TParameter parameter, dynamic value)
         {
+            if ((object)value == null) return false;
             return Set(parameter, value);
         }
 
