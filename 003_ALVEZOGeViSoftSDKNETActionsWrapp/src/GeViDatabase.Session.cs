@@ -127,11 +127,11 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         private static unsafe GscAction ReadGscAction(byte* binary, uint size)
         {
             uint read, written;
-            CGscAction* action = Module1.nyu(binary, size, &read);
+            CGscAction* action = Module1.GscCreateActionFromBinBuffer(binary, size, &read);
             if (action == null)
                 return null;
             sbyte* text = stackalloc sbyte[(int)size];
-            bool stored = Module1.nyt((CGscMessage*)action, text, size, false, true, &written);
+            bool stored = Module1.GscStoreToTextBuffer((CGscMessage*)action, text, size, false, true, &written);
             Module1.ijk(action);
             return stored ? new GscAction(new string(text, 0, (int)written, System.Text.Encoding.UTF8)) : null;
         }
