@@ -24,7 +24,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 				// Delegate.Combine returns a new invocation list instead of changing the old one,
 				// so a raise already in progress keeps the list it read. Passing null leaves the
 				// list unchanged. Adding the same handler twice makes it run twice per raise.
-				this.six = (GeViAct_CameraSmearAndWashOnEventHandler)Delegate.Combine(this.six, value);
+				this.m_ReceivedCameraSmearAndWashOn = (GeViAct_CameraSmearAndWashOnEventHandler)Delegate.Combine(this.m_ReceivedCameraSmearAndWashOn, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
@@ -32,7 +32,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 				// Delegate.Remove takes out only the last matching occurrence of a handler added
 				// more than once. Removing a handler that was never added leaves the list
 				// unchanged, and removing the only handler sets the field to null.
-				this.six = (GeViAct_CameraSmearAndWashOnEventHandler)Delegate.Remove(this.six, value);
+				this.m_ReceivedCameraSmearAndWashOn = (GeViAct_CameraSmearAndWashOnEventHandler)Delegate.Remove(this.m_ReceivedCameraSmearAndWashOn, value);
 			}
 		}
 		/// <summary>
@@ -47,7 +47,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			// race-free. An unsubscribe on another thread can set the field to null between the
 			// test and the call, but the local still holds the list that was read. Reading the
 			// field twice would risk a NullReferenceException.
-			GeViAct_CameraSmearAndWashOnEventHandler eventDelegate = this.six;
+			GeViAct_CameraSmearAndWashOnEventHandler eventDelegate = this.m_ReceivedCameraSmearAndWashOn;
 			// A null field means no one is subscribed, so raising with no handlers does nothing
 			// and does not throw.
 			if (eventDelegate != null)
@@ -72,12 +72,12 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			{
 				// Same rule as the other events: every add builds a new list, so a raise never
 				// sees a list that is half-updated.
-				this.siy = (GeViAct_CameraSpec1FuncOffEventHandler)Delegate.Combine(this.siy, value);
+				this.m_ReceivedCameraSpec1FuncOff = (GeViAct_CameraSpec1FuncOffEventHandler)Delegate.Combine(this.m_ReceivedCameraSpec1FuncOff, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.siy = (GeViAct_CameraSpec1FuncOffEventHandler)Delegate.Remove(this.siy, value);
+				this.m_ReceivedCameraSpec1FuncOff = (GeViAct_CameraSpec1FuncOffEventHandler)Delegate.Remove(this.m_ReceivedCameraSpec1FuncOff, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
@@ -85,7 +85,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 		{
 			// Takes a local snapshot of the list, so handlers removed during this raise can still
 			// be called once more.
-			GeViAct_CameraSpec1FuncOffEventHandler eventDelegate = this.siy;
+			GeViAct_CameraSpec1FuncOffEventHandler eventDelegate = this.m_ReceivedCameraSpec1FuncOff;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -101,12 +101,12 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.siz = (GeViAct_CameraSpec1FuncOnEventHandler)Delegate.Combine(this.siz, value);
+				this.m_ReceivedCameraSpec1FuncOn = (GeViAct_CameraSpec1FuncOnEventHandler)Delegate.Combine(this.m_ReceivedCameraSpec1FuncOn, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.siz = (GeViAct_CameraSpec1FuncOnEventHandler)Delegate.Remove(this.siz, value);
+				this.m_ReceivedCameraSpec1FuncOn = (GeViAct_CameraSpec1FuncOnEventHandler)Delegate.Remove(this.m_ReceivedCameraSpec1FuncOn, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
@@ -114,7 +114,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 		{
 			// Uses the same snapshot pattern. A handler added while this raise is running is not
 			// called until the next raise.
-			GeViAct_CameraSpec1FuncOnEventHandler eventDelegate = this.siz;
+			GeViAct_CameraSpec1FuncOnEventHandler eventDelegate = this.m_ReceivedCameraSpec1FuncOn;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -130,12 +130,12 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sja = (GeViAct_CameraSpecUFuncOffEventHandler)Delegate.Combine(this.sja, value);
+				this.m_ReceivedCameraSpecUFuncOff = (GeViAct_CameraSpecUFuncOffEventHandler)Delegate.Combine(this.m_ReceivedCameraSpecUFuncOff, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sja = (GeViAct_CameraSpecUFuncOffEventHandler)Delegate.Remove(this.sja, value);
+				this.m_ReceivedCameraSpecUFuncOff = (GeViAct_CameraSpecUFuncOffEventHandler)Delegate.Remove(this.m_ReceivedCameraSpecUFuncOff, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
@@ -143,7 +143,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 		{
 			// The arguments are passed through unchanged. A null sender or null event args reach
 			// the handlers as they are, with no check here.
-			GeViAct_CameraSpecUFuncOffEventHandler eventDelegate = this.sja;
+			GeViAct_CameraSpecUFuncOffEventHandler eventDelegate = this.m_ReceivedCameraSpecUFuncOff;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -159,12 +159,12 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sjb = (GeViAct_CameraSpecUFuncOnEventHandler)Delegate.Combine(this.sjb, value);
+				this.m_ReceivedCameraSpecUFuncOn = (GeViAct_CameraSpecUFuncOnEventHandler)Delegate.Combine(this.m_ReceivedCameraSpecUFuncOn, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sjb = (GeViAct_CameraSpecUFuncOnEventHandler)Delegate.Remove(this.sjb, value);
+				this.m_ReceivedCameraSpecUFuncOn = (GeViAct_CameraSpecUFuncOnEventHandler)Delegate.Remove(this.m_ReceivedCameraSpecUFuncOn, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
@@ -172,7 +172,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 		{
 			// Every handler in the snapshot receives the same event args instance, so a change one
 			// handler makes to it is seen by the handlers after it.
-			GeViAct_CameraSpecUFuncOnEventHandler eventDelegate = this.sjb;
+			GeViAct_CameraSpecUFuncOnEventHandler eventDelegate = this.m_ReceivedCameraSpecUFuncOn;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -188,19 +188,19 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sjc = (GeViAct_CameraSpecVFuncOffEventHandler)Delegate.Combine(this.sjc, value);
+				this.m_ReceivedCameraSpecVFuncOff = (GeViAct_CameraSpecVFuncOffEventHandler)Delegate.Combine(this.m_ReceivedCameraSpecVFuncOff, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sjc = (GeViAct_CameraSpecVFuncOffEventHandler)Delegate.Remove(this.sjc, value);
+				this.m_ReceivedCameraSpecVFuncOff = (GeViAct_CameraSpecVFuncOffEventHandler)Delegate.Remove(this.m_ReceivedCameraSpecVFuncOff, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
 		protected void raise_ReceivedCameraSpecVFuncOff(object value0, GeViAct_CameraSpecVFuncOffEventArgs value1)
 		{
 			// Same snapshot-and-test pattern as the raise methods above.
-			GeViAct_CameraSpecVFuncOffEventHandler eventDelegate = this.sjc;
+			GeViAct_CameraSpecVFuncOffEventHandler eventDelegate = this.m_ReceivedCameraSpecVFuncOff;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -216,18 +216,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sjd = (GeViAct_CameraSpecVFuncOnEventHandler)Delegate.Combine(this.sjd, value);
+				this.m_ReceivedCameraSpecVFuncOn = (GeViAct_CameraSpecVFuncOnEventHandler)Delegate.Combine(this.m_ReceivedCameraSpecVFuncOn, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sjd = (GeViAct_CameraSpecVFuncOnEventHandler)Delegate.Remove(this.sjd, value);
+				this.m_ReceivedCameraSpecVFuncOn = (GeViAct_CameraSpecVFuncOnEventHandler)Delegate.Remove(this.m_ReceivedCameraSpecVFuncOn, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
 		protected void raise_ReceivedCameraSpecVFuncOn(object value0, GeViAct_CameraSpecVFuncOnEventArgs value1)
 		{
-			GeViAct_CameraSpecVFuncOnEventHandler eventDelegate = this.sjd;
+			GeViAct_CameraSpecVFuncOnEventHandler eventDelegate = this.m_ReceivedCameraSpecVFuncOn;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -243,12 +243,12 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sje = (GeViAct_CameraStopAllEventHandler)Delegate.Combine(this.sje, value);
+				this.m_ReceivedCameraStopAll = (GeViAct_CameraStopAllEventHandler)Delegate.Combine(this.m_ReceivedCameraStopAll, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sje = (GeViAct_CameraStopAllEventHandler)Delegate.Remove(this.sje, value);
+				this.m_ReceivedCameraStopAll = (GeViAct_CameraStopAllEventHandler)Delegate.Remove(this.m_ReceivedCameraStopAll, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
@@ -256,7 +256,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 		{
 			// Same snapshot-and-test pattern. A handler that throws stops the rest of this list
 			// but leaves the other events of this class unaffected.
-			GeViAct_CameraStopAllEventHandler eventDelegate = this.sje;
+			GeViAct_CameraStopAllEventHandler eventDelegate = this.m_ReceivedCameraStopAll;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -272,12 +272,12 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sjf = (GeViAct_CameraTextOffEventHandler)Delegate.Combine(this.sjf, value);
+				this.m_ReceivedCameraTextOff = (GeViAct_CameraTextOffEventHandler)Delegate.Combine(this.m_ReceivedCameraTextOff, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sjf = (GeViAct_CameraTextOffEventHandler)Delegate.Remove(this.sjf, value);
+				this.m_ReceivedCameraTextOff = (GeViAct_CameraTextOffEventHandler)Delegate.Remove(this.m_ReceivedCameraTextOff, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
@@ -285,7 +285,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 		{
 			// Same snapshot pattern. The event's own lock is not held while handlers run, so a
 			// handler may subscribe or unsubscribe without deadlocking.
-			GeViAct_CameraTextOffEventHandler eventDelegate = this.sjf;
+			GeViAct_CameraTextOffEventHandler eventDelegate = this.m_ReceivedCameraTextOff;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -301,18 +301,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sjg = (GeViAct_CameraTextOnEventHandler)Delegate.Combine(this.sjg, value);
+				this.m_ReceivedCameraTextOn = (GeViAct_CameraTextOnEventHandler)Delegate.Combine(this.m_ReceivedCameraTextOn, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sjg = (GeViAct_CameraTextOnEventHandler)Delegate.Remove(this.sjg, value);
+				this.m_ReceivedCameraTextOn = (GeViAct_CameraTextOnEventHandler)Delegate.Remove(this.m_ReceivedCameraTextOn, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
 		protected void raise_ReceivedCameraTextOn(object value0, GeViAct_CameraTextOnEventArgs value1)
 		{
-			GeViAct_CameraTextOnEventHandler eventDelegate = this.sjg;
+			GeViAct_CameraTextOnEventHandler eventDelegate = this.m_ReceivedCameraTextOn;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -327,12 +327,12 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sjh = (GeViAct_CameraTourNextEventHandler)Delegate.Combine(this.sjh, value);
+				this.m_ReceivedCameraTourNext = (GeViAct_CameraTourNextEventHandler)Delegate.Combine(this.m_ReceivedCameraTourNext, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sjh = (GeViAct_CameraTourNextEventHandler)Delegate.Remove(this.sjh, value);
+				this.m_ReceivedCameraTourNext = (GeViAct_CameraTourNextEventHandler)Delegate.Remove(this.m_ReceivedCameraTourNext, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
@@ -340,7 +340,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 		{
 			// Same snapshot pattern. There is no lock during the call, so this raise can run at
 			// the same time as a raise on another thread, and handlers must be reentrant.
-			GeViAct_CameraTourNextEventHandler eventDelegate = this.sjh;
+			GeViAct_CameraTourNextEventHandler eventDelegate = this.m_ReceivedCameraTourNext;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -355,18 +355,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sji = (GeViAct_CameraTourPauseEventHandler)Delegate.Combine(this.sji, value);
+				this.m_ReceivedCameraTourPause = (GeViAct_CameraTourPauseEventHandler)Delegate.Combine(this.m_ReceivedCameraTourPause, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sji = (GeViAct_CameraTourPauseEventHandler)Delegate.Remove(this.sji, value);
+				this.m_ReceivedCameraTourPause = (GeViAct_CameraTourPauseEventHandler)Delegate.Remove(this.m_ReceivedCameraTourPause, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
 		protected void raise_ReceivedCameraTourPause(object value0, GeViAct_CameraTourPauseEventArgs value1)
 		{
-			GeViAct_CameraTourPauseEventHandler eventDelegate = this.sji;
+			GeViAct_CameraTourPauseEventHandler eventDelegate = this.m_ReceivedCameraTourPause;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -381,18 +381,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sjj = (GeViAct_CameraTourPrevEventHandler)Delegate.Combine(this.sjj, value);
+				this.m_ReceivedCameraTourPrev = (GeViAct_CameraTourPrevEventHandler)Delegate.Combine(this.m_ReceivedCameraTourPrev, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sjj = (GeViAct_CameraTourPrevEventHandler)Delegate.Remove(this.sjj, value);
+				this.m_ReceivedCameraTourPrev = (GeViAct_CameraTourPrevEventHandler)Delegate.Remove(this.m_ReceivedCameraTourPrev, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
 		protected void raise_ReceivedCameraTourPrev(object value0, GeViAct_CameraTourPrevEventArgs value1)
 		{
-			GeViAct_CameraTourPrevEventHandler eventDelegate = this.sjj;
+			GeViAct_CameraTourPrevEventHandler eventDelegate = this.m_ReceivedCameraTourPrev;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -407,18 +407,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sjk = (GeViAct_CameraTourResumeEventHandler)Delegate.Combine(this.sjk, value);
+				this.m_ReceivedCameraTourResume = (GeViAct_CameraTourResumeEventHandler)Delegate.Combine(this.m_ReceivedCameraTourResume, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sjk = (GeViAct_CameraTourResumeEventHandler)Delegate.Remove(this.sjk, value);
+				this.m_ReceivedCameraTourResume = (GeViAct_CameraTourResumeEventHandler)Delegate.Remove(this.m_ReceivedCameraTourResume, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
 		protected void raise_ReceivedCameraTourResume(object value0, GeViAct_CameraTourResumeEventArgs value1)
 		{
-			GeViAct_CameraTourResumeEventHandler eventDelegate = this.sjk;
+			GeViAct_CameraTourResumeEventHandler eventDelegate = this.m_ReceivedCameraTourResume;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -433,18 +433,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sjl = (GeViAct_CameraTourStartEventHandler)Delegate.Combine(this.sjl, value);
+				this.m_ReceivedCameraTourStart = (GeViAct_CameraTourStartEventHandler)Delegate.Combine(this.m_ReceivedCameraTourStart, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sjl = (GeViAct_CameraTourStartEventHandler)Delegate.Remove(this.sjl, value);
+				this.m_ReceivedCameraTourStart = (GeViAct_CameraTourStartEventHandler)Delegate.Remove(this.m_ReceivedCameraTourStart, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
 		protected void raise_ReceivedCameraTourStart(object value0, GeViAct_CameraTourStartEventArgs value1)
 		{
-			GeViAct_CameraTourStartEventHandler eventDelegate = this.sjl;
+			GeViAct_CameraTourStartEventHandler eventDelegate = this.m_ReceivedCameraTourStart;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -459,18 +459,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sjm = (GeViAct_CameraTourStopEventHandler)Delegate.Combine(this.sjm, value);
+				this.m_ReceivedCameraTourStop = (GeViAct_CameraTourStopEventHandler)Delegate.Combine(this.m_ReceivedCameraTourStop, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sjm = (GeViAct_CameraTourStopEventHandler)Delegate.Remove(this.sjm, value);
+				this.m_ReceivedCameraTourStop = (GeViAct_CameraTourStopEventHandler)Delegate.Remove(this.m_ReceivedCameraTourStop, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
 		protected void raise_ReceivedCameraTourStop(object value0, GeViAct_CameraTourStopEventArgs value1)
 		{
-			GeViAct_CameraTourStopEventHandler eventDelegate = this.sjm;
+			GeViAct_CameraTourStopEventHandler eventDelegate = this.m_ReceivedCameraTourStop;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -486,19 +486,19 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sjn = (GeViAct_CameraVerOffEventHandler)Delegate.Combine(this.sjn, value);
+				this.m_ReceivedCameraVerOff = (GeViAct_CameraVerOffEventHandler)Delegate.Combine(this.m_ReceivedCameraVerOff, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sjn = (GeViAct_CameraVerOffEventHandler)Delegate.Remove(this.sjn, value);
+				this.m_ReceivedCameraVerOff = (GeViAct_CameraVerOffEventHandler)Delegate.Remove(this.m_ReceivedCameraVerOff, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
 		protected void raise_ReceivedCameraVerOff(object value0, GeViAct_CameraVerOffEventArgs value1)
 		{
 			// Same snapshot-and-test pattern as the other raise methods.
-			GeViAct_CameraVerOffEventHandler eventDelegate = this.sjn;
+			GeViAct_CameraVerOffEventHandler eventDelegate = this.m_ReceivedCameraVerOff;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -513,12 +513,12 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sjo = (GeViAct_ChangeRightProfileEventHandler)Delegate.Combine(this.sjo, value);
+				this.m_ReceivedChangeRightProfile = (GeViAct_ChangeRightProfileEventHandler)Delegate.Combine(this.m_ReceivedChangeRightProfile, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sjo = (GeViAct_ChangeRightProfileEventHandler)Delegate.Remove(this.sjo, value);
+				this.m_ReceivedChangeRightProfile = (GeViAct_ChangeRightProfileEventHandler)Delegate.Remove(this.m_ReceivedChangeRightProfile, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
@@ -526,7 +526,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 		{
 			// Same snapshot-and-test pattern. The handler type differs from event to event, so
 			// each event keeps its own field and its own invocation list.
-			GeViAct_ChangeRightProfileEventHandler eventDelegate = this.sjo;
+			GeViAct_ChangeRightProfileEventHandler eventDelegate = this.m_ReceivedChangeRightProfile;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -542,18 +542,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sjp = (GeViAct_ClearAlarmFlagVideoInputEventHandler)Delegate.Combine(this.sjp, value);
+				this.m_ReceivedClearAlarmFlagVideoInput = (GeViAct_ClearAlarmFlagVideoInputEventHandler)Delegate.Combine(this.m_ReceivedClearAlarmFlagVideoInput, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sjp = (GeViAct_ClearAlarmFlagVideoInputEventHandler)Delegate.Remove(this.sjp, value);
+				this.m_ReceivedClearAlarmFlagVideoInput = (GeViAct_ClearAlarmFlagVideoInputEventHandler)Delegate.Remove(this.m_ReceivedClearAlarmFlagVideoInput, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
 		protected void raise_ReceivedClearAlarmFlagVideoInput(object value0, GeViAct_ClearAlarmFlagVideoInputEventArgs value1)
 		{
-			GeViAct_ClearAlarmFlagVideoInputEventHandler eventDelegate = this.sjp;
+			GeViAct_ClearAlarmFlagVideoInputEventHandler eventDelegate = this.m_ReceivedClearAlarmFlagVideoInput;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -569,18 +569,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sjq = (GeViAct_ClearAlarmFlagVideoOutputEventHandler)Delegate.Combine(this.sjq, value);
+				this.m_ReceivedClearAlarmFlagVideoOutput = (GeViAct_ClearAlarmFlagVideoOutputEventHandler)Delegate.Combine(this.m_ReceivedClearAlarmFlagVideoOutput, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sjq = (GeViAct_ClearAlarmFlagVideoOutputEventHandler)Delegate.Remove(this.sjq, value);
+				this.m_ReceivedClearAlarmFlagVideoOutput = (GeViAct_ClearAlarmFlagVideoOutputEventHandler)Delegate.Remove(this.m_ReceivedClearAlarmFlagVideoOutput, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
 		protected void raise_ReceivedClearAlarmFlagVideoOutput(object value0, GeViAct_ClearAlarmFlagVideoOutputEventArgs value1)
 		{
-			GeViAct_ClearAlarmFlagVideoOutputEventHandler eventDelegate = this.sjq;
+			GeViAct_ClearAlarmFlagVideoOutputEventHandler eventDelegate = this.m_ReceivedClearAlarmFlagVideoOutput;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -596,12 +596,12 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sjr = (GeViAct_ClearVideoOutputEventHandler)Delegate.Combine(this.sjr, value);
+				this.m_ReceivedClearVideoOutput = (GeViAct_ClearVideoOutputEventHandler)Delegate.Combine(this.m_ReceivedClearVideoOutput, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sjr = (GeViAct_ClearVideoOutputEventHandler)Delegate.Remove(this.sjr, value);
+				this.m_ReceivedClearVideoOutput = (GeViAct_ClearVideoOutputEventHandler)Delegate.Remove(this.m_ReceivedClearVideoOutput, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
@@ -609,7 +609,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 		{
 			// Same snapshot pattern. With no subscribers, the raise returns without doing
 			// anything.
-			GeViAct_ClearVideoOutputEventHandler eventDelegate = this.sjr;
+			GeViAct_ClearVideoOutputEventHandler eventDelegate = this.m_ReceivedClearVideoOutput;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -624,18 +624,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sjs = (GeViAct_CloseContactEventHandler)Delegate.Combine(this.sjs, value);
+				this.m_ReceivedCloseContact = (GeViAct_CloseContactEventHandler)Delegate.Combine(this.m_ReceivedCloseContact, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sjs = (GeViAct_CloseContactEventHandler)Delegate.Remove(this.sjs, value);
+				this.m_ReceivedCloseContact = (GeViAct_CloseContactEventHandler)Delegate.Remove(this.m_ReceivedCloseContact, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
 		protected void raise_ReceivedCloseContact(object value0, GeViAct_CloseContactEventArgs value1)
 		{
-			GeViAct_CloseContactEventHandler eventDelegate = this.sjs;
+			GeViAct_CloseContactEventHandler eventDelegate = this.m_ReceivedCloseContact;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -650,18 +650,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sjt = (GeViAct_CopyActualAlarmEventHandler)Delegate.Combine(this.sjt, value);
+				this.m_ReceivedCopyActualAlarm = (GeViAct_CopyActualAlarmEventHandler)Delegate.Combine(this.m_ReceivedCopyActualAlarm, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sjt = (GeViAct_CopyActualAlarmEventHandler)Delegate.Remove(this.sjt, value);
+				this.m_ReceivedCopyActualAlarm = (GeViAct_CopyActualAlarmEventHandler)Delegate.Remove(this.m_ReceivedCopyActualAlarm, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
 		protected void raise_ReceivedCopyActualAlarm(object value0, GeViAct_CopyActualAlarmEventArgs value1)
 		{
-			GeViAct_CopyActualAlarmEventHandler eventDelegate = this.sjt;
+			GeViAct_CopyActualAlarmEventHandler eventDelegate = this.m_ReceivedCopyActualAlarm;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -676,18 +676,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sju = (GeViAct_CopyAlarmByInstanceEventHandler)Delegate.Combine(this.sju, value);
+				this.m_ReceivedCopyAlarmByInstance = (GeViAct_CopyAlarmByInstanceEventHandler)Delegate.Combine(this.m_ReceivedCopyAlarmByInstance, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sju = (GeViAct_CopyAlarmByInstanceEventHandler)Delegate.Remove(this.sju, value);
+				this.m_ReceivedCopyAlarmByInstance = (GeViAct_CopyAlarmByInstanceEventHandler)Delegate.Remove(this.m_ReceivedCopyAlarmByInstance, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
 		protected void raise_ReceivedCopyAlarmByInstance(object value0, GeViAct_CopyAlarmByInstanceEventArgs value1)
 		{
-			GeViAct_CopyAlarmByInstanceEventHandler eventDelegate = this.sju;
+			GeViAct_CopyAlarmByInstanceEventHandler eventDelegate = this.m_ReceivedCopyAlarmByInstance;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -702,18 +702,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sjv = (GeViAct_CopyCameraOnMonitorEventHandler)Delegate.Combine(this.sjv, value);
+				this.m_ReceivedCopyCameraOnMonitor = (GeViAct_CopyCameraOnMonitorEventHandler)Delegate.Combine(this.m_ReceivedCopyCameraOnMonitor, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sjv = (GeViAct_CopyCameraOnMonitorEventHandler)Delegate.Remove(this.sjv, value);
+				this.m_ReceivedCopyCameraOnMonitor = (GeViAct_CopyCameraOnMonitorEventHandler)Delegate.Remove(this.m_ReceivedCopyCameraOnMonitor, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
 		protected void raise_ReceivedCopyCameraOnMonitor(object value0, GeViAct_CopyCameraOnMonitorEventArgs value1)
 		{
-			GeViAct_CopyCameraOnMonitorEventHandler eventDelegate = this.sjv;
+			GeViAct_CopyCameraOnMonitorEventHandler eventDelegate = this.m_ReceivedCopyCameraOnMonitor;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -728,12 +728,12 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sjw = (GeViAct_CrossSwitchEventHandler)Delegate.Combine(this.sjw, value);
+				this.m_ReceivedCrossSwitch = (GeViAct_CrossSwitchEventHandler)Delegate.Combine(this.m_ReceivedCrossSwitch, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sjw = (GeViAct_CrossSwitchEventHandler)Delegate.Remove(this.sjw, value);
+				this.m_ReceivedCrossSwitch = (GeViAct_CrossSwitchEventHandler)Delegate.Remove(this.m_ReceivedCrossSwitch, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
@@ -741,7 +741,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 		{
 			// Same snapshot pattern. Handlers run one at a time, so a slow handler holds up the
 			// ones after it and the caller of this method.
-			GeViAct_CrossSwitchEventHandler eventDelegate = this.sjw;
+			GeViAct_CrossSwitchEventHandler eventDelegate = this.m_ReceivedCrossSwitch;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -756,18 +756,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sjx = (GeViAct_CrossSwitchWithAlarmEventHandler)Delegate.Combine(this.sjx, value);
+				this.m_ReceivedCrossSwitchWithAlarm = (GeViAct_CrossSwitchWithAlarmEventHandler)Delegate.Combine(this.m_ReceivedCrossSwitchWithAlarm, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sjx = (GeViAct_CrossSwitchWithAlarmEventHandler)Delegate.Remove(this.sjx, value);
+				this.m_ReceivedCrossSwitchWithAlarm = (GeViAct_CrossSwitchWithAlarmEventHandler)Delegate.Remove(this.m_ReceivedCrossSwitchWithAlarm, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
 		protected void raise_ReceivedCrossSwitchWithAlarm(object value0, GeViAct_CrossSwitchWithAlarmEventArgs value1)
 		{
-			GeViAct_CrossSwitchWithAlarmEventHandler eventDelegate = this.sjx;
+			GeViAct_CrossSwitchWithAlarmEventHandler eventDelegate = this.m_ReceivedCrossSwitchWithAlarm;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);
@@ -785,20 +785,20 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 			add
 			{
 				// A null value leaves the list unchanged, so subscribing null is silently ignored.
-				this.sjy = (GeViAct_CustomActionEventHandler)Delegate.Combine(this.sjy, value);
+				this.m_ReceivedCustomAction = (GeViAct_CustomActionEventHandler)Delegate.Combine(this.m_ReceivedCustomAction, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
 				// Removing an unknown handler does nothing and never throws.
-				this.sjy = (GeViAct_CustomActionEventHandler)Delegate.Remove(this.sjy, value);
+				this.m_ReceivedCustomAction = (GeViAct_CustomActionEventHandler)Delegate.Remove(this.m_ReceivedCustomAction, value);
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
 		protected void raise_ReceivedCustomAction(object value0, GeViAct_CustomActionEventArgs value1)
 		{
 			// Same snapshot-and-test pattern as every other raise method in this class.
-			GeViAct_CustomActionEventHandler eventDelegate = this.sjy;
+			GeViAct_CustomActionEventHandler eventDelegate = this.m_ReceivedCustomAction;
 			if (eventDelegate != null)
 			{
 				eventDelegate(value0, value1);

@@ -40,7 +40,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
                 // Combine returns the other operand when one is null, so adding to an empty list
                 // stores value itself and adding null leaves the list unchanged. Adding the same
                 // handler twice makes it run twice per raise.
-                this.slc = (GeViAct_IlluminatorSetDimLevelEventHandler)(System.Delegate.Combine(this.slc, value));
+                this.m_ReceivedIlluminatorSetDimLevel = (GeViAct_IlluminatorSetDimLevelEventHandler)(System.Delegate.Combine(this.m_ReceivedIlluminatorSetDimLevel, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
@@ -48,7 +48,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
                 // Remove drops only the last matching occurrence, so a handler added twice must be
                 // removed twice. Removing a handler that is not present leaves the list unchanged,
                 // and removing the only handler sets the field to null.
-                this.slc = (GeViAct_IlluminatorSetDimLevelEventHandler)(System.Delegate.Remove(this.slc, value));
+                this.m_ReceivedIlluminatorSetDimLevel = (GeViAct_IlluminatorSetDimLevelEventHandler)(System.Delegate.Remove(this.m_ReceivedIlluminatorSetDimLevel, value));
             }
         }
 
@@ -62,7 +62,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             // The local snapshot needs no lock; reading a reference-sized field is atomic, and the
             // raise path stays lock-free so a handler that subscribes or unsubscribes cannot
             // deadlock against the accessors.
-            GeViAct_IlluminatorSetDimLevelEventHandler handler = this.slc;
+            GeViAct_IlluminatorSetDimLevelEventHandler handler = this.m_ReceivedIlluminatorSetDimLevel;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -82,7 +82,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
                 // The cast back to the specific handler type is required because Combine returns
                 // System.Delegate; it cannot fail here since both operands are of this handler
                 // type or null.
-                this.sld = (GeViAct_IlluminatorSpecFuncUOffEventHandler)(System.Delegate.Combine(this.sld, value));
+                this.m_ReceivedIlluminatorSpecFuncUOff = (GeViAct_IlluminatorSpecFuncUOffEventHandler)(System.Delegate.Combine(this.m_ReceivedIlluminatorSpecFuncUOff, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
@@ -90,7 +90,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
                 // Remove matches on target and method, so a lambda written a second time at the
                 // unsubscribe site is a different delegate and will not be found; callers must
                 // keep the original instance to unsubscribe.
-                this.sld = (GeViAct_IlluminatorSpecFuncUOffEventHandler)(System.Delegate.Remove(this.sld, value));
+                this.m_ReceivedIlluminatorSpecFuncUOff = (GeViAct_IlluminatorSpecFuncUOffEventHandler)(System.Delegate.Remove(this.m_ReceivedIlluminatorSpecFuncUOff, value));
             }
         }
 
@@ -102,7 +102,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         {
             // Snapshot taken before the null test for the same race reason as in
             // raise_ReceivedIlluminatorOn.
-            GeViAct_IlluminatorSpecFuncUOffEventHandler handler = this.sld;
+            GeViAct_IlluminatorSpecFuncUOffEventHandler handler = this.m_ReceivedIlluminatorSpecFuncUOff;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -114,18 +114,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.sle = (GeViAct_IlluminatorSpecFuncUOnEventHandler)(System.Delegate.Combine(this.sle, value));
+                this.m_ReceivedIlluminatorSpecFuncUOn = (GeViAct_IlluminatorSpecFuncUOnEventHandler)(System.Delegate.Combine(this.m_ReceivedIlluminatorSpecFuncUOn, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.sle = (GeViAct_IlluminatorSpecFuncUOnEventHandler)(System.Delegate.Remove(this.sle, value));
+                this.m_ReceivedIlluminatorSpecFuncUOn = (GeViAct_IlluminatorSpecFuncUOnEventHandler)(System.Delegate.Remove(this.m_ReceivedIlluminatorSpecFuncUOn, value));
             }
         }
 
         protected void raise_ReceivedIlluminatorSpecFuncUOn(object value0, ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher.GeViAct_IlluminatorSpecFuncUOnEventArgs value1)
         {
-            GeViAct_IlluminatorSpecFuncUOnEventHandler handler = this.sle;
+            GeViAct_IlluminatorSpecFuncUOnEventHandler handler = this.m_ReceivedIlluminatorSpecFuncUOn;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -137,18 +137,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.slf = (GeViAct_IlluminatorSpecFuncVOffEventHandler)(System.Delegate.Combine(this.slf, value));
+                this.m_ReceivedIlluminatorSpecFuncVOff = (GeViAct_IlluminatorSpecFuncVOffEventHandler)(System.Delegate.Combine(this.m_ReceivedIlluminatorSpecFuncVOff, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.slf = (GeViAct_IlluminatorSpecFuncVOffEventHandler)(System.Delegate.Remove(this.slf, value));
+                this.m_ReceivedIlluminatorSpecFuncVOff = (GeViAct_IlluminatorSpecFuncVOffEventHandler)(System.Delegate.Remove(this.m_ReceivedIlluminatorSpecFuncVOff, value));
             }
         }
 
         protected void raise_ReceivedIlluminatorSpecFuncVOff(object value0, ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher.GeViAct_IlluminatorSpecFuncVOffEventArgs value1)
         {
-            GeViAct_IlluminatorSpecFuncVOffEventHandler handler = this.slf;
+            GeViAct_IlluminatorSpecFuncVOffEventHandler handler = this.m_ReceivedIlluminatorSpecFuncVOff;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -160,18 +160,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.slg = (GeViAct_IlluminatorSpecFuncVOnEventHandler)(System.Delegate.Combine(this.slg, value));
+                this.m_ReceivedIlluminatorSpecFuncVOn = (GeViAct_IlluminatorSpecFuncVOnEventHandler)(System.Delegate.Combine(this.m_ReceivedIlluminatorSpecFuncVOn, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.slg = (GeViAct_IlluminatorSpecFuncVOnEventHandler)(System.Delegate.Remove(this.slg, value));
+                this.m_ReceivedIlluminatorSpecFuncVOn = (GeViAct_IlluminatorSpecFuncVOnEventHandler)(System.Delegate.Remove(this.m_ReceivedIlluminatorSpecFuncVOn, value));
             }
         }
 
         protected void raise_ReceivedIlluminatorSpecFuncVOn(object value0, ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher.GeViAct_IlluminatorSpecFuncVOnEventArgs value1)
         {
-            GeViAct_IlluminatorSpecFuncVOnEventHandler handler = this.slg;
+            GeViAct_IlluminatorSpecFuncVOnEventHandler handler = this.m_ReceivedIlluminatorSpecFuncVOn;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -183,18 +183,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.slh = (GeViAct_IlluminatorSpecFuncXOffEventHandler)(System.Delegate.Combine(this.slh, value));
+                this.m_ReceivedIlluminatorSpecFuncXOff = (GeViAct_IlluminatorSpecFuncXOffEventHandler)(System.Delegate.Combine(this.m_ReceivedIlluminatorSpecFuncXOff, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.slh = (GeViAct_IlluminatorSpecFuncXOffEventHandler)(System.Delegate.Remove(this.slh, value));
+                this.m_ReceivedIlluminatorSpecFuncXOff = (GeViAct_IlluminatorSpecFuncXOffEventHandler)(System.Delegate.Remove(this.m_ReceivedIlluminatorSpecFuncXOff, value));
             }
         }
 
         protected void raise_ReceivedIlluminatorSpecFuncXOff(object value0, ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher.GeViAct_IlluminatorSpecFuncXOffEventArgs value1)
         {
-            GeViAct_IlluminatorSpecFuncXOffEventHandler handler = this.slh;
+            GeViAct_IlluminatorSpecFuncXOffEventHandler handler = this.m_ReceivedIlluminatorSpecFuncXOff;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -206,18 +206,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.sli = (GeViAct_IlluminatorSpecFuncXOnEventHandler)(System.Delegate.Combine(this.sli, value));
+                this.m_ReceivedIlluminatorSpecFuncXOn = (GeViAct_IlluminatorSpecFuncXOnEventHandler)(System.Delegate.Combine(this.m_ReceivedIlluminatorSpecFuncXOn, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.sli = (GeViAct_IlluminatorSpecFuncXOnEventHandler)(System.Delegate.Remove(this.sli, value));
+                this.m_ReceivedIlluminatorSpecFuncXOn = (GeViAct_IlluminatorSpecFuncXOnEventHandler)(System.Delegate.Remove(this.m_ReceivedIlluminatorSpecFuncXOn, value));
             }
         }
 
         protected void raise_ReceivedIlluminatorSpecFuncXOn(object value0, ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher.GeViAct_IlluminatorSpecFuncXOnEventArgs value1)
         {
-            GeViAct_IlluminatorSpecFuncXOnEventHandler handler = this.sli;
+            GeViAct_IlluminatorSpecFuncXOnEventHandler handler = this.m_ReceivedIlluminatorSpecFuncXOn;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -229,18 +229,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.slj = (GeViAct_IlluminatorSpecFuncYOffEventHandler)(System.Delegate.Combine(this.slj, value));
+                this.m_ReceivedIlluminatorSpecFuncYOff = (GeViAct_IlluminatorSpecFuncYOffEventHandler)(System.Delegate.Combine(this.m_ReceivedIlluminatorSpecFuncYOff, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.slj = (GeViAct_IlluminatorSpecFuncYOffEventHandler)(System.Delegate.Remove(this.slj, value));
+                this.m_ReceivedIlluminatorSpecFuncYOff = (GeViAct_IlluminatorSpecFuncYOffEventHandler)(System.Delegate.Remove(this.m_ReceivedIlluminatorSpecFuncYOff, value));
             }
         }
 
         protected void raise_ReceivedIlluminatorSpecFuncYOff(object value0, ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher.GeViAct_IlluminatorSpecFuncYOffEventArgs value1)
         {
-            GeViAct_IlluminatorSpecFuncYOffEventHandler handler = this.slj;
+            GeViAct_IlluminatorSpecFuncYOffEventHandler handler = this.m_ReceivedIlluminatorSpecFuncYOff;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -252,18 +252,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.slk = (GeViAct_IlluminatorSpecFuncYOnEventHandler)(System.Delegate.Combine(this.slk, value));
+                this.m_ReceivedIlluminatorSpecFuncYOn = (GeViAct_IlluminatorSpecFuncYOnEventHandler)(System.Delegate.Combine(this.m_ReceivedIlluminatorSpecFuncYOn, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.slk = (GeViAct_IlluminatorSpecFuncYOnEventHandler)(System.Delegate.Remove(this.slk, value));
+                this.m_ReceivedIlluminatorSpecFuncYOn = (GeViAct_IlluminatorSpecFuncYOnEventHandler)(System.Delegate.Remove(this.m_ReceivedIlluminatorSpecFuncYOn, value));
             }
         }
 
         protected void raise_ReceivedIlluminatorSpecFuncYOn(object value0, ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher.GeViAct_IlluminatorSpecFuncYOnEventArgs value1)
         {
-            GeViAct_IlluminatorSpecFuncYOnEventHandler handler = this.slk;
+            GeViAct_IlluminatorSpecFuncYOnEventHandler handler = this.m_ReceivedIlluminatorSpecFuncYOn;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -280,12 +280,12 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.sll = (GeViAct_InformAllUsersEventHandler)(System.Delegate.Combine(this.sll, value));
+                this.m_ReceivedInformAllUsers = (GeViAct_InformAllUsersEventHandler)(System.Delegate.Combine(this.m_ReceivedInformAllUsers, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.sll = (GeViAct_InformAllUsersEventHandler)(System.Delegate.Remove(this.sll, value));
+                this.m_ReceivedInformAllUsers = (GeViAct_InformAllUsersEventHandler)(System.Delegate.Remove(this.m_ReceivedInformAllUsers, value));
             }
         }
 
@@ -293,7 +293,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         {
             // As in the other raise methods, a handler that throws prevents the handlers after it
             // from seeing this notification.
-            GeViAct_InformAllUsersEventHandler handler = this.sll;
+            GeViAct_InformAllUsersEventHandler handler = this.m_ReceivedInformAllUsers;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -305,18 +305,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.slm = (GeViAct_InformAllUsersMSGEventHandler)(System.Delegate.Combine(this.slm, value));
+                this.m_ReceivedInformAllUsersMSG = (GeViAct_InformAllUsersMSGEventHandler)(System.Delegate.Combine(this.m_ReceivedInformAllUsersMSG, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.slm = (GeViAct_InformAllUsersMSGEventHandler)(System.Delegate.Remove(this.slm, value));
+                this.m_ReceivedInformAllUsersMSG = (GeViAct_InformAllUsersMSGEventHandler)(System.Delegate.Remove(this.m_ReceivedInformAllUsersMSG, value));
             }
         }
 
         protected void raise_ReceivedInformAllUsersMSG(object value0, ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher.GeViAct_InformAllUsersMSGEventArgs value1)
         {
-            GeViAct_InformAllUsersMSGEventHandler handler = this.slm;
+            GeViAct_InformAllUsersMSGEventHandler handler = this.m_ReceivedInformAllUsersMSG;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -328,18 +328,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.sln = (GeViAct_InformUserEventHandler)(System.Delegate.Combine(this.sln, value));
+                this.m_ReceivedInformUser = (GeViAct_InformUserEventHandler)(System.Delegate.Combine(this.m_ReceivedInformUser, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.sln = (GeViAct_InformUserEventHandler)(System.Delegate.Remove(this.sln, value));
+                this.m_ReceivedInformUser = (GeViAct_InformUserEventHandler)(System.Delegate.Remove(this.m_ReceivedInformUser, value));
             }
         }
 
         protected void raise_ReceivedInformUser(object value0, ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher.GeViAct_InformUserEventArgs value1)
         {
-            GeViAct_InformUserEventHandler handler = this.sln;
+            GeViAct_InformUserEventHandler handler = this.m_ReceivedInformUser;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -351,18 +351,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.slo = (GeViAct_InformUserMSGEventHandler)(System.Delegate.Combine(this.slo, value));
+                this.m_ReceivedInformUserMSG = (GeViAct_InformUserMSGEventHandler)(System.Delegate.Combine(this.m_ReceivedInformUserMSG, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.slo = (GeViAct_InformUserMSGEventHandler)(System.Delegate.Remove(this.slo, value));
+                this.m_ReceivedInformUserMSG = (GeViAct_InformUserMSGEventHandler)(System.Delegate.Remove(this.m_ReceivedInformUserMSG, value));
             }
         }
 
         protected void raise_ReceivedInformUserMSG(object value0, ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher.GeViAct_InformUserMSGEventArgs value1)
         {
-            GeViAct_InformUserMSGEventHandler handler = this.slo;
+            GeViAct_InformUserMSGEventHandler handler = this.m_ReceivedInformUserMSG;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -378,12 +378,12 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.slp = (GeViAct_InputContactEventHandler)(System.Delegate.Combine(this.slp, value));
+                this.m_ReceivedInputContact = (GeViAct_InputContactEventHandler)(System.Delegate.Combine(this.m_ReceivedInputContact, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.slp = (GeViAct_InputContactEventHandler)(System.Delegate.Remove(this.slp, value));
+                this.m_ReceivedInputContact = (GeViAct_InputContactEventHandler)(System.Delegate.Remove(this.m_ReceivedInputContact, value));
             }
         }
 
@@ -391,7 +391,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         {
             // Snapshot read so that concurrent unsubscription during delivery cannot cause a null
             // dereference.
-            GeViAct_InputContactEventHandler handler = this.slp;
+            GeViAct_InputContactEventHandler handler = this.m_ReceivedInputContact;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -403,18 +403,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.slq = (GeViAct_InputContactSabotageEventHandler)(System.Delegate.Combine(this.slq, value));
+                this.m_ReceivedInputContactSabotage = (GeViAct_InputContactSabotageEventHandler)(System.Delegate.Combine(this.m_ReceivedInputContactSabotage, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.slq = (GeViAct_InputContactSabotageEventHandler)(System.Delegate.Remove(this.slq, value));
+                this.m_ReceivedInputContactSabotage = (GeViAct_InputContactSabotageEventHandler)(System.Delegate.Remove(this.m_ReceivedInputContactSabotage, value));
             }
         }
 
         protected void raise_ReceivedInputContactSabotage(object value0, ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher.GeViAct_InputContactSabotageEventArgs value1)
         {
-            GeViAct_InputContactSabotageEventHandler handler = this.slq;
+            GeViAct_InputContactSabotageEventHandler handler = this.m_ReceivedInputContactSabotage;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -426,18 +426,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.slr = (GeViAct_IrisCloseEventHandler)(System.Delegate.Combine(this.slr, value));
+                this.m_ReceivedIrisClose = (GeViAct_IrisCloseEventHandler)(System.Delegate.Combine(this.m_ReceivedIrisClose, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.slr = (GeViAct_IrisCloseEventHandler)(System.Delegate.Remove(this.slr, value));
+                this.m_ReceivedIrisClose = (GeViAct_IrisCloseEventHandler)(System.Delegate.Remove(this.m_ReceivedIrisClose, value));
             }
         }
 
         protected void raise_ReceivedIrisClose(object value0, ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher.GeViAct_IrisCloseEventArgs value1)
         {
-            GeViAct_IrisCloseEventHandler handler = this.slr;
+            GeViAct_IrisCloseEventHandler handler = this.m_ReceivedIrisClose;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -449,18 +449,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.sls = (GeViAct_IrisOpenEventHandler)(System.Delegate.Combine(this.sls, value));
+                this.m_ReceivedIrisOpen = (GeViAct_IrisOpenEventHandler)(System.Delegate.Combine(this.m_ReceivedIrisOpen, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.sls = (GeViAct_IrisOpenEventHandler)(System.Delegate.Remove(this.sls, value));
+                this.m_ReceivedIrisOpen = (GeViAct_IrisOpenEventHandler)(System.Delegate.Remove(this.m_ReceivedIrisOpen, value));
             }
         }
 
         protected void raise_ReceivedIrisOpen(object value0, ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher.GeViAct_IrisOpenEventArgs value1)
         {
-            GeViAct_IrisOpenEventHandler handler = this.sls;
+            GeViAct_IrisOpenEventHandler handler = this.m_ReceivedIrisOpen;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -472,18 +472,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.slt = (GeViAct_IrisStopEventHandler)(System.Delegate.Combine(this.slt, value));
+                this.m_ReceivedIrisStop = (GeViAct_IrisStopEventHandler)(System.Delegate.Combine(this.m_ReceivedIrisStop, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.slt = (GeViAct_IrisStopEventHandler)(System.Delegate.Remove(this.slt, value));
+                this.m_ReceivedIrisStop = (GeViAct_IrisStopEventHandler)(System.Delegate.Remove(this.m_ReceivedIrisStop, value));
             }
         }
 
         protected void raise_ReceivedIrisStop(object value0, ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher.GeViAct_IrisStopEventArgs value1)
         {
-            GeViAct_IrisStopEventHandler handler = this.slt;
+            GeViAct_IrisStopEventHandler handler = this.m_ReceivedIrisStop;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -499,12 +499,12 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.slu = (GeViAct_LogLastActionEventHandler)(System.Delegate.Combine(this.slu, value));
+                this.m_ReceivedLogLastAction = (GeViAct_LogLastActionEventHandler)(System.Delegate.Combine(this.m_ReceivedLogLastAction, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.slu = (GeViAct_LogLastActionEventHandler)(System.Delegate.Remove(this.slu, value));
+                this.m_ReceivedLogLastAction = (GeViAct_LogLastActionEventHandler)(System.Delegate.Remove(this.m_ReceivedLogLastAction, value));
             }
         }
 
@@ -512,7 +512,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         {
             // A handler that unsubscribes itself while running still completes this call, because
             // the snapshot already holds it; it is skipped only from the next raise on.
-            GeViAct_LogLastActionEventHandler handler = this.slu;
+            GeViAct_LogLastActionEventHandler handler = this.m_ReceivedLogLastAction;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -524,18 +524,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.slv = (GeViAct_LogMessageEventHandler)(System.Delegate.Combine(this.slv, value));
+                this.m_ReceivedLogMessage = (GeViAct_LogMessageEventHandler)(System.Delegate.Combine(this.m_ReceivedLogMessage, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.slv = (GeViAct_LogMessageEventHandler)(System.Delegate.Remove(this.slv, value));
+                this.m_ReceivedLogMessage = (GeViAct_LogMessageEventHandler)(System.Delegate.Remove(this.m_ReceivedLogMessage, value));
             }
         }
 
         protected void raise_ReceivedLogMessage(object value0, ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher.GeViAct_LogMessageEventArgs value1)
         {
-            GeViAct_LogMessageEventHandler handler = this.slv;
+            GeViAct_LogMessageEventHandler handler = this.m_ReceivedLogMessage;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -547,18 +547,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.slw = (GeViAct_LogMessageMSGEventHandler)(System.Delegate.Combine(this.slw, value));
+                this.m_ReceivedLogMessageMSG = (GeViAct_LogMessageMSGEventHandler)(System.Delegate.Combine(this.m_ReceivedLogMessageMSG, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.slw = (GeViAct_LogMessageMSGEventHandler)(System.Delegate.Remove(this.slw, value));
+                this.m_ReceivedLogMessageMSG = (GeViAct_LogMessageMSGEventHandler)(System.Delegate.Remove(this.m_ReceivedLogMessageMSG, value));
             }
         }
 
         protected void raise_ReceivedLogMessageMSG(object value0, ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher.GeViAct_LogMessageMSGEventArgs value1)
         {
-            GeViAct_LogMessageMSGEventHandler handler = this.slw;
+            GeViAct_LogMessageMSGEventHandler handler = this.m_ReceivedLogMessageMSG;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -570,18 +570,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.slx = (GeViAct_LogSourceActionEventHandler)(System.Delegate.Combine(this.slx, value));
+                this.m_ReceivedLogSourceAction = (GeViAct_LogSourceActionEventHandler)(System.Delegate.Combine(this.m_ReceivedLogSourceAction, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.slx = (GeViAct_LogSourceActionEventHandler)(System.Delegate.Remove(this.slx, value));
+                this.m_ReceivedLogSourceAction = (GeViAct_LogSourceActionEventHandler)(System.Delegate.Remove(this.m_ReceivedLogSourceAction, value));
             }
         }
 
         protected void raise_ReceivedLogSourceAction(object value0, ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher.GeViAct_LogSourceActionEventArgs value1)
         {
-            GeViAct_LogSourceActionEventHandler handler = this.slx;
+            GeViAct_LogSourceActionEventHandler handler = this.m_ReceivedLogSourceAction;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -597,19 +597,19 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.sly = (GeViAct_MBegAlarmAckEventHandler)(System.Delegate.Combine(this.sly, value));
+                this.m_ReceivedMBegAlarmAck = (GeViAct_MBegAlarmAckEventHandler)(System.Delegate.Combine(this.m_ReceivedMBegAlarmAck, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.sly = (GeViAct_MBegAlarmAckEventHandler)(System.Delegate.Remove(this.sly, value));
+                this.m_ReceivedMBegAlarmAck = (GeViAct_MBegAlarmAckEventHandler)(System.Delegate.Remove(this.m_ReceivedMBegAlarmAck, value));
             }
         }
 
         protected void raise_ReceivedMBegAlarmAck(object value0, ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher.GeViAct_MBegAlarmAckEventArgs value1)
         {
             // Null means no subscribers; the raise then returns without side effects.
-            GeViAct_MBegAlarmAckEventHandler handler = this.sly;
+            GeViAct_MBegAlarmAckEventHandler handler = this.m_ReceivedMBegAlarmAck;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -621,18 +621,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.slz = (GeViAct_MBegAlarmQuitEventHandler)(System.Delegate.Combine(this.slz, value));
+                this.m_ReceivedMBegAlarmQuit = (GeViAct_MBegAlarmQuitEventHandler)(System.Delegate.Combine(this.m_ReceivedMBegAlarmQuit, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.slz = (GeViAct_MBegAlarmQuitEventHandler)(System.Delegate.Remove(this.slz, value));
+                this.m_ReceivedMBegAlarmQuit = (GeViAct_MBegAlarmQuitEventHandler)(System.Delegate.Remove(this.m_ReceivedMBegAlarmQuit, value));
             }
         }
 
         protected void raise_ReceivedMBegAlarmQuit(object value0, ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher.GeViAct_MBegAlarmQuitEventArgs value1)
         {
-            GeViAct_MBegAlarmQuitEventHandler handler = this.slz;
+            GeViAct_MBegAlarmQuitEventHandler handler = this.m_ReceivedMBegAlarmQuit;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -644,18 +644,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.sma = (GeViAct_MBegAlarmStartEventHandler)(System.Delegate.Combine(this.sma, value));
+                this.m_ReceivedMBegAlarmStart = (GeViAct_MBegAlarmStartEventHandler)(System.Delegate.Combine(this.m_ReceivedMBegAlarmStart, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.sma = (GeViAct_MBegAlarmStartEventHandler)(System.Delegate.Remove(this.sma, value));
+                this.m_ReceivedMBegAlarmStart = (GeViAct_MBegAlarmStartEventHandler)(System.Delegate.Remove(this.m_ReceivedMBegAlarmStart, value));
             }
         }
 
         protected void raise_ReceivedMBegAlarmStart(object value0, ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher.GeViAct_MBegAlarmStartEventArgs value1)
         {
-            GeViAct_MBegAlarmStartEventHandler handler = this.sma;
+            GeViAct_MBegAlarmStartEventHandler handler = this.m_ReceivedMBegAlarmStart;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -667,18 +667,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.smb = (GeViAct_MBegInitRequestEventHandler)(System.Delegate.Combine(this.smb, value));
+                this.m_ReceivedMBegInitRequest = (GeViAct_MBegInitRequestEventHandler)(System.Delegate.Combine(this.m_ReceivedMBegInitRequest, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.smb = (GeViAct_MBegInitRequestEventHandler)(System.Delegate.Remove(this.smb, value));
+                this.m_ReceivedMBegInitRequest = (GeViAct_MBegInitRequestEventHandler)(System.Delegate.Remove(this.m_ReceivedMBegInitRequest, value));
             }
         }
 
         protected void raise_ReceivedMBegInitRequest(object value0, ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher.GeViAct_MBegInitRequestEventArgs value1)
         {
-            GeViAct_MBegInitRequestEventHandler handler = this.smb;
+            GeViAct_MBegInitRequestEventHandler handler = this.m_ReceivedMBegInitRequest;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -690,18 +690,18 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.smc = (GeViAct_MBegInitSeqEventHandler)(System.Delegate.Combine(this.smc, value));
+                this.m_ReceivedMBegInitSeq = (GeViAct_MBegInitSeqEventHandler)(System.Delegate.Combine(this.m_ReceivedMBegInitSeq, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.smc = (GeViAct_MBegInitSeqEventHandler)(System.Delegate.Remove(this.smc, value));
+                this.m_ReceivedMBegInitSeq = (GeViAct_MBegInitSeqEventHandler)(System.Delegate.Remove(this.m_ReceivedMBegInitSeq, value));
             }
         }
 
         protected void raise_ReceivedMBegInitSeq(object value0, ALVEZO.GeViSoftSDKNET.ActionsWrapper.ActionDispatcher.GeViAct_MBegInitSeqEventArgs value1)
         {
-            GeViAct_MBegInitSeqEventHandler handler = this.smc;
+            GeViAct_MBegInitSeqEventHandler handler = this.m_ReceivedMBegInitSeq;
             if (handler != null)
             {
                 handler(value0, value1);
@@ -717,12 +717,12 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.smd = (GeViAct_MBegLockCameraEventHandler)(System.Delegate.Combine(this.smd, value));
+                this.m_ReceivedMBegLockCamera = (GeViAct_MBegLockCameraEventHandler)(System.Delegate.Combine(this.m_ReceivedMBegLockCamera, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.smd = (GeViAct_MBegLockCameraEventHandler)(System.Delegate.Remove(this.smd, value));
+                this.m_ReceivedMBegLockCamera = (GeViAct_MBegLockCameraEventHandler)(System.Delegate.Remove(this.m_ReceivedMBegLockCamera, value));
             }
         }
 
@@ -730,7 +730,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         {
             // Same snapshot rule: handlers added after this read are not called for this
             // notification.
-            GeViAct_MBegLockCameraEventHandler handler = this.smd;
+            GeViAct_MBegLockCameraEventHandler handler = this.m_ReceivedMBegLockCamera;
             if (handler != null)
             {
                 handler(value0, value1);

@@ -39,7 +39,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             // thread could remove the last handler between the check and the call. The field would
             // then be null, and the call would throw a NullReferenceException. The local copy
             // keeps the delegate list as it stood when it was read.
-            GeViAct_VSArmedEventHandler eventHandler = this.sqn;
+            GeViAct_VSArmedEventHandler eventHandler = this.m_ReceivedVSArmed;
             // With no listeners the delegate is null and the notification is dropped. Listeners
             // run one after another on the caller's thread. If one throws, the exception reaches
             // the caller and the listeners after it are not called.

@@ -167,43 +167,43 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewCameraSmearAndWashOn(ActionDispatcher.GeViAct_CameraSmearAndWashOnEventArgs e)
         {
-            GeViAct_CameraSmearAndWashOnEventHandler h = six;
+            GeViAct_CameraSmearAndWashOnEventHandler h = m_ReceivedCameraSmearAndWashOn;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraSpec1FuncOff(ActionDispatcher.GeViAct_CameraSpec1FuncOffEventArgs e)
         {
-            GeViAct_CameraSpec1FuncOffEventHandler h = siy;
+            GeViAct_CameraSpec1FuncOffEventHandler h = m_ReceivedCameraSpec1FuncOff;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraSpec1FuncOn(ActionDispatcher.GeViAct_CameraSpec1FuncOnEventArgs e)
         {
-            GeViAct_CameraSpec1FuncOnEventHandler h = siz;
+            GeViAct_CameraSpec1FuncOnEventHandler h = m_ReceivedCameraSpec1FuncOn;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraSpecUFuncOff(ActionDispatcher.GeViAct_CameraSpecUFuncOffEventArgs e)
         {
-            GeViAct_CameraSpecUFuncOffEventHandler h = sja;
+            GeViAct_CameraSpecUFuncOffEventHandler h = m_ReceivedCameraSpecUFuncOff;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraSpecUFuncOn(ActionDispatcher.GeViAct_CameraSpecUFuncOnEventArgs e)
         {
-            GeViAct_CameraSpecUFuncOnEventHandler h = sjb;
+            GeViAct_CameraSpecUFuncOnEventHandler h = m_ReceivedCameraSpecUFuncOn;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraSpecVFuncOff(ActionDispatcher.GeViAct_CameraSpecVFuncOffEventArgs e)
         {
-            GeViAct_CameraSpecVFuncOffEventHandler h = sjc;
+            GeViAct_CameraSpecVFuncOffEventHandler h = m_ReceivedCameraSpecVFuncOff;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraSpecVFuncOn(ActionDispatcher.GeViAct_CameraSpecVFuncOnEventArgs e)
         {
-            GeViAct_CameraSpecVFuncOnEventHandler h = sjd;
+            GeViAct_CameraSpecVFuncOnEventHandler h = m_ReceivedCameraSpecVFuncOn;
             if (h != null) h(this, e);
         }
 
@@ -213,19 +213,19 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewCameraStopAll(ActionDispatcher.GeViAct_CameraStopAllEventArgs e)
         {
-            GeViAct_CameraStopAllEventHandler h = sje;
+            GeViAct_CameraStopAllEventHandler h = m_ReceivedCameraStopAll;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraTextOff(ActionDispatcher.GeViAct_CameraTextOffEventArgs e)
         {
-            GeViAct_CameraTextOffEventHandler h = sjf;
+            GeViAct_CameraTextOffEventHandler h = m_ReceivedCameraTextOff;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraTextOn(ActionDispatcher.GeViAct_CameraTextOnEventArgs e)
         {
-            GeViAct_CameraTextOnEventHandler h = sjg;
+            GeViAct_CameraTextOnEventHandler h = m_ReceivedCameraTextOn;
             if (h != null) h(this, e);
         }
 
@@ -235,43 +235,43 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewCameraTourNext(ActionDispatcher.GeViAct_CameraTourNextEventArgs e)
         {
-            GeViAct_CameraTourNextEventHandler h = sjh;
+            GeViAct_CameraTourNextEventHandler h = m_ReceivedCameraTourNext;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraTourPause(ActionDispatcher.GeViAct_CameraTourPauseEventArgs e)
         {
-            GeViAct_CameraTourPauseEventHandler h = sji;
+            GeViAct_CameraTourPauseEventHandler h = m_ReceivedCameraTourPause;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraTourPrev(ActionDispatcher.GeViAct_CameraTourPrevEventArgs e)
         {
-            GeViAct_CameraTourPrevEventHandler h = sjj;
+            GeViAct_CameraTourPrevEventHandler h = m_ReceivedCameraTourPrev;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraTourResume(ActionDispatcher.GeViAct_CameraTourResumeEventArgs e)
         {
-            GeViAct_CameraTourResumeEventHandler h = sjk;
+            GeViAct_CameraTourResumeEventHandler h = m_ReceivedCameraTourResume;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraTourStart(ActionDispatcher.GeViAct_CameraTourStartEventArgs e)
         {
-            GeViAct_CameraTourStartEventHandler h = sjl;
+            GeViAct_CameraTourStartEventHandler h = m_ReceivedCameraTourStart;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraTourStop(ActionDispatcher.GeViAct_CameraTourStopEventArgs e)
         {
-            GeViAct_CameraTourStopEventHandler h = sjm;
+            GeViAct_CameraTourStopEventHandler h = m_ReceivedCameraTourStop;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCameraVerOff(ActionDispatcher.GeViAct_CameraVerOffEventArgs e)
         {
-            GeViAct_CameraVerOffEventHandler h = sjn;
+            GeViAct_CameraVerOffEventHandler h = m_ReceivedCameraVerOff;
             if (h != null) h(this, e);
         }
 
@@ -281,7 +281,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewChangeRightProfile(ActionDispatcher.GeViAct_ChangeRightProfileEventArgs e)
         {
-            GeViAct_ChangeRightProfileEventHandler h = sjo;
+            GeViAct_ChangeRightProfileEventHandler h = m_ReceivedChangeRightProfile;
             if (h != null) h(this, e);
         }
 
@@ -291,19 +291,19 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewClearAlarmFlagVideoInput(ActionDispatcher.GeViAct_ClearAlarmFlagVideoInputEventArgs e)
         {
-            GeViAct_ClearAlarmFlagVideoInputEventHandler h = sjp;
+            GeViAct_ClearAlarmFlagVideoInputEventHandler h = m_ReceivedClearAlarmFlagVideoInput;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewClearAlarmFlagVideoOutput(ActionDispatcher.GeViAct_ClearAlarmFlagVideoOutputEventArgs e)
         {
-            GeViAct_ClearAlarmFlagVideoOutputEventHandler h = sjq;
+            GeViAct_ClearAlarmFlagVideoOutputEventHandler h = m_ReceivedClearAlarmFlagVideoOutput;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewClearVideoOutput(ActionDispatcher.GeViAct_ClearVideoOutputEventArgs e)
         {
-            GeViAct_ClearVideoOutputEventHandler h = sjr;
+            GeViAct_ClearVideoOutputEventHandler h = m_ReceivedClearVideoOutput;
             if (h != null) h(this, e);
         }
 
@@ -313,7 +313,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewCloseContact(ActionDispatcher.GeViAct_CloseContactEventArgs e)
         {
-            GeViAct_CloseContactEventHandler h = sjs;
+            GeViAct_CloseContactEventHandler h = m_ReceivedCloseContact;
             if (h != null) h(this, e);
         }
 
@@ -323,19 +323,19 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewCopyActualAlarm(ActionDispatcher.GeViAct_CopyActualAlarmEventArgs e)
         {
-            GeViAct_CopyActualAlarmEventHandler h = sjt;
+            GeViAct_CopyActualAlarmEventHandler h = m_ReceivedCopyActualAlarm;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCopyAlarmByInstance(ActionDispatcher.GeViAct_CopyAlarmByInstanceEventArgs e)
         {
-            GeViAct_CopyAlarmByInstanceEventHandler h = sju;
+            GeViAct_CopyAlarmByInstanceEventHandler h = m_ReceivedCopyAlarmByInstance;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCopyCameraOnMonitor(ActionDispatcher.GeViAct_CopyCameraOnMonitorEventArgs e)
         {
-            GeViAct_CopyCameraOnMonitorEventHandler h = sjv;
+            GeViAct_CopyCameraOnMonitorEventHandler h = m_ReceivedCopyCameraOnMonitor;
             if (h != null) h(this, e);
         }
 
@@ -345,13 +345,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewCrossSwitch(ActionDispatcher.GeViAct_CrossSwitchEventArgs e)
         {
-            GeViAct_CrossSwitchEventHandler h = sjw;
+            GeViAct_CrossSwitchEventHandler h = m_ReceivedCrossSwitch;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewCrossSwitchWithAlarm(ActionDispatcher.GeViAct_CrossSwitchWithAlarmEventArgs e)
         {
-            GeViAct_CrossSwitchWithAlarmEventHandler h = sjx;
+            GeViAct_CrossSwitchWithAlarmEventHandler h = m_ReceivedCrossSwitchWithAlarm;
             if (h != null) h(this, e);
         }
 
@@ -361,7 +361,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewCustomAction(ActionDispatcher.GeViAct_CustomActionEventArgs e)
         {
-            GeViAct_CustomActionEventHandler h = sjy;
+            GeViAct_CustomActionEventHandler h = m_ReceivedCustomAction;
             if (h != null) h(this, e);
         }
 
@@ -568,7 +568,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewIlluminatorSetDimLevel(ActionDispatcher.GeViAct_IlluminatorSetDimLevelEventArgs e)
         {
-            GeViAct_IlluminatorSetDimLevelEventHandler h = slc;
+            GeViAct_IlluminatorSetDimLevelEventHandler h = m_ReceivedIlluminatorSetDimLevel;
             if (h != null) h(this, e);
         }
 
@@ -578,49 +578,49 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewIlluminatorSpecFuncUOff(ActionDispatcher.GeViAct_IlluminatorSpecFuncUOffEventArgs e)
         {
-            GeViAct_IlluminatorSpecFuncUOffEventHandler h = sld;
+            GeViAct_IlluminatorSpecFuncUOffEventHandler h = m_ReceivedIlluminatorSpecFuncUOff;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewIlluminatorSpecFuncUOn(ActionDispatcher.GeViAct_IlluminatorSpecFuncUOnEventArgs e)
         {
-            GeViAct_IlluminatorSpecFuncUOnEventHandler h = sle;
+            GeViAct_IlluminatorSpecFuncUOnEventHandler h = m_ReceivedIlluminatorSpecFuncUOn;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewIlluminatorSpecFuncVOff(ActionDispatcher.GeViAct_IlluminatorSpecFuncVOffEventArgs e)
         {
-            GeViAct_IlluminatorSpecFuncVOffEventHandler h = slf;
+            GeViAct_IlluminatorSpecFuncVOffEventHandler h = m_ReceivedIlluminatorSpecFuncVOff;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewIlluminatorSpecFuncVOn(ActionDispatcher.GeViAct_IlluminatorSpecFuncVOnEventArgs e)
         {
-            GeViAct_IlluminatorSpecFuncVOnEventHandler h = slg;
+            GeViAct_IlluminatorSpecFuncVOnEventHandler h = m_ReceivedIlluminatorSpecFuncVOn;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewIlluminatorSpecFuncXOff(ActionDispatcher.GeViAct_IlluminatorSpecFuncXOffEventArgs e)
         {
-            GeViAct_IlluminatorSpecFuncXOffEventHandler h = slh;
+            GeViAct_IlluminatorSpecFuncXOffEventHandler h = m_ReceivedIlluminatorSpecFuncXOff;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewIlluminatorSpecFuncXOn(ActionDispatcher.GeViAct_IlluminatorSpecFuncXOnEventArgs e)
         {
-            GeViAct_IlluminatorSpecFuncXOnEventHandler h = sli;
+            GeViAct_IlluminatorSpecFuncXOnEventHandler h = m_ReceivedIlluminatorSpecFuncXOn;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewIlluminatorSpecFuncYOff(ActionDispatcher.GeViAct_IlluminatorSpecFuncYOffEventArgs e)
         {
-            GeViAct_IlluminatorSpecFuncYOffEventHandler h = slj;
+            GeViAct_IlluminatorSpecFuncYOffEventHandler h = m_ReceivedIlluminatorSpecFuncYOff;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewIlluminatorSpecFuncYOn(ActionDispatcher.GeViAct_IlluminatorSpecFuncYOnEventArgs e)
         {
-            GeViAct_IlluminatorSpecFuncYOnEventHandler h = slk;
+            GeViAct_IlluminatorSpecFuncYOnEventHandler h = m_ReceivedIlluminatorSpecFuncYOn;
             if (h != null) h(this, e);
         }
 
@@ -630,25 +630,25 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewInformAllUsers(ActionDispatcher.GeViAct_InformAllUsersEventArgs e)
         {
-            GeViAct_InformAllUsersEventHandler h = sll;
+            GeViAct_InformAllUsersEventHandler h = m_ReceivedInformAllUsers;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewInformAllUsersMSG(ActionDispatcher.GeViAct_InformAllUsersMSGEventArgs e)
         {
-            GeViAct_InformAllUsersMSGEventHandler h = slm;
+            GeViAct_InformAllUsersMSGEventHandler h = m_ReceivedInformAllUsersMSG;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewInformUser(ActionDispatcher.GeViAct_InformUserEventArgs e)
         {
-            GeViAct_InformUserEventHandler h = sln;
+            GeViAct_InformUserEventHandler h = m_ReceivedInformUser;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewInformUserMSG(ActionDispatcher.GeViAct_InformUserMSGEventArgs e)
         {
-            GeViAct_InformUserMSGEventHandler h = slo;
+            GeViAct_InformUserMSGEventHandler h = m_ReceivedInformUserMSG;
             if (h != null) h(this, e);
         }
 
@@ -658,13 +658,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewInputContact(ActionDispatcher.GeViAct_InputContactEventArgs e)
         {
-            GeViAct_InputContactEventHandler h = slp;
+            GeViAct_InputContactEventHandler h = m_ReceivedInputContact;
             if (h != null) h(this, e);
         }
 
         protected virtual void OnNewInputContactSabotage(ActionDispatcher.GeViAct_InputContactSabotageEventArgs e)
         {
-            GeViAct_InputContactSabotageEventHandler h = slq;
+            GeViAct_InputContactSabotageEventHandler h = m_ReceivedInputContactSabotage;
             if (h != null) h(this, e);
         }
 
@@ -673,7 +673,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewIrisClose(ActionDispatcher.GeViAct_IrisCloseEventArgs e)
         {
-            GeViAct_IrisCloseEventHandler h = slr;
+            GeViAct_IrisCloseEventHandler h = m_ReceivedIrisClose;
             if (h != null) h(this, e);
         }
 
@@ -683,7 +683,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewIrisOpen(ActionDispatcher.GeViAct_IrisOpenEventArgs e)
         {
-            GeViAct_IrisOpenEventHandler h = sls;
+            GeViAct_IrisOpenEventHandler h = m_ReceivedIrisOpen;
             if (h != null) h(this, e);
         }
     }

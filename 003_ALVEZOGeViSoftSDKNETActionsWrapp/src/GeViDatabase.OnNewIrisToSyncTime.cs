@@ -20,7 +20,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             // another thread removes the last handler between the check and the call, the field
             // becomes null, but the local does not. Testing and invoking the field directly could
             // throw NullReferenceException in that window.
-            GeViAct_IrisStopEventHandler wichtigster = slt;
+            GeViAct_IrisStopEventHandler wichtigster = m_ReceivedIrisStop;
             // A null delegate means nobody is subscribed. The action is then dropped silently,
             // without a queue and without an error.
             if (wichtigster != null)
@@ -36,7 +36,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             // A handler added while this call is running is not in the snapshot, so it first
             // receives the next logLastAction. A handler removed during the call may still receive
             // this one.
-            GeViAct_LogLastActionEventHandler wichtigster = slu;
+            GeViAct_LogLastActionEventHandler wichtigster = m_ReceivedLogLastAction;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -49,7 +49,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         {
             // Every handler is passed the same e instance. A change one listener makes to its
             // fields is seen by the listeners that run after it.
-            GeViAct_LogMessageEventHandler wichtigster = slv;
+            GeViAct_LogMessageEventHandler wichtigster = m_ReceivedLogMessage;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -61,14 +61,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewLogMessageMSG(GeViAct_LogMessageMSGEventArgs e)
         {
-            GeViAct_LogMessageMSGEventHandler wichtigster = slw;
+            GeViAct_LogMessageMSGEventHandler wichtigster = m_ReceivedLogMessageMSG;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewLogSourceAction(GeViAct_LogSourceActionEventArgs e)
         {
-            GeViAct_LogSourceActionEventHandler wichtigster = slx;
+            GeViAct_LogSourceActionEventHandler wichtigster = m_ReceivedLogSourceAction;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -79,7 +79,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewMBegAlarmAck(GeViAct_MBegAlarmAckEventArgs e)
         {
-            GeViAct_MBegAlarmAckEventHandler wichtigster = sly;
+            GeViAct_MBegAlarmAckEventHandler wichtigster = m_ReceivedMBegAlarmAck;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -90,7 +90,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewMBegAlarmQuit(GeViAct_MBegAlarmQuitEventArgs e)
         {
-            GeViAct_MBegAlarmQuitEventHandler wichtigster = slz;
+            GeViAct_MBegAlarmQuitEventHandler wichtigster = m_ReceivedMBegAlarmQuit;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -101,35 +101,35 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewMBegAlarmStart(GeViAct_MBegAlarmStartEventArgs e)
         {
-            GeViAct_MBegAlarmStartEventHandler wichtigster = sma;
+            GeViAct_MBegAlarmStartEventHandler wichtigster = m_ReceivedMBegAlarmStart;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMBegInitRequest(GeViAct_MBegInitRequestEventArgs e)
         {
-            GeViAct_MBegInitRequestEventHandler wichtigster = smb;
+            GeViAct_MBegInitRequestEventHandler wichtigster = m_ReceivedMBegInitRequest;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMBegInitSeq(GeViAct_MBegInitSeqEventArgs e)
         {
-            GeViAct_MBegInitSeqEventHandler wichtigster = smc;
+            GeViAct_MBegInitSeqEventHandler wichtigster = m_ReceivedMBegInitSeq;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMBegLockCamera(GeViAct_MBegLockCameraEventArgs e)
         {
-            GeViAct_MBegLockCameraEventHandler wichtigster = smd;
+            GeViAct_MBegLockCameraEventHandler wichtigster = m_ReceivedMBegLockCamera;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMBegUnlockCamera(GeViAct_MBegUnlockCameraEventArgs e)
         {
-            GeViAct_MBegUnlockCameraEventHandler wichtigster = sme;
+            GeViAct_MBegUnlockCameraEventHandler wichtigster = m_ReceivedMBegUnlockCamera;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -140,7 +140,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewMIPAlarmAuxiliaryInput(GeViAct_MIPAlarmAuxiliaryInputEventArgs e)
         {
-            GeViAct_MIPAlarmAuxiliaryInputEventHandler wichtigster = smf;
+            GeViAct_MIPAlarmAuxiliaryInputEventHandler wichtigster = m_ReceivedMIPAlarmAuxiliaryInput;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -151,84 +151,84 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewMIPAlarmCable(GeViAct_MIPAlarmCableEventArgs e)
         {
-            GeViAct_MIPAlarmCableEventHandler wichtigster = smg;
+            GeViAct_MIPAlarmCableEventHandler wichtigster = m_ReceivedMIPAlarmCable;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPAlarmLUTamper(GeViAct_MIPAlarmLUTamperEventArgs e)
         {
-            GeViAct_MIPAlarmLUTamperEventHandler wichtigster = smh;
+            GeViAct_MIPAlarmLUTamperEventHandler wichtigster = m_ReceivedMIPAlarmLUTamper;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPAlarmPMTamper(GeViAct_MIPAlarmPMTamperEventArgs e)
         {
-            GeViAct_MIPAlarmPMTamperEventHandler wichtigster = smi;
+            GeViAct_MIPAlarmPMTamperEventHandler wichtigster = m_ReceivedMIPAlarmPMTamper;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPAlarmRMTamper(GeViAct_MIPAlarmRMTamperEventArgs e)
         {
-            GeViAct_MIPAlarmRMTamperEventHandler wichtigster = smj;
+            GeViAct_MIPAlarmRMTamperEventHandler wichtigster = m_ReceivedMIPAlarmRMTamper;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPAuxiliaryAlarmState(GeViAct_MIPAuxiliaryAlarmStateEventArgs e)
         {
-            GeViAct_MIPAuxiliaryAlarmStateEventHandler wichtigster = smk;
+            GeViAct_MIPAuxiliaryAlarmStateEventHandler wichtigster = m_ReceivedMIPAuxiliaryAlarmState;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPAuxiliarySensorStatus(GeViAct_MIPAuxiliarySensorStatusEventArgs e)
         {
-            GeViAct_MIPAuxiliarySensorStatusEventHandler wichtigster = sml;
+            GeViAct_MIPAuxiliarySensorStatusEventHandler wichtigster = m_ReceivedMIPAuxiliarySensorStatus;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPCableAFaultState(GeViAct_MIPCableAFaultStateEventArgs e)
         {
-            GeViAct_MIPCableAFaultStateEventHandler wichtigster = smm;
+            GeViAct_MIPCableAFaultStateEventHandler wichtigster = m_ReceivedMIPCableAFaultState;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPCableBFaultState(GeViAct_MIPCableBFaultStateEventArgs e)
         {
-            GeViAct_MIPCableBFaultStateEventHandler wichtigster = smn;
+            GeViAct_MIPCableBFaultStateEventHandler wichtigster = m_ReceivedMIPCableBFaultState;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPDisplaySegmentAlarmState(GeViAct_MIPDisplaySegmentAlarmStateEventArgs e)
         {
-            GeViAct_MIPDisplaySegmentAlarmStateEventHandler wichtigster = smo;
+            GeViAct_MIPDisplaySegmentAlarmStateEventHandler wichtigster = m_ReceivedMIPDisplaySegmentAlarmState;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPDisplaySegmentStatus(GeViAct_MIPDisplaySegmentStatusEventArgs e)
         {
-            GeViAct_MIPDisplaySegmentStatusEventHandler wichtigster = smp;
+            GeViAct_MIPDisplaySegmentStatusEventHandler wichtigster = m_ReceivedMIPDisplaySegmentStatus;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPLUTamperAlarmState(GeViAct_MIPLUTamperAlarmStateEventArgs e)
         {
-            GeViAct_MIPLUTamperAlarmStateEventHandler wichtigster = smq;
+            GeViAct_MIPLUTamperAlarmStateEventHandler wichtigster = m_ReceivedMIPLUTamperAlarmState;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPLUTamperStatus(GeViAct_MIPLUTamperStatusEventArgs e)
         {
-            GeViAct_MIPLUTamperStatusEventHandler wichtigster = smr;
+            GeViAct_MIPLUTamperStatusEventHandler wichtigster = m_ReceivedMIPLUTamperStatus;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -239,7 +239,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewMIPOffline(GeViAct_MIPOfflineEventArgs e)
         {
-            GeViAct_MIPOfflineEventHandler wichtigster = sms;
+            GeViAct_MIPOfflineEventHandler wichtigster = m_ReceivedMIPOffline;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -250,84 +250,84 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewMIPOnline(GeViAct_MIPOnlineEventArgs e)
         {
-            GeViAct_MIPOnlineEventHandler wichtigster = smt;
+            GeViAct_MIPOnlineEventHandler wichtigster = m_ReceivedMIPOnline;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPPMComFailState(GeViAct_MIPPMComFailStateEventArgs e)
         {
-            GeViAct_MIPPMComFailStateEventHandler wichtigster = smu;
+            GeViAct_MIPPMComFailStateEventHandler wichtigster = m_ReceivedMIPPMComFailState;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPPMTamperAlarmState(GeViAct_MIPPMTamperAlarmStateEventArgs e)
         {
-            GeViAct_MIPPMTamperAlarmStateEventHandler wichtigster = smv;
+            GeViAct_MIPPMTamperAlarmStateEventHandler wichtigster = m_ReceivedMIPPMTamperAlarmState;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPPMTamperStatus(GeViAct_MIPPMTamperStatusEventArgs e)
         {
-            GeViAct_MIPPMTamperStatusEventHandler wichtigster = smw;
+            GeViAct_MIPPMTamperStatusEventHandler wichtigster = m_ReceivedMIPPMTamperStatus;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPQueryInterface(GeViAct_MIPQueryInterfaceEventArgs e)
         {
-            GeViAct_MIPQueryInterfaceEventHandler wichtigster = smx;
+            GeViAct_MIPQueryInterfaceEventHandler wichtigster = m_ReceivedMIPQueryInterface;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPRMComFailState(GeViAct_MIPRMComFailStateEventArgs e)
         {
-            GeViAct_MIPRMComFailStateEventHandler wichtigster = smy;
+            GeViAct_MIPRMComFailStateEventHandler wichtigster = m_ReceivedMIPRMComFailState;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPRMTamperAlarmState(GeViAct_MIPRMTamperAlarmStateEventArgs e)
         {
-            GeViAct_MIPRMTamperAlarmStateEventHandler wichtigster = smz;
+            GeViAct_MIPRMTamperAlarmStateEventHandler wichtigster = m_ReceivedMIPRMTamperAlarmState;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPRMTamperStatus(GeViAct_MIPRMTamperStatusEventArgs e)
         {
-            GeViAct_MIPRMTamperStatusEventHandler wichtigster = sna;
+            GeViAct_MIPRMTamperStatusEventHandler wichtigster = m_ReceivedMIPRMTamperStatus;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPSecureAuxiliarySensor(GeViAct_MIPSecureAuxiliarySensorEventArgs e)
         {
-            GeViAct_MIPSecureAuxiliarySensorEventHandler wichtigster = snb;
+            GeViAct_MIPSecureAuxiliarySensorEventHandler wichtigster = m_ReceivedMIPSecureAuxiliarySensor;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPSecureAuxiliaryTP1(GeViAct_MIPSecureAuxiliaryTP1EventArgs e)
         {
-            GeViAct_MIPSecureAuxiliaryTP1EventHandler wichtigster = snc;
+            GeViAct_MIPSecureAuxiliaryTP1EventHandler wichtigster = m_ReceivedMIPSecureAuxiliaryTP1;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPSecureAuxiliaryTP2(GeViAct_MIPSecureAuxiliaryTP2EventArgs e)
         {
-            GeViAct_MIPSecureAuxiliaryTP2EventHandler wichtigster = snd;
+            GeViAct_MIPSecureAuxiliaryTP2EventHandler wichtigster = m_ReceivedMIPSecureAuxiliaryTP2;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewMIPSecureDisplaySegment(GeViAct_MIPSecureDisplaySegmentEventArgs e)
         {
-            GeViAct_MIPSecureDisplaySegmentEventHandler wichtigster = sne;
+            GeViAct_MIPSecureDisplaySegmentEventHandler wichtigster = m_ReceivedMIPSecureDisplaySegment;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -570,21 +570,21 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewQuitAlarmByMG(GeViAct_QuitAlarmByMGEventArgs e)
         {
-            GeViAct_QuitAlarmByMGEventHandler wichtigster = soi;
+            GeViAct_QuitAlarmByMGEventHandler wichtigster = m_ReceivedQuitAlarmByMG;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewQuitAlarmByType(GeViAct_QuitAlarmByTypeEventArgs e)
         {
-            GeViAct_QuitAlarmByTypeEventHandler wichtigster = soj;
+            GeViAct_QuitAlarmByTypeEventHandler wichtigster = m_ReceivedQuitAlarmByType;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewQuitAllAlarmsOnMG(GeViAct_QuitAllAlarmsOnMGEventArgs e)
         {
-            GeViAct_QuitAllAlarmsOnMGEventHandler wichtigster = sok;
+            GeViAct_QuitAllAlarmsOnMGEventHandler wichtigster = m_ReceivedQuitAllAlarmsOnMG;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -595,42 +595,42 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewRedChangeMaster(GeViAct_RedChangeMasterEventArgs e)
         {
-            GeViAct_RedChangeMasterEventHandler wichtigster = sol;
+            GeViAct_RedChangeMasterEventHandler wichtigster = m_ReceivedRedChangeMaster;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewRedConnectionMasterChanged(GeViAct_RedConnectionMasterChangedEventArgs e)
         {
-            GeViAct_RedConnectionMasterChangedEventHandler wichtigster = som;
+            GeViAct_RedConnectionMasterChangedEventHandler wichtigster = m_ReceivedRedConnectionMasterChanged;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewRedirectResource(GeViAct_RedirectResourceEventArgs e)
         {
-            GeViAct_RedirectResourceEventHandler wichtigster = son;
+            GeViAct_RedirectResourceEventHandler wichtigster = m_ReceivedRedirectResource;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewRedMasterServerChanged(GeViAct_RedMasterServerChangedEventArgs e)
         {
-            GeViAct_RedMasterServerChangedEventHandler wichtigster = soo;
+            GeViAct_RedMasterServerChangedEventHandler wichtigster = m_ReceivedRedMasterServerChanged;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewRedRedundantLoginFailed(GeViAct_RedRedundantLoginFailedEventArgs e)
         {
-            GeViAct_RedRedundantLoginFailedEventHandler wichtigster = sop;
+            GeViAct_RedRedundantLoginFailedEventHandler wichtigster = m_ReceivedRedRedundantLoginFailed;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewRedRedundantUserLogin(GeViAct_RedRedundantUserLoginEventArgs e)
         {
-            GeViAct_RedRedundantUserLoginEventHandler wichtigster = soq;
+            GeViAct_RedRedundantUserLoginEventHandler wichtigster = m_ReceivedRedRedundantUserLogin;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -641,21 +641,21 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewRescannRequest(GeViAct_RescannRequestEventArgs e)
         {
-            GeViAct_RescannRequestEventHandler wichtigster = sor;
+            GeViAct_RescannRequestEventHandler wichtigster = m_ReceivedRescannRequest;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewRescannRequestToClient(GeViAct_RescannRequestToClientEventArgs e)
         {
-            GeViAct_RescannRequestToClientEventHandler wichtigster = sos;
+            GeViAct_RescannRequestToClientEventHandler wichtigster = m_ReceivedRescannRequestToClient;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewRestoreRightProfile(GeViAct_RestoreRightProfileEventArgs e)
         {
-            GeViAct_RestoreRightProfileEventHandler wichtigster = sot;
+            GeViAct_RestoreRightProfileEventHandler wichtigster = m_ReceivedRestoreRightProfile;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -666,35 +666,35 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewSendRawData(GeViAct_SendRawDataEventArgs e)
         {
-            GeViAct_SendRawDataEventHandler wichtigster = sou;
+            GeViAct_SendRawDataEventHandler wichtigster = m_ReceivedSendRawData;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewSendRawDataMSG(GeViAct_SendRawDataMSGEventArgs e)
         {
-            GeViAct_SendRawDataMSGEventHandler wichtigster = sov;
+            GeViAct_SendRawDataMSGEventHandler wichtigster = m_ReceivedSendRawDataMSG;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewStartAlarm(GeViAct_StartAlarmEventArgs e)
         {
-            GeViAct_StartAlarmEventHandler wichtigster = sow;
+            GeViAct_StartAlarmEventHandler wichtigster = m_ReceivedStartAlarm;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewStartEvent(GeViAct_StartEventEventArgs e)
         {
-            GeViAct_StartEventEventHandler wichtigster = sox;
+            GeViAct_StartEventEventHandler wichtigster = m_ReceivedStartEvent;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewStartMscEvent(GeViAct_StartMscEventEventArgs e)
         {
-            GeViAct_StartMscEventEventHandler wichtigster = soy;
+            GeViAct_StartMscEventEventHandler wichtigster = m_ReceivedStartMscEvent;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -705,35 +705,35 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewStartTimer(GeViAct_StartTimerEventArgs e)
         {
-            GeViAct_StartTimerEventHandler wichtigster = soz;
+            GeViAct_StartTimerEventHandler wichtigster = m_ReceivedStartTimer;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewStopEventByInstance(GeViAct_StopEventByInstanceEventArgs e)
         {
-            GeViAct_StopEventByInstanceEventHandler wichtigster = spa;
+            GeViAct_StopEventByInstanceEventHandler wichtigster = m_ReceivedStopEventByInstance;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewStopEventByType(GeViAct_StopEventByTypeEventArgs e)
         {
-            GeViAct_StopEventByTypeEventHandler wichtigster = spb;
+            GeViAct_StopEventByTypeEventHandler wichtigster = m_ReceivedStopEventByType;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewStopMscEvent(GeViAct_StopMscEventEventArgs e)
         {
-            GeViAct_StopMscEventEventHandler wichtigster = spc;
+            GeViAct_StopMscEventEventHandler wichtigster = m_ReceivedStopMscEvent;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewStopTimer(GeViAct_StopTimerEventArgs e)
         {
-            GeViAct_StopTimerEventHandler wichtigster = spd;
+            GeViAct_StopTimerEventHandler wichtigster = m_ReceivedStopTimer;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -744,14 +744,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewSyncTimeRequest(GeViAct_SyncTimeRequestEventArgs e)
         {
-            GeViAct_SyncTimeRequestEventHandler wichtigster = spe;
+            GeViAct_SyncTimeRequestEventHandler wichtigster = m_ReceivedSyncTimeRequest;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
 
         protected virtual void OnNewSyncTimeRequestToClient(GeViAct_SyncTimeRequestToClientEventArgs e)
         {
-            GeViAct_SyncTimeRequestToClientEventHandler wichtigster = spf;
+            GeViAct_SyncTimeRequestToClientEventHandler wichtigster = m_ReceivedSyncTimeRequestToClient;
             if (wichtigster != null)
                 wichtigster(this, e);
         }
@@ -762,7 +762,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewSyncTimeSetTime(GeViAct_SyncTimeSetTimeEventArgs e)
         {
-            GeViAct_SyncTimeSetTimeEventHandler wichtigster = spg;
+            GeViAct_SyncTimeSetTimeEventHandler wichtigster = m_ReceivedSyncTimeSetTime;
             if (wichtigster != null)
                 wichtigster(this, e);
         }

@@ -15,7 +15,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         {
             // The backing field here is named by letters alone. Each raiser reads its own distinct
             // field, so two raisers that read one field would fire the wrong event.
-            GeViAct_SyncTimeSetTimeActualEventHandler handler = this.sph;
+            GeViAct_SyncTimeSetTimeActualEventHandler handler = this.m_ReceivedSyncTimeSetTimeActual;
             if (handler != null)
             {
                 // Handlers run on the caller's thread. If a handler throws, the exception goes
@@ -27,7 +27,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewSyncTimeSetTimeClient(ActionDispatcher.GeViAct_SyncTimeSetTimeClientEventArgs e)
         {
-            GeViAct_SyncTimeSetTimeClientEventHandler handler = this.spi;
+            GeViAct_SyncTimeSetTimeClientEventHandler handler = this.m_ReceivedSyncTimeSetTimeClient;
             if (handler != null)
             {
                 handler(this, e);
@@ -40,7 +40,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewSystemError(ActionDispatcher.GeViAct_SystemErrorEventArgs e)
         {
-            GeViAct_SystemErrorEventHandler handler = this.spj;
+            GeViAct_SystemErrorEventHandler handler = this.m_ReceivedSystemError;
             if (handler != null)
             {
                 handler(this, e);
@@ -49,7 +49,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewSystemSettingsChanged(ActionDispatcher.GeViAct_SystemSettingsChangedEventArgs e)
         {
-            GeViAct_SystemSettingsChangedEventHandler handler = this.spk;
+            GeViAct_SystemSettingsChangedEventHandler handler = this.m_ReceivedSystemSettingsChanged;
             if (handler != null)
             {
                 handler(this, e);
@@ -58,7 +58,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewSystemStarted(ActionDispatcher.GeViAct_SystemStartedEventArgs e)
         {
-            GeViAct_SystemStartedEventHandler handler = this.spl;
+            GeViAct_SystemStartedEventHandler handler = this.m_ReceivedSystemStarted;
             if (handler != null)
             {
                 handler(this, e);
@@ -67,7 +67,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewSystemStopped(ActionDispatcher.GeViAct_SystemStoppedEventArgs e)
         {
-            GeViAct_SystemStoppedEventHandler handler = this.spm;
+            GeViAct_SystemStoppedEventHandler handler = this.m_ReceivedSystemStopped;
             if (handler != null)
             {
                 handler(this, e);
@@ -76,7 +76,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewSystemWarning(ActionDispatcher.GeViAct_SystemWarningEventArgs e)
         {
-            GeViAct_SystemWarningEventHandler handler = this.spn;
+            GeViAct_SystemWarningEventHandler handler = this.m_ReceivedSystemWarning;
             if (handler != null)
             {
                 handler(this, e);
@@ -85,7 +85,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewTakeCameraControl(ActionDispatcher.GeViAct_TakeCameraControlEventArgs e)
         {
-            GeViAct_TakeCameraControlEventHandler handler = this.spo;
+            GeViAct_TakeCameraControlEventHandler handler = this.m_ReceivedTakeCameraControl;
             if (handler != null)
             {
                 handler(this, e);
@@ -94,7 +94,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewTiltDown(ActionDispatcher.GeViAct_TiltDownEventArgs e)
         {
-            GeViAct_TiltDownEventHandler handler = this.spp;
+            GeViAct_TiltDownEventHandler handler = this.m_ReceivedTiltDown;
             if (handler != null)
             {
                 handler(this, e);
@@ -103,7 +103,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewTiltStop(ActionDispatcher.GeViAct_TiltStopEventArgs e)
         {
-            GeViAct_TiltStopEventHandler handler = this.spq;
+            GeViAct_TiltStopEventHandler handler = this.m_ReceivedTiltStop;
             if (handler != null)
             {
                 handler(this, e);
@@ -112,7 +112,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewTiltUp(ActionDispatcher.GeViAct_TiltUpEventArgs e)
         {
-            GeViAct_TiltUpEventHandler handler = this.spr;
+            GeViAct_TiltUpEventHandler handler = this.m_ReceivedTiltUp;
             if (handler != null)
             {
                 handler(this, e);
@@ -121,7 +121,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewTimeRangeEnded(ActionDispatcher.GeViAct_TimeRangeEndedEventArgs e)
         {
-            GeViAct_TimeRangeEndedEventHandler handler = this.sps;
+            GeViAct_TimeRangeEndedEventHandler handler = this.m_ReceivedTimeRangeEnded;
             if (handler != null)
             {
                 handler(this, e);
@@ -130,7 +130,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewTimeRangeStarted(ActionDispatcher.GeViAct_TimeRangeStartedEventArgs e)
         {
-            GeViAct_TimeRangeStartedEventHandler handler = this.spt;
+            GeViAct_TimeRangeStartedEventHandler handler = this.m_ReceivedTimeRangeStarted;
             if (handler != null)
             {
                 handler(this, e);
@@ -143,7 +143,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewUserLogin(ActionDispatcher.GeViAct_UserLoginEventArgs e)
         {
-            GeViAct_UserLoginEventHandler handler = this.spu;
+            GeViAct_UserLoginEventHandler handler = this.m_ReceivedUserLogin;
             if (handler != null)
             {
                 handler(this, e);
@@ -152,7 +152,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewUserLoginFailed(ActionDispatcher.GeViAct_UserLoginFailedEventArgs e)
         {
-            GeViAct_UserLoginFailedEventHandler handler = this.spv;
+            GeViAct_UserLoginFailedEventHandler handler = this.m_ReceivedUserLoginFailed;
             if (handler != null)
             {
                 handler(this, e);
@@ -161,7 +161,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewUserLogout(ActionDispatcher.GeViAct_UserLogoutEventArgs e)
         {
-            GeViAct_UserLogoutEventHandler handler = this.spw;
+            GeViAct_UserLogoutEventHandler handler = this.m_ReceivedUserLogout;
             if (handler != null)
             {
                 handler(this, e);
@@ -170,7 +170,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVideoClearTextOut(ActionDispatcher.GeViAct_VideoClearTextOutEventArgs e)
         {
-            GeViAct_VideoClearTextOutEventHandler handler = this.spx;
+            GeViAct_VideoClearTextOutEventHandler handler = this.m_ReceivedVideoClearTextOut;
             if (handler != null)
             {
                 handler(this, e);
@@ -179,7 +179,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVideoContrastAlarm(ActionDispatcher.GeViAct_VideoContrastAlarmEventArgs e)
         {
-            GeViAct_VideoContrastAlarmEventHandler handler = this.spy;
+            GeViAct_VideoContrastAlarmEventHandler handler = this.m_ReceivedVideoContrastAlarm;
             if (handler != null)
             {
                 handler(this, e);
@@ -188,7 +188,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVideoContrastOk(ActionDispatcher.GeViAct_VideoContrastOkEventArgs e)
         {
-            GeViAct_VideoContrastOkEventHandler handler = this.spz;
+            GeViAct_VideoContrastOkEventHandler handler = this.m_ReceivedVideoContrastOk;
             if (handler != null)
             {
                 handler(this, e);
@@ -197,7 +197,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVideoContrastPreAlarm(ActionDispatcher.GeViAct_VideoContrastPreAlarmEventArgs e)
         {
-            GeViAct_VideoContrastPreAlarmEventHandler handler = this.sqa;
+            GeViAct_VideoContrastPreAlarmEventHandler handler = this.m_ReceivedVideoContrastPreAlarm;
             if (handler != null)
             {
                 handler(this, e);
@@ -206,7 +206,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVideoSyncFailure(ActionDispatcher.GeViAct_VideoSyncFailureEventArgs e)
         {
-            GeViAct_VideoSyncFailureEventHandler handler = this.sqb;
+            GeViAct_VideoSyncFailureEventHandler handler = this.m_ReceivedVideoSyncFailure;
             if (handler != null)
             {
                 handler(this, e);
@@ -215,7 +215,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVideoSyncOk(ActionDispatcher.GeViAct_VideoSyncOkEventArgs e)
         {
-            GeViAct_VideoSyncOkEventHandler handler = this.sqc;
+            GeViAct_VideoSyncOkEventHandler handler = this.m_ReceivedVideoSyncOk;
             if (handler != null)
             {
                 handler(this, e);
@@ -224,7 +224,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVideoTextOut(ActionDispatcher.GeViAct_VideoTextOutEventArgs e)
         {
-            GeViAct_VideoTextOutEventHandler handler = this.sqd;
+            GeViAct_VideoTextOutEventHandler handler = this.m_ReceivedVideoTextOut;
             if (handler != null)
             {
                 handler(this, e);
@@ -233,7 +233,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVideoThresholdRequest(ActionDispatcher.GeViAct_VideoThresholdRequestEventArgs e)
         {
-            GeViAct_VideoThresholdRequestEventHandler handler = this.sqe;
+            GeViAct_VideoThresholdRequestEventHandler handler = this.m_ReceivedVideoThresholdRequest;
             if (handler != null)
             {
                 handler(this, e);
@@ -242,7 +242,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVideoThresholdValue(ActionDispatcher.GeViAct_VideoThresholdValueEventArgs e)
         {
-            GeViAct_VideoThresholdValueEventHandler handler = this.sqf;
+            GeViAct_VideoThresholdValueEventHandler handler = this.m_ReceivedVideoThresholdValue;
             if (handler != null)
             {
                 handler(this, e);
@@ -255,7 +255,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         protected virtual void OnNewVS30PMMode(ActionDispatcher.GeViAct_VS30PMModeEventArgs e)
         {
-            GeViAct_VS30PMModeEventHandler handler = this.sqg;
+            GeViAct_VS30PMModeEventHandler handler = this.m_ReceivedVS30PMMode;
             if (handler != null)
             {
                 handler(this, e);
@@ -264,7 +264,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVS30VMDMode(ActionDispatcher.GeViAct_VS30VMDModeEventArgs e)
         {
-            GeViAct_VS30VMDModeEventHandler handler = this.sqh;
+            GeViAct_VS30VMDModeEventHandler handler = this.m_ReceivedVS30VMDMode;
             if (handler != null)
             {
                 handler(this, e);
@@ -273,7 +273,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSAlarmEnd(ActionDispatcher.GeViAct_VSAlarmEndEventArgs e)
         {
-            GeViAct_VSAlarmEndEventHandler handler = this.sqi;
+            GeViAct_VSAlarmEndEventHandler handler = this.m_ReceivedVSAlarmEnd;
             if (handler != null)
             {
                 handler(this, e);
@@ -282,7 +282,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSAlarmExtern(ActionDispatcher.GeViAct_VSAlarmExternEventArgs e)
         {
-            GeViAct_VSAlarmExternEventHandler handler = this.sqj;
+            GeViAct_VSAlarmExternEventHandler handler = this.m_ReceivedVSAlarmExtern;
             if (handler != null)
             {
                 handler(this, e);
@@ -291,7 +291,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSAlarmInField(ActionDispatcher.GeViAct_VSAlarmInFieldEventArgs e)
         {
-            GeViAct_VSAlarmInFieldEventHandler handler = this.sqk;
+            GeViAct_VSAlarmInFieldEventHandler handler = this.m_ReceivedVSAlarmInField;
             if (handler != null)
             {
                 handler(this, e);
@@ -300,7 +300,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSAllTestAlarm(ActionDispatcher.GeViAct_VSAllTestAlarmEventArgs e)
         {
-            GeViAct_VSAllTestAlarmEventHandler handler = this.sql;
+            GeViAct_VSAllTestAlarmEventHandler handler = this.m_ReceivedVSAllTestAlarm;
             if (handler != null)
             {
                 handler(this, e);
@@ -309,7 +309,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSAllTimerReset(ActionDispatcher.GeViAct_VSAllTimerResetEventArgs e)
         {
-            GeViAct_VSAllTimerResetEventHandler handler = this.sqm;
+            GeViAct_VSAllTimerResetEventHandler handler = this.m_ReceivedVSAllTimerReset;
             if (handler != null)
             {
                 handler(this, e);
@@ -318,7 +318,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
         protected virtual void OnNewVSArmed(ActionDispatcher.GeViAct_VSArmedEventArgs e)
         {
-            GeViAct_VSArmedEventHandler handler = this.sqn;
+            GeViAct_VSArmedEventHandler handler = this.m_ReceivedVSArmed;
             if (handler != null)
             {
                 handler(this, e);

@@ -16,9 +16,9 @@ namespace ALVEZO.GeViSoftSDKNET
 				// other's change to the stored delegate. Code elsewhere that locks on this
 				// GeViDatabase object will contend with these accessors.
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { sme = (GeViAct_MBegUnlockCameraEventHandler)Delegate.Combine(sme, value); }
+				add { m_ReceivedMBegUnlockCamera = (GeViAct_MBegUnlockCameraEventHandler)Delegate.Combine(m_ReceivedMBegUnlockCamera, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { sme = (GeViAct_MBegUnlockCameraEventHandler)Delegate.Remove(sme, value); }
+				remove { m_ReceivedMBegUnlockCamera = (GeViAct_MBegUnlockCameraEventHandler)Delegate.Remove(m_ReceivedMBegUnlockCamera, value); }
 			}
 			/// <summary>
 			/// The events from here on follow the same pattern as ReceivedMBegUnlockCamera: a
@@ -28,184 +28,184 @@ namespace ALVEZO.GeViSoftSDKNET
 			public event GeViAct_MIPAlarmAuxiliaryInputEventHandler ReceivedMIPAlarmAuxiliaryInput
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { smf = (GeViAct_MIPAlarmAuxiliaryInputEventHandler)Delegate.Combine(smf, value); }
+				add { m_ReceivedMIPAlarmAuxiliaryInput = (GeViAct_MIPAlarmAuxiliaryInputEventHandler)Delegate.Combine(m_ReceivedMIPAlarmAuxiliaryInput, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { smf = (GeViAct_MIPAlarmAuxiliaryInputEventHandler)Delegate.Remove(smf, value); }
+				remove { m_ReceivedMIPAlarmAuxiliaryInput = (GeViAct_MIPAlarmAuxiliaryInputEventHandler)Delegate.Remove(m_ReceivedMIPAlarmAuxiliaryInput, value); }
 			}
 			public event GeViAct_MIPAlarmCableEventHandler ReceivedMIPAlarmCable
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { smg = (GeViAct_MIPAlarmCableEventHandler)Delegate.Combine(smg, value); }
+				add { m_ReceivedMIPAlarmCable = (GeViAct_MIPAlarmCableEventHandler)Delegate.Combine(m_ReceivedMIPAlarmCable, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { smg = (GeViAct_MIPAlarmCableEventHandler)Delegate.Remove(smg, value); }
+				remove { m_ReceivedMIPAlarmCable = (GeViAct_MIPAlarmCableEventHandler)Delegate.Remove(m_ReceivedMIPAlarmCable, value); }
 			}
 			public event GeViAct_MIPAlarmLUTamperEventHandler ReceivedMIPAlarmLUTamper
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { smh = (GeViAct_MIPAlarmLUTamperEventHandler)Delegate.Combine(smh, value); }
+				add { m_ReceivedMIPAlarmLUTamper = (GeViAct_MIPAlarmLUTamperEventHandler)Delegate.Combine(m_ReceivedMIPAlarmLUTamper, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { smh = (GeViAct_MIPAlarmLUTamperEventHandler)Delegate.Remove(smh, value); }
+				remove { m_ReceivedMIPAlarmLUTamper = (GeViAct_MIPAlarmLUTamperEventHandler)Delegate.Remove(m_ReceivedMIPAlarmLUTamper, value); }
 			}
 			public event GeViAct_MIPAlarmPMTamperEventHandler ReceivedMIPAlarmPMTamper
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { smi = (GeViAct_MIPAlarmPMTamperEventHandler)Delegate.Combine(smi, value); }
+				add { m_ReceivedMIPAlarmPMTamper = (GeViAct_MIPAlarmPMTamperEventHandler)Delegate.Combine(m_ReceivedMIPAlarmPMTamper, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { smi = (GeViAct_MIPAlarmPMTamperEventHandler)Delegate.Remove(smi, value); }
+				remove { m_ReceivedMIPAlarmPMTamper = (GeViAct_MIPAlarmPMTamperEventHandler)Delegate.Remove(m_ReceivedMIPAlarmPMTamper, value); }
 			}
 			public event GeViAct_MIPAlarmRMTamperEventHandler ReceivedMIPAlarmRMTamper
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { smj = (GeViAct_MIPAlarmRMTamperEventHandler)Delegate.Combine(smj, value); }
+				add { m_ReceivedMIPAlarmRMTamper = (GeViAct_MIPAlarmRMTamperEventHandler)Delegate.Combine(m_ReceivedMIPAlarmRMTamper, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { smj = (GeViAct_MIPAlarmRMTamperEventHandler)Delegate.Remove(smj, value); }
+				remove { m_ReceivedMIPAlarmRMTamper = (GeViAct_MIPAlarmRMTamperEventHandler)Delegate.Remove(m_ReceivedMIPAlarmRMTamper, value); }
 			}
 			public event GeViAct_MIPAuxiliaryAlarmStateEventHandler ReceivedMIPAuxiliaryAlarmState
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { smk = (GeViAct_MIPAuxiliaryAlarmStateEventHandler)Delegate.Combine(smk, value); }
+				add { m_ReceivedMIPAuxiliaryAlarmState = (GeViAct_MIPAuxiliaryAlarmStateEventHandler)Delegate.Combine(m_ReceivedMIPAuxiliaryAlarmState, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { smk = (GeViAct_MIPAuxiliaryAlarmStateEventHandler)Delegate.Remove(smk, value); }
+				remove { m_ReceivedMIPAuxiliaryAlarmState = (GeViAct_MIPAuxiliaryAlarmStateEventHandler)Delegate.Remove(m_ReceivedMIPAuxiliaryAlarmState, value); }
 			}
 			public event GeViAct_MIPAuxiliarySensorStatusEventHandler ReceivedMIPAuxiliarySensorStatus
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { sml = (GeViAct_MIPAuxiliarySensorStatusEventHandler)Delegate.Combine(sml, value); }
+				add { m_ReceivedMIPAuxiliarySensorStatus = (GeViAct_MIPAuxiliarySensorStatusEventHandler)Delegate.Combine(m_ReceivedMIPAuxiliarySensorStatus, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { sml = (GeViAct_MIPAuxiliarySensorStatusEventHandler)Delegate.Remove(sml, value); }
+				remove { m_ReceivedMIPAuxiliarySensorStatus = (GeViAct_MIPAuxiliarySensorStatusEventHandler)Delegate.Remove(m_ReceivedMIPAuxiliarySensorStatus, value); }
 			}
 			public event GeViAct_MIPCableAFaultStateEventHandler ReceivedMIPCableAFaultState
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { smm = (GeViAct_MIPCableAFaultStateEventHandler)Delegate.Combine(smm, value); }
+				add { m_ReceivedMIPCableAFaultState = (GeViAct_MIPCableAFaultStateEventHandler)Delegate.Combine(m_ReceivedMIPCableAFaultState, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { smm = (GeViAct_MIPCableAFaultStateEventHandler)Delegate.Remove(smm, value); }
+				remove { m_ReceivedMIPCableAFaultState = (GeViAct_MIPCableAFaultStateEventHandler)Delegate.Remove(m_ReceivedMIPCableAFaultState, value); }
 			}
 			public event GeViAct_MIPCableBFaultStateEventHandler ReceivedMIPCableBFaultState
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { smn = (GeViAct_MIPCableBFaultStateEventHandler)Delegate.Combine(smn, value); }
+				add { m_ReceivedMIPCableBFaultState = (GeViAct_MIPCableBFaultStateEventHandler)Delegate.Combine(m_ReceivedMIPCableBFaultState, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { smn = (GeViAct_MIPCableBFaultStateEventHandler)Delegate.Remove(smn, value); }
+				remove { m_ReceivedMIPCableBFaultState = (GeViAct_MIPCableBFaultStateEventHandler)Delegate.Remove(m_ReceivedMIPCableBFaultState, value); }
 			}
 			public event GeViAct_MIPDisplaySegmentAlarmStateEventHandler ReceivedMIPDisplaySegmentAlarmState
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { smo = (GeViAct_MIPDisplaySegmentAlarmStateEventHandler)Delegate.Combine(smo, value); }
+				add { m_ReceivedMIPDisplaySegmentAlarmState = (GeViAct_MIPDisplaySegmentAlarmStateEventHandler)Delegate.Combine(m_ReceivedMIPDisplaySegmentAlarmState, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { smo = (GeViAct_MIPDisplaySegmentAlarmStateEventHandler)Delegate.Remove(smo, value); }
+				remove { m_ReceivedMIPDisplaySegmentAlarmState = (GeViAct_MIPDisplaySegmentAlarmStateEventHandler)Delegate.Remove(m_ReceivedMIPDisplaySegmentAlarmState, value); }
 			}
 			public event GeViAct_MIPDisplaySegmentStatusEventHandler ReceivedMIPDisplaySegmentStatus
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { smp = (GeViAct_MIPDisplaySegmentStatusEventHandler)Delegate.Combine(smp, value); }
+				add { m_ReceivedMIPDisplaySegmentStatus = (GeViAct_MIPDisplaySegmentStatusEventHandler)Delegate.Combine(m_ReceivedMIPDisplaySegmentStatus, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { smp = (GeViAct_MIPDisplaySegmentStatusEventHandler)Delegate.Remove(smp, value); }
+				remove { m_ReceivedMIPDisplaySegmentStatus = (GeViAct_MIPDisplaySegmentStatusEventHandler)Delegate.Remove(m_ReceivedMIPDisplaySegmentStatus, value); }
 			}
 			public event GeViAct_MIPLUTamperAlarmStateEventHandler ReceivedMIPLUTamperAlarmState
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { smq = (GeViAct_MIPLUTamperAlarmStateEventHandler)Delegate.Combine(smq, value); }
+				add { m_ReceivedMIPLUTamperAlarmState = (GeViAct_MIPLUTamperAlarmStateEventHandler)Delegate.Combine(m_ReceivedMIPLUTamperAlarmState, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { smq = (GeViAct_MIPLUTamperAlarmStateEventHandler)Delegate.Remove(smq, value); }
+				remove { m_ReceivedMIPLUTamperAlarmState = (GeViAct_MIPLUTamperAlarmStateEventHandler)Delegate.Remove(m_ReceivedMIPLUTamperAlarmState, value); }
 			}
 			public event GeViAct_MIPLUTamperStatusEventHandler ReceivedMIPLUTamperStatus
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { smr = (GeViAct_MIPLUTamperStatusEventHandler)Delegate.Combine(smr, value); }
+				add { m_ReceivedMIPLUTamperStatus = (GeViAct_MIPLUTamperStatusEventHandler)Delegate.Combine(m_ReceivedMIPLUTamperStatus, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { smr = (GeViAct_MIPLUTamperStatusEventHandler)Delegate.Remove(smr, value); }
+				remove { m_ReceivedMIPLUTamperStatus = (GeViAct_MIPLUTamperStatusEventHandler)Delegate.Remove(m_ReceivedMIPLUTamperStatus, value); }
 			}
 			public event GeViAct_MIPOfflineEventHandler ReceivedMIPOffline
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { sms = (GeViAct_MIPOfflineEventHandler)Delegate.Combine(sms, value); }
+				add { m_ReceivedMIPOffline = (GeViAct_MIPOfflineEventHandler)Delegate.Combine(m_ReceivedMIPOffline, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { sms = (GeViAct_MIPOfflineEventHandler)Delegate.Remove(sms, value); }
+				remove { m_ReceivedMIPOffline = (GeViAct_MIPOfflineEventHandler)Delegate.Remove(m_ReceivedMIPOffline, value); }
 			}
 			public event GeViAct_MIPOnlineEventHandler ReceivedMIPOnline
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { smt = (GeViAct_MIPOnlineEventHandler)Delegate.Combine(smt, value); }
+				add { m_ReceivedMIPOnline = (GeViAct_MIPOnlineEventHandler)Delegate.Combine(m_ReceivedMIPOnline, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { smt = (GeViAct_MIPOnlineEventHandler)Delegate.Remove(smt, value); }
+				remove { m_ReceivedMIPOnline = (GeViAct_MIPOnlineEventHandler)Delegate.Remove(m_ReceivedMIPOnline, value); }
 			}
 			public event GeViAct_MIPPMComFailStateEventHandler ReceivedMIPPMComFailState
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { smu = (GeViAct_MIPPMComFailStateEventHandler)Delegate.Combine(smu, value); }
+				add { m_ReceivedMIPPMComFailState = (GeViAct_MIPPMComFailStateEventHandler)Delegate.Combine(m_ReceivedMIPPMComFailState, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { smu = (GeViAct_MIPPMComFailStateEventHandler)Delegate.Remove(smu, value); }
+				remove { m_ReceivedMIPPMComFailState = (GeViAct_MIPPMComFailStateEventHandler)Delegate.Remove(m_ReceivedMIPPMComFailState, value); }
 			}
 			public event GeViAct_MIPPMTamperAlarmStateEventHandler ReceivedMIPPMTamperAlarmState
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { smv = (GeViAct_MIPPMTamperAlarmStateEventHandler)Delegate.Combine(smv, value); }
+				add { m_ReceivedMIPPMTamperAlarmState = (GeViAct_MIPPMTamperAlarmStateEventHandler)Delegate.Combine(m_ReceivedMIPPMTamperAlarmState, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { smv = (GeViAct_MIPPMTamperAlarmStateEventHandler)Delegate.Remove(smv, value); }
+				remove { m_ReceivedMIPPMTamperAlarmState = (GeViAct_MIPPMTamperAlarmStateEventHandler)Delegate.Remove(m_ReceivedMIPPMTamperAlarmState, value); }
 			}
 			public event GeViAct_MIPPMTamperStatusEventHandler ReceivedMIPPMTamperStatus
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { smw = (GeViAct_MIPPMTamperStatusEventHandler)Delegate.Combine(smw, value); }
+				add { m_ReceivedMIPPMTamperStatus = (GeViAct_MIPPMTamperStatusEventHandler)Delegate.Combine(m_ReceivedMIPPMTamperStatus, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { smw = (GeViAct_MIPPMTamperStatusEventHandler)Delegate.Remove(smw, value); }
+				remove { m_ReceivedMIPPMTamperStatus = (GeViAct_MIPPMTamperStatusEventHandler)Delegate.Remove(m_ReceivedMIPPMTamperStatus, value); }
 			}
 			public event GeViAct_MIPQueryInterfaceEventHandler ReceivedMIPQueryInterface
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { smx = (GeViAct_MIPQueryInterfaceEventHandler)Delegate.Combine(smx, value); }
+				add { m_ReceivedMIPQueryInterface = (GeViAct_MIPQueryInterfaceEventHandler)Delegate.Combine(m_ReceivedMIPQueryInterface, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { smx = (GeViAct_MIPQueryInterfaceEventHandler)Delegate.Remove(smx, value); }
+				remove { m_ReceivedMIPQueryInterface = (GeViAct_MIPQueryInterfaceEventHandler)Delegate.Remove(m_ReceivedMIPQueryInterface, value); }
 			}
 			public event GeViAct_MIPRMComFailStateEventHandler ReceivedMIPRMComFailState
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { smy = (GeViAct_MIPRMComFailStateEventHandler)Delegate.Combine(smy, value); }
+				add { m_ReceivedMIPRMComFailState = (GeViAct_MIPRMComFailStateEventHandler)Delegate.Combine(m_ReceivedMIPRMComFailState, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { smy = (GeViAct_MIPRMComFailStateEventHandler)Delegate.Remove(smy, value); }
+				remove { m_ReceivedMIPRMComFailState = (GeViAct_MIPRMComFailStateEventHandler)Delegate.Remove(m_ReceivedMIPRMComFailState, value); }
 			}
 			public event GeViAct_MIPRMTamperAlarmStateEventHandler ReceivedMIPRMTamperAlarmState
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { smz = (GeViAct_MIPRMTamperAlarmStateEventHandler)Delegate.Combine(smz, value); }
+				add { m_ReceivedMIPRMTamperAlarmState = (GeViAct_MIPRMTamperAlarmStateEventHandler)Delegate.Combine(m_ReceivedMIPRMTamperAlarmState, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { smz = (GeViAct_MIPRMTamperAlarmStateEventHandler)Delegate.Remove(smz, value); }
+				remove { m_ReceivedMIPRMTamperAlarmState = (GeViAct_MIPRMTamperAlarmStateEventHandler)Delegate.Remove(m_ReceivedMIPRMTamperAlarmState, value); }
 			}
 			public event GeViAct_MIPRMTamperStatusEventHandler ReceivedMIPRMTamperStatus
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { sna = (GeViAct_MIPRMTamperStatusEventHandler)Delegate.Combine(sna, value); }
+				add { m_ReceivedMIPRMTamperStatus = (GeViAct_MIPRMTamperStatusEventHandler)Delegate.Combine(m_ReceivedMIPRMTamperStatus, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { sna = (GeViAct_MIPRMTamperStatusEventHandler)Delegate.Remove(sna, value); }
+				remove { m_ReceivedMIPRMTamperStatus = (GeViAct_MIPRMTamperStatusEventHandler)Delegate.Remove(m_ReceivedMIPRMTamperStatus, value); }
 			}
 			public event GeViAct_MIPSecureAuxiliarySensorEventHandler ReceivedMIPSecureAuxiliarySensor
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { snb = (GeViAct_MIPSecureAuxiliarySensorEventHandler)Delegate.Combine(snb, value); }
+				add { m_ReceivedMIPSecureAuxiliarySensor = (GeViAct_MIPSecureAuxiliarySensorEventHandler)Delegate.Combine(m_ReceivedMIPSecureAuxiliarySensor, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { snb = (GeViAct_MIPSecureAuxiliarySensorEventHandler)Delegate.Remove(snb, value); }
+				remove { m_ReceivedMIPSecureAuxiliarySensor = (GeViAct_MIPSecureAuxiliarySensorEventHandler)Delegate.Remove(m_ReceivedMIPSecureAuxiliarySensor, value); }
 			}
 			public event GeViAct_MIPSecureAuxiliaryTP1EventHandler ReceivedMIPSecureAuxiliaryTP1
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { snc = (GeViAct_MIPSecureAuxiliaryTP1EventHandler)Delegate.Combine(snc, value); }
+				add { m_ReceivedMIPSecureAuxiliaryTP1 = (GeViAct_MIPSecureAuxiliaryTP1EventHandler)Delegate.Combine(m_ReceivedMIPSecureAuxiliaryTP1, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { snc = (GeViAct_MIPSecureAuxiliaryTP1EventHandler)Delegate.Remove(snc, value); }
+				remove { m_ReceivedMIPSecureAuxiliaryTP1 = (GeViAct_MIPSecureAuxiliaryTP1EventHandler)Delegate.Remove(m_ReceivedMIPSecureAuxiliaryTP1, value); }
 			}
 			public event GeViAct_MIPSecureAuxiliaryTP2EventHandler ReceivedMIPSecureAuxiliaryTP2
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { snd = (GeViAct_MIPSecureAuxiliaryTP2EventHandler)Delegate.Combine(snd, value); }
+				add { m_ReceivedMIPSecureAuxiliaryTP2 = (GeViAct_MIPSecureAuxiliaryTP2EventHandler)Delegate.Combine(m_ReceivedMIPSecureAuxiliaryTP2, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { snd = (GeViAct_MIPSecureAuxiliaryTP2EventHandler)Delegate.Remove(snd, value); }
+				remove { m_ReceivedMIPSecureAuxiliaryTP2 = (GeViAct_MIPSecureAuxiliaryTP2EventHandler)Delegate.Remove(m_ReceivedMIPSecureAuxiliaryTP2, value); }
 			}
 			public event GeViAct_MIPSecureDisplaySegmentEventHandler ReceivedMIPSecureDisplaySegment
 			{
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				add { sne = (GeViAct_MIPSecureDisplaySegmentEventHandler)Delegate.Combine(sne, value); }
+				add { m_ReceivedMIPSecureDisplaySegment = (GeViAct_MIPSecureDisplaySegmentEventHandler)Delegate.Combine(m_ReceivedMIPSecureDisplaySegment, value); }
 				[MethodImpl(MethodImplOptions.Synchronized)]
-				remove { sne = (GeViAct_MIPSecureDisplaySegmentEventHandler)Delegate.Remove(sne, value); }
+				remove { m_ReceivedMIPSecureDisplaySegment = (GeViAct_MIPSecureDisplaySegmentEventHandler)Delegate.Remove(m_ReceivedMIPSecureDisplaySegment, value); }
 			}
 			// Event-raising members 
 			protected void raise_ReceivedMBegUnlockCamera(object value0, ActionDispatcher.GeViAct_MBegUnlockCameraEventArgs value1)
@@ -214,7 +214,7 @@ namespace ALVEZO.GeViSoftSDKNET
 				// delegate. If a subscriber unsubscribes on another thread between the check and
 				// the call, the local still holds the earlier non-null list, so no
 				// NullReferenceException occurs.
-				GeViAct_MBegUnlockCameraEventHandler temporaryEvent = sme;
+				GeViAct_MBegUnlockCameraEventHandler temporaryEvent = m_ReceivedMBegUnlockCamera;
 				// With no subscribers the field is null and the notification is dropped without
 				// error.
 				if (temporaryEvent != null)
@@ -237,7 +237,7 @@ namespace ALVEZO.GeViSoftSDKNET
 				// This field must be the same one that the ReceivedMIPAlarmAuxiliaryInput
 				// accessors write. If a raise method reads another event's field, its handlers get
 				// arguments of the wrong type, or the notification goes to the wrong subscribers.
-				GeViAct_MIPAlarmAuxiliaryInputEventHandler temporaryEvent = smf;
+				GeViAct_MIPAlarmAuxiliaryInputEventHandler temporaryEvent = m_ReceivedMIPAlarmAuxiliaryInput;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -245,7 +245,7 @@ namespace ALVEZO.GeViSoftSDKNET
 			}
 			protected void raise_ReceivedMIPAlarmCable(object value0, ActionDispatcher.GeViAct_MIPAlarmCableEventArgs value1)
 			{
-				GeViAct_MIPAlarmCableEventHandler temporaryEvent = smg;
+				GeViAct_MIPAlarmCableEventHandler temporaryEvent = m_ReceivedMIPAlarmCable;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -253,7 +253,7 @@ namespace ALVEZO.GeViSoftSDKNET
 			}
 			protected void raise_ReceivedMIPAlarmLUTamper(object value0, ActionDispatcher.GeViAct_MIPAlarmLUTamperEventArgs value1)
 			{
-				GeViAct_MIPAlarmLUTamperEventHandler temporaryEvent = smh;
+				GeViAct_MIPAlarmLUTamperEventHandler temporaryEvent = m_ReceivedMIPAlarmLUTamper;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -261,7 +261,7 @@ namespace ALVEZO.GeViSoftSDKNET
 			}
 			protected void raise_ReceivedMIPAlarmPMTamper(object value0, ActionDispatcher.GeViAct_MIPAlarmPMTamperEventArgs value1)
 			{
-				GeViAct_MIPAlarmPMTamperEventHandler temporaryEvent = smi;
+				GeViAct_MIPAlarmPMTamperEventHandler temporaryEvent = m_ReceivedMIPAlarmPMTamper;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -269,7 +269,7 @@ namespace ALVEZO.GeViSoftSDKNET
 			}
 			protected void raise_ReceivedMIPAlarmRMTamper(object value0, ActionDispatcher.GeViAct_MIPAlarmRMTamperEventArgs value1)
 			{
-				GeViAct_MIPAlarmRMTamperEventHandler temporaryEvent = smj;
+				GeViAct_MIPAlarmRMTamperEventHandler temporaryEvent = m_ReceivedMIPAlarmRMTamper;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -277,7 +277,7 @@ namespace ALVEZO.GeViSoftSDKNET
 			}
 			protected void raise_ReceivedMIPAuxiliaryAlarmState(object value0, ActionDispatcher.GeViAct_MIPAuxiliaryAlarmStateEventArgs value1)
 			{
-				GeViAct_MIPAuxiliaryAlarmStateEventHandler temporaryEvent = smk;
+				GeViAct_MIPAuxiliaryAlarmStateEventHandler temporaryEvent = m_ReceivedMIPAuxiliaryAlarmState;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -285,7 +285,7 @@ namespace ALVEZO.GeViSoftSDKNET
 			}
 			protected void raise_ReceivedMIPAuxiliarySensorStatus(object value0, ActionDispatcher.GeViAct_MIPAuxiliarySensorStatusEventArgs value1)
 			{
-				GeViAct_MIPAuxiliarySensorStatusEventHandler temporaryEvent = sml;
+				GeViAct_MIPAuxiliarySensorStatusEventHandler temporaryEvent = m_ReceivedMIPAuxiliarySensorStatus;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -293,7 +293,7 @@ namespace ALVEZO.GeViSoftSDKNET
 			}
 			protected void raise_ReceivedMIPCableAFaultState(object value0, ActionDispatcher.GeViAct_MIPCableAFaultStateEventArgs value1)
 			{
-				GeViAct_MIPCableAFaultStateEventHandler temporaryEvent = smm;
+				GeViAct_MIPCableAFaultStateEventHandler temporaryEvent = m_ReceivedMIPCableAFaultState;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -301,7 +301,7 @@ namespace ALVEZO.GeViSoftSDKNET
 			}
 			protected void raise_ReceivedMIPCableBFaultState(object value0, ActionDispatcher.GeViAct_MIPCableBFaultStateEventArgs value1)
 			{
-				GeViAct_MIPCableBFaultStateEventHandler temporaryEvent = smn;
+				GeViAct_MIPCableBFaultStateEventHandler temporaryEvent = m_ReceivedMIPCableBFaultState;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -309,7 +309,7 @@ namespace ALVEZO.GeViSoftSDKNET
 			}
 			protected void raise_ReceivedMIPDisplaySegmentAlarmState(object value0, ActionDispatcher.GeViAct_MIPDisplaySegmentAlarmStateEventArgs value1)
 			{
-				GeViAct_MIPDisplaySegmentAlarmStateEventHandler temporaryEvent = smo;
+				GeViAct_MIPDisplaySegmentAlarmStateEventHandler temporaryEvent = m_ReceivedMIPDisplaySegmentAlarmState;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -317,7 +317,7 @@ namespace ALVEZO.GeViSoftSDKNET
 			}
 			protected void raise_ReceivedMIPDisplaySegmentStatus(object value0, ActionDispatcher.GeViAct_MIPDisplaySegmentStatusEventArgs value1)
 			{
-				GeViAct_MIPDisplaySegmentStatusEventHandler temporaryEvent = smp;
+				GeViAct_MIPDisplaySegmentStatusEventHandler temporaryEvent = m_ReceivedMIPDisplaySegmentStatus;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -325,7 +325,7 @@ namespace ALVEZO.GeViSoftSDKNET
 			}
 			protected void raise_ReceivedMIPLUTamperAlarmState(object value0, ActionDispatcher.GeViAct_MIPLUTamperAlarmStateEventArgs value1)
 			{
-				GeViAct_MIPLUTamperAlarmStateEventHandler temporaryEvent = smq;
+				GeViAct_MIPLUTamperAlarmStateEventHandler temporaryEvent = m_ReceivedMIPLUTamperAlarmState;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -333,7 +333,7 @@ namespace ALVEZO.GeViSoftSDKNET
 			}
 			protected void raise_ReceivedMIPLUTamperStatus(object value0, ActionDispatcher.GeViAct_MIPLUTamperStatusEventArgs value1)
 			{
-				GeViAct_MIPLUTamperStatusEventHandler temporaryEvent = smr;
+				GeViAct_MIPLUTamperStatusEventHandler temporaryEvent = m_ReceivedMIPLUTamperStatus;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -344,7 +344,7 @@ namespace ALVEZO.GeViSoftSDKNET
 				// Offline and online changes are delivered through separate events with separate
 				// fields. A client that tracks connection state has to subscribe to both
 				// ReceivedMIPOffline and ReceivedMIPOnline to see every transition.
-				GeViAct_MIPOfflineEventHandler temporaryEvent = sms;
+				GeViAct_MIPOfflineEventHandler temporaryEvent = m_ReceivedMIPOffline;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -352,7 +352,7 @@ namespace ALVEZO.GeViSoftSDKNET
 			}
 			protected void raise_ReceivedMIPOnline(object value0, ActionDispatcher.GeViAct_MIPOnlineEventArgs value1)
 			{
-				GeViAct_MIPOnlineEventHandler temporaryEvent = smt;
+				GeViAct_MIPOnlineEventHandler temporaryEvent = m_ReceivedMIPOnline;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -360,7 +360,7 @@ namespace ALVEZO.GeViSoftSDKNET
 			}
 			protected void raise_ReceivedMIPPMComFailState(object value0, ActionDispatcher.GeViAct_MIPPMComFailStateEventArgs value1)
 			{
-				GeViAct_MIPPMComFailStateEventHandler temporaryEvent = smu;
+				GeViAct_MIPPMComFailStateEventHandler temporaryEvent = m_ReceivedMIPPMComFailState;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -368,7 +368,7 @@ namespace ALVEZO.GeViSoftSDKNET
 			}
 			protected void raise_ReceivedMIPPMTamperAlarmState(object value0, ActionDispatcher.GeViAct_MIPPMTamperAlarmStateEventArgs value1)
 			{
-				GeViAct_MIPPMTamperAlarmStateEventHandler temporaryEvent = smv;
+				GeViAct_MIPPMTamperAlarmStateEventHandler temporaryEvent = m_ReceivedMIPPMTamperAlarmState;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -376,7 +376,7 @@ namespace ALVEZO.GeViSoftSDKNET
 			}
 			protected void raise_ReceivedMIPPMTamperStatus(object value0, ActionDispatcher.GeViAct_MIPPMTamperStatusEventArgs value1)
 			{
-				GeViAct_MIPPMTamperStatusEventHandler temporaryEvent = smw;
+				GeViAct_MIPPMTamperStatusEventHandler temporaryEvent = m_ReceivedMIPPMTamperStatus;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -387,7 +387,7 @@ namespace ALVEZO.GeViSoftSDKNET
 				// These raise methods are protected, so only this class and its subclasses can
 				// start a notification; subscribers outside the class can add or remove handlers
 				// but cannot raise events.
-				GeViAct_MIPQueryInterfaceEventHandler temporaryEvent = smx;
+				GeViAct_MIPQueryInterfaceEventHandler temporaryEvent = m_ReceivedMIPQueryInterface;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -395,7 +395,7 @@ namespace ALVEZO.GeViSoftSDKNET
 			}
 			protected void raise_ReceivedMIPRMComFailState(object value0, ActionDispatcher.GeViAct_MIPRMComFailStateEventArgs value1)
 			{
-				GeViAct_MIPRMComFailStateEventHandler temporaryEvent = smy;
+				GeViAct_MIPRMComFailStateEventHandler temporaryEvent = m_ReceivedMIPRMComFailState;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -403,7 +403,7 @@ namespace ALVEZO.GeViSoftSDKNET
 			}
 			protected void raise_ReceivedMIPRMTamperAlarmState(object value0, ActionDispatcher.GeViAct_MIPRMTamperAlarmStateEventArgs value1)
 			{
-				GeViAct_MIPRMTamperAlarmStateEventHandler temporaryEvent = smz;
+				GeViAct_MIPRMTamperAlarmStateEventHandler temporaryEvent = m_ReceivedMIPRMTamperAlarmState;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -411,7 +411,7 @@ namespace ALVEZO.GeViSoftSDKNET
 			}
 			protected void raise_ReceivedMIPRMTamperStatus(object value0, ActionDispatcher.GeViAct_MIPRMTamperStatusEventArgs value1)
 			{
-				GeViAct_MIPRMTamperStatusEventHandler temporaryEvent = sna;
+				GeViAct_MIPRMTamperStatusEventHandler temporaryEvent = m_ReceivedMIPRMTamperStatus;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -419,7 +419,7 @@ namespace ALVEZO.GeViSoftSDKNET
 			}
 			protected void raise_ReceivedMIPSecureAuxiliarySensor(object value0, ActionDispatcher.GeViAct_MIPSecureAuxiliarySensorEventArgs value1)
 			{
-				GeViAct_MIPSecureAuxiliarySensorEventHandler temporaryEvent = snb;
+				GeViAct_MIPSecureAuxiliarySensorEventHandler temporaryEvent = m_ReceivedMIPSecureAuxiliarySensor;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -427,7 +427,7 @@ namespace ALVEZO.GeViSoftSDKNET
 			}
 			protected void raise_ReceivedMIPSecureAuxiliaryTP1(object value0, ActionDispatcher.GeViAct_MIPSecureAuxiliaryTP1EventArgs value1)
 			{
-				GeViAct_MIPSecureAuxiliaryTP1EventHandler temporaryEvent = snc;
+				GeViAct_MIPSecureAuxiliaryTP1EventHandler temporaryEvent = m_ReceivedMIPSecureAuxiliaryTP1;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -435,7 +435,7 @@ namespace ALVEZO.GeViSoftSDKNET
 			}
 			protected void raise_ReceivedMIPSecureAuxiliaryTP2(object value0, ActionDispatcher.GeViAct_MIPSecureAuxiliaryTP2EventArgs value1)
 			{
-				GeViAct_MIPSecureAuxiliaryTP2EventHandler temporaryEvent = snd;
+				GeViAct_MIPSecureAuxiliaryTP2EventHandler temporaryEvent = m_ReceivedMIPSecureAuxiliaryTP2;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
@@ -443,7 +443,7 @@ namespace ALVEZO.GeViSoftSDKNET
 			}
 			protected void raise_ReceivedMIPSecureDisplaySegment(object value0, ActionDispatcher.GeViAct_MIPSecureDisplaySegmentEventArgs value1)
 			{
-				GeViAct_MIPSecureDisplaySegmentEventHandler temporaryEvent = sne;
+				GeViAct_MIPSecureDisplaySegmentEventHandler temporaryEvent = m_ReceivedMIPSecureDisplaySegment;
 				if (temporaryEvent != null)
 				{
 					temporaryEvent(value0, value1);
