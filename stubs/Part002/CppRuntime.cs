@@ -1,4 +1,4 @@
-// Stands in for the C++ runtime (standard library and CRT) as 002_part/src/Module1.cs uses it: the
+// Stands in for the C++ runtime (standard library and CRT) as ALVEZO.Ellevia.Wrapper/src/Module1.cs uses it: the
 // std types it names, msclr's gcroot (qu), memmove, std::_Allocate/_Deallocate (zu/zv), _atexit_m,
 // placement delete, the std template helpers it calls (bge, bgg, bfz, bfo, bfx, bjg) and the static
 // initialisers' fields (wk, wo, wr, wu) and exit handler (bhu). Declarations only: nothing calls

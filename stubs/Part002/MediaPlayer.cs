@@ -1,6 +1,6 @@
 // Stands in for the native media-player DLL (the GMP_* calls) and the native types it takes:
 // HWND__, TGngServer, TGngPlcNotificationType, TGngPlcNotification. Declarations only: nothing
-// calls 002_part/src/Module1.cs.
+// calls ALVEZO.Ellevia.Wrapper/src/Module1.cs.
 using System;
 
 internal struct HWND__ { }

@@ -1,4 +1,4 @@
-// Stands in for the rest of the assembly 002_part/src/Module1.cs came from: its namespaces
+// Stands in for the rest of the assembly ALVEZO.Ellevia.Wrapper/src/Module1.cs came from: its namespaces
 // (ALVEZO.Ellevia.Wrapper.DBI, Gng, named only in `using`), its native record types, the reader
 // progress delegate and callback wrapper, and the Module1 members it calls there (record copy and
 // destruction bfq, bib, bft; the failure handler boa). Declarations only: nothing calls that file.
