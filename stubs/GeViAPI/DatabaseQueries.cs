@@ -126,24 +126,24 @@ internal partial class Module1
 {
     internal static unsafe void* @new(nuint size) => @new((uint)size);
 
-    internal static unsafe CDBQAbortQuery* nfa(CDBQAbortQuery* p, long handle) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_AbortQuery, handle);
-    internal static unsafe CDBQCloseQuery* neu(CDBQCloseQuery* p, long handle) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_CloseQuery, handle);
-    internal static unsafe CDBQCreateActionQuery* nef(CDBQCreateActionQuery* p, long pkAlarm) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_CreateActionQuery, 0, pkAlarm);
-    internal static unsafe CDBQCreateAlarmQuery* ndz(CDBQCreateAlarmQuery* p) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_CreateAlarmQuery, 0);
-    internal static unsafe CDBQCreateDeleteActionsHandle* nek(CDBQCreateDeleteActionsHandle* p) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_CreateDeleteActionsHandle, 0);
-    internal static unsafe CDBQCreateDeleteAlarmsHandle* nep(CDBQCreateDeleteAlarmsHandle* p) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_CreateDeleteAlarmsHandle, 0);
-    internal static unsafe CDBQDeleteAll* nge(CDBQDeleteAll* p, long handle) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_DeleteAll, handle);
-    internal static unsafe CDBQGet* nff(CDBQGet* p, long handle, long pk) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_Get, handle, pk);
-    internal static unsafe CDBQGetFirst* nfk(CDBQGetFirst* p, long handle) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_GetFirst, handle);
-    internal static unsafe CDBQGetLast* nfp(CDBQGetLast* p, long handle) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_GetLast, handle);
-    internal static unsafe CDBQGetNext* nfu(CDBQGetNext* p, long handle, long basePK) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_GetNext, handle, basePK);
-    internal static unsafe CDBQGetPrev* nfz(CDBQGetPrev* p, long handle, long basePK) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_GetPrev, handle, basePK);
+    internal static unsafe CDBQAbortQuery* CDBQAbortQueryConstruct(CDBQAbortQuery* p, long handle) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_AbortQuery, handle);
+    internal static unsafe CDBQCloseQuery* CDBQCloseQueryConstruct(CDBQCloseQuery* p, long handle) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_CloseQuery, handle);
+    internal static unsafe CDBQCreateActionQuery* CDBQCreateActionQueryConstruct(CDBQCreateActionQuery* p, long pkAlarm) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_CreateActionQuery, 0, pkAlarm);
+    internal static unsafe CDBQCreateAlarmQuery* CDBQCreateAlarmQueryConstruct(CDBQCreateAlarmQuery* p) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_CreateAlarmQuery, 0);
+    internal static unsafe CDBQCreateDeleteActionsHandle* CDBQCreateDeleteActionsHandleConstruct(CDBQCreateDeleteActionsHandle* p) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_CreateDeleteActionsHandle, 0);
+    internal static unsafe CDBQCreateDeleteAlarmsHandle* CDBQCreateDeleteAlarmsHandleConstruct(CDBQCreateDeleteAlarmsHandle* p) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_CreateDeleteAlarmsHandle, 0);
+    internal static unsafe CDBQDeleteAll* CDBQDeleteAllConstruct(CDBQDeleteAll* p, long handle) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_DeleteAll, handle);
+    internal static unsafe CDBQGet* CDBQGetConstruct(CDBQGet* p, long handle, long pk) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_Get, handle, pk);
+    internal static unsafe CDBQGetFirst* CDBQGetFirstConstruct(CDBQGetFirst* p, long handle) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_GetFirst, handle);
+    internal static unsafe CDBQGetLast* CDBQGetLastConstruct(CDBQGetLast* p, long handle) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_GetLast, handle);
+    internal static unsafe CDBQGetNext* CDBQGetNextConstruct(CDBQGetNext* p, long handle, long basePK) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_GetNext, handle, basePK);
+    internal static unsafe CDBQGetPrev* CDBQGetPrevConstruct(CDBQGetPrev* p, long handle, long basePK) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_GetPrev, handle, basePK);
 
-    internal static unsafe CDBFActionKind* njr(CDBFActionKind* p, long handle, int up, int to) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_ActionKind, handle, up, to);
-    internal static unsafe CDBFMonitorGroupID* nho(CDBFMonitorGroupID* p, long handle, int up, int to) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_MonitorGroupID, handle, up, to);
-    internal static unsafe CDBFPK_GrtEqu* ngp(CDBFPK_GrtEqu* p, long handle, long pk) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_PK_GrtEqu, handle, pk);
-    internal static unsafe CDBFPK_LowEqu* ngj(CDBFPK_LowEqu* p, long handle, long pk) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_PK_LowEqu, handle, pk);
-    internal static unsafe CDBFSenderID* njw(CDBFSenderID* p, long handle, long up, long to) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_SenderID, handle, up, to);
+    internal static unsafe CDBFActionKind* CDBFActionKindConstruct(CDBFActionKind* p, long handle, int up, int to) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_ActionKind, handle, up, to);
+    internal static unsafe CDBFMonitorGroupID* CDBFMonitorGroupIDConstruct(CDBFMonitorGroupID* p, long handle, int up, int to) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_MonitorGroupID, handle, up, to);
+    internal static unsafe CDBFPK_GrtEqu* CDBFPK_GrtEquConstruct(CDBFPK_GrtEqu* p, long handle, long pk) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_PK_GrtEqu, handle, pk);
+    internal static unsafe CDBFPK_LowEqu* CDBFPK_LowEquConstruct(CDBFPK_LowEqu* p, long handle, long pk) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_PK_LowEqu, handle, pk);
+    internal static unsafe CDBFSenderID* CDBFSenderIDConstruct(CDBFSenderID* p, long handle, long up, long to) => DatabaseLayout.Query(p, GeViDBQueryKind.dbqc_SenderID, handle, up, to);
 
-    internal static unsafe CDBAAccessDenied* nll(CDBAAccessDenied* p) => DatabaseLayout.Answer(p, GeViDBAnswerKind.dbac_AccessDenied);
+    internal static unsafe CDBAAccessDenied* CDBAAccessDeniedConstruct(CDBAAccessDenied* p) => DatabaseLayout.Answer(p, GeViDBAnswerKind.dbac_AccessDenied);
 }

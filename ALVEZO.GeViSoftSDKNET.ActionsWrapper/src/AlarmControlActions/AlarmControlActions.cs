@@ -463,7 +463,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.AlarmControlActions
                 {
                     // The alarm ID is passed as a long; narrowing it to Int32 would truncate IDs
                     // above Int32.MaxValue.
-                    CActAlarmCopied* retVal = Module1.lwe((void*) nativeAction , (long) a0, (Int32) a1, (Int32) a2); 
+                    CActAlarmCopied* retVal = Module1.CActAlarmCopiedConstruct((void*) nativeAction , (long) a0, (Int32) a1, (Int32) a2); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -685,7 +685,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.AlarmControlActions
                 if (nativeAction!=null)
                 {
                     // The alarm ID is passed as a long so 64-bit IDs are kept intact.
-                    CActAlarmMoved* retVal = Module1.lvu((void*) nativeAction , (long) a0, (Int32) a1, (Int32) a2); 
+                    CActAlarmMoved* retVal = Module1.CActAlarmMovedConstruct((void*) nativeAction , (long) a0, (Int32) a1, (Int32) a2); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -694,7 +694,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.AlarmControlActions
             }
             finally
             {
-                // The memory is freed only when Module1.lvu throws; on success the caller owns the
+                // The memory is freed only when Module1.CActAlarmMovedConstruct throws; on success the caller owns the
                 // returned message.
                 if (!t) Module1.delete((void*) nativeAction);
             }

@@ -55,13 +55,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.ContactBusActions
             // Changing the parameter count of the native initialiser also requires checking this
             // size.
             nativeAction = (CActAlternateContact*) Module1.@new((UInt32) 56);
-            // The flag makes the finally block free the memory only if Module1.jlu throws.
+            // The flag makes the finally block free the memory only if Module1.CActAlternateContactConstruct throws.
             bool t=false; 
             try
             { 
                 if (nativeAction!=null)
                 {
-                    CActAlternateContact* retVal = Module1.jlu((void*) nativeAction , (Int32) a0, (Int32) a1, (Int32) a2); 
+                    CActAlternateContact* retVal = Module1.CActAlternateContactConstruct((void*) nativeAction , (Int32) a0, (Int32) a1, (Int32) a2); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -156,7 +156,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.ContactBusActions
             { 
                 if (nativeAction!=null)
                 {
-                    CActCloseContact* retVal = Module1.jla((void*) nativeAction , (Int32) a0); 
+                    CActCloseContact* retVal = Module1.CActCloseContactConstruct((void*) nativeAction , (Int32) a0); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -241,7 +241,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.ContactBusActions
             { 
                 if (nativeAction!=null)
                 {
-                    CActInputContact* retVal = Module1.jkg((void*) nativeAction , (Int32) a0, (bool) a1); 
+                    CActInputContact* retVal = Module1.CActInputContactConstruct((void*) nativeAction , (Int32) a0, (bool) a1); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -330,7 +330,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.ContactBusActions
             { 
                 if (nativeAction!=null)
                 {
-                    CActInputContactSabotage* retVal = Module1.jkq((void*) nativeAction , (Int32) a0); 
+                    CActInputContactSabotage* retVal = Module1.CActInputContactSabotageConstruct((void*) nativeAction , (Int32) a0); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -406,7 +406,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.ContactBusActions
             { 
                 if (nativeAction!=null)
                 {
-                    CActOpenContact* retVal = Module1.jlk((void*) nativeAction , (Int32) a0); 
+                    CActOpenContact* retVal = Module1.CActOpenContactConstruct((void*) nativeAction , (Int32) a0); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }

@@ -30,7 +30,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseAnswers
                 if (nativeDBAnswer != null)
                 {
                     // ... in case of success the constructed answer is returned ...
-                    return (CGeViMessage*)Module1.nll(nativeDBAnswer);
+                    return (CGeViMessage*)Module1.CDBAAccessDeniedConstruct(nativeDBAnswer);
                 }
                 else
                 {

@@ -41,7 +41,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
             // the native CDBFActionKind. If the native layout grows, this size must change with
             // it.
             cDBFActionKindPtr = (GeViAPI_Namespace.CDBFActionKind*)Module1.@new(0x38);
-            // done stays false only if njr throws. The finally block uses it to free the raw
+            // done stays false only if CDBFActionKindConstruct throws. The finally block uses it to free the raw
             // block, which has not been turned into a message at that point.
             bool done = false;
             GeViAPI_Namespace.CGeViMessage* cGeViMessagePtr;
@@ -55,9 +55,9 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
                     done = true;
                     return cGeViMessagePtr;
                 }
-                // njr initialises the block in place and returns it as the message. From here the
+                // CDBFActionKindConstruct initialises the block in place and returns it as the message. From here the
                 // block belongs to the returned message, so it must not be deleted.
-                cGeViMessagePtr = (GeViAPI_Namespace.CGeViMessage*)Module1.njr(cDBFActionKindPtr, handleValue, upValue, toValue);
+                cGeViMessagePtr = (GeViAPI_Namespace.CGeViMessage*)Module1.CDBFActionKindConstruct(cDBFActionKindPtr, handleValue, upValue, toValue);
                 done = true;
                 return cGeViMessagePtr;
             }
@@ -364,7 +364,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
 
         /// <summary>
         /// Uses the same allocate, initialise and free-on-throw sequence as GeViDBF_ActionKind, but
-        /// initialises through nho.
+        /// initialises through CDBFMonitorGroupIDConstruct.
         /// </summary>
         unsafe
         public override GeViAPI_Namespace.CGeViMessage* ToNativeAction()
@@ -386,9 +386,9 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
                     done = true;
                     return cGeViMessagePtr;
                 }
-                // If nho throws, done stays false and the finally block deletes the uninitialised
+                // If CDBFMonitorGroupIDConstruct throws, done stays false and the finally block deletes the uninitialised
                 // block.
-                cGeViMessagePtr = (GeViAPI_Namespace.CGeViMessage*)Module1.nho(cDBFMonitorGroupIDPtr, handleValue, upValue, toValue);
+                cGeViMessagePtr = (GeViAPI_Namespace.CGeViMessage*)Module1.CDBFMonitorGroupIDConstruct(cDBFMonitorGroupIDPtr, handleValue, upValue, toValue);
                 done = true;
                 return cGeViMessagePtr;
             }
@@ -543,7 +543,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
         }
 
         /// <summary>
-        /// Allocates 56 bytes and initialises them through ngp. A null result means the allocation
+        /// Allocates 56 bytes and initialises them through CDBFPK_GrtEquConstruct. A null result means the allocation
         /// failed, and the caller then owns nothing.
         /// </summary>
         unsafe
@@ -563,7 +563,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
                     done = true;
                     return cGeViMessagePtr;
                 }
-                cGeViMessagePtr = (GeViAPI_Namespace.CGeViMessage*)Module1.ngp(cDBFPKGrtEqu, handleValue, pkValue);
+                cGeViMessagePtr = (GeViAPI_Namespace.CGeViMessage*)Module1.CDBFPK_GrtEquConstruct(cDBFPKGrtEqu, handleValue, pkValue);
                 done = true;
                 return cGeViMessagePtr;
             }
@@ -618,8 +618,8 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
         }
 
         /// <summary>
-        /// Same ownership rules as PK_GrtEqu, but initialises through ngj. The block becomes the
-        /// caller's only after ngj returns.
+        /// Same ownership rules as PK_GrtEqu, but initialises through CDBFPK_LowEquConstruct. The block becomes the
+        /// caller's only after CDBFPK_LowEquConstruct returns.
         /// </summary>
         unsafe
         public override GeViAPI_Namespace.CGeViMessage* ToNativeAction()
@@ -638,7 +638,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
                     done = true;
                     return cGeViMessagePtr;
                 }
-                cGeViMessagePtr = (GeViAPI_Namespace.CGeViMessage*)Module1.ngj(ptr, handleValue, pkValue);
+                cGeViMessagePtr = (GeViAPI_Namespace.CGeViMessage*)Module1.CDBFPK_LowEquConstruct(ptr, handleValue, pkValue);
                 done = true;
                 return cGeViMessagePtr;
             }
@@ -769,15 +769,15 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
                     done = true;
                     return cGeViMessagePtr;
                 }
-                // njw takes the 64-bit bounds. Passing int-typed values would still compile
+                // CDBFSenderIDConstruct takes the 64-bit bounds. Passing int-typed values would still compile
                 // through implicit widening, so the field types must stay long.
-                cGeViMessagePtr = (GeViAPI_Namespace.CGeViMessage*)Module1.njw(cDBFSenderID, handleValue, upValue, toValue);
+                cGeViMessagePtr = (GeViAPI_Namespace.CGeViMessage*)Module1.CDBFSenderIDConstruct(cDBFSenderID, handleValue, upValue, toValue);
                 done = true;
                 return cGeViMessagePtr;
             }
             finally
             {
-                // Deletes the raw block only if njw threw before done was set, so a successful
+                // Deletes the raw block only if CDBFSenderIDConstruct threw before done was set, so a successful
                 // return never loses the block it hands out.
                 if (!done)
                 {

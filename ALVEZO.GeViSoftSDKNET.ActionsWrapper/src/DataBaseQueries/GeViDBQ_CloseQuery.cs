@@ -35,7 +35,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
                 if (nativeQuery != null)
                 {
                     // ... in case of success the constructed query is returned ...
-                    return (CGeViMessage*)Module1.neu(nativeQuery, handle);
+                    return (CGeViMessage*)Module1.CDBQCloseQueryConstruct(nativeQuery, handle);
                 }
                 else
                 {

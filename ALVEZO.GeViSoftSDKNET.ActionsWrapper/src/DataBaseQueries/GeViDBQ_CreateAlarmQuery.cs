@@ -30,7 +30,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
                 if (nativeQuery != null)
                 {
                     // ... in case of success the constructed query is returned ...
-                    return (CGeViMessage*)Module1.ndz(nativeQuery);
+                    return (CGeViMessage*)Module1.CDBQCreateAlarmQueryConstruct(nativeQuery);
                 }
                 else
                 {

@@ -37,7 +37,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
                 if (nativeQuery != null)
                 {
                     // ... in case of success the constructed query is returned ...
-                    return (CGeViMessage*)Module1.nff(nativeQuery, handle, pk);
+                    return (CGeViMessage*)Module1.CDBQGetConstruct(nativeQuery, handle, pk);
                 }
                 else
                 {

@@ -38,7 +38,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
                 if (nativeQuery != null)
                 {
                     // ... in case of success the constructed query is returned ...
-                    return (CGeViMessage*)Module1.nfu(nativeQuery, handle, basePK);
+                    return (CGeViMessage*)Module1.CDBQGetNextConstruct(nativeQuery, handle, basePK);
                 }
                 else
                 {

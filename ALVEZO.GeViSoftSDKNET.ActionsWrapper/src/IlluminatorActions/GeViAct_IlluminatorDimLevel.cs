@@ -52,7 +52,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
             // ---
             createdNativeAction = (CActIlluminatorDimLevel*) Module1.@new(48); // Create CActIlluminatorDimLevel-object 
             {
-                // Frees the fresh 48-byte block in the finally block if Module1.mzl throws before
+                // Frees the fresh 48-byte block in the finally block if Module1.CActIlluminatorDimLevelConstruct throws before
                 // doThrow is cleared.
                 bool doThrow = true;
                 try
@@ -61,9 +61,9 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
                     if (createdNativeAction != null)
                     {
 
-                        // The pointer returned by Module1.mzl replaces the raw allocation as the
+                        // The pointer returned by Module1.CActIlluminatorDimLevelConstruct replaces the raw allocation as the
                         // result.
-                        createdNativeAction = Module1.mzl(createdNativeAction, lInitIlluminator, lInitLevel);
+                        createdNativeAction = Module1.CActIlluminatorDimLevelConstruct(createdNativeAction, lInitIlluminator, lInitLevel);
                         doThrow = false;
                     }
                     else

@@ -48,7 +48,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
             // ---
             createdNativeAction = (CActIlluminatorGetDimLevel*) Module1.@new(48); // Create CActIlluminatorGetDimLevel-object 
             {
-                // Ensures the allocation is deleted if Module1.myr throws.
+                // Ensures the allocation is deleted if Module1.CActIlluminatorGetDimLevelConstruct throws.
                 bool doThrow = true;
                 try
                 {
@@ -56,8 +56,8 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
                     if (createdNativeAction != null)
                     {
 
-                        // The pointer returned by Module1.myr is the message returned.
-                        createdNativeAction = Module1.myr(createdNativeAction, lInitIlluminator);
+                        // The pointer returned by Module1.CActIlluminatorGetDimLevelConstruct is the message returned.
+                        createdNativeAction = Module1.CActIlluminatorGetDimLevelConstruct(createdNativeAction, lInitIlluminator);
                         doThrow = false;
                     }
                     else

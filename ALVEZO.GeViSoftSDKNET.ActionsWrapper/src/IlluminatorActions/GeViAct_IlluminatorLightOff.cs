@@ -48,7 +48,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
             // ---
             createdNativeAction = (CActIlluminatorLightOff*) Module1.@new(48); // Create CActIlluminatorLightOff-object 
             {
-                // If Module1.mul throws, the finally block deletes the allocation.
+                // If Module1.CActIlluminatorLightOffConstruct throws, the finally block deletes the allocation.
                 bool doThrow = true;
                 try
                 {
@@ -56,8 +56,8 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
                     if (createdNativeAction != null)
                     {
 
-                        // The value returned by Module1.mul becomes the result pointer.
-                        createdNativeAction = Module1.mul(createdNativeAction, lInitIlluminator);
+                        // The value returned by Module1.CActIlluminatorLightOffConstruct becomes the result pointer.
+                        createdNativeAction = Module1.CActIlluminatorLightOffConstruct(createdNativeAction, lInitIlluminator);
                         doThrow = false;
                     }
                     else

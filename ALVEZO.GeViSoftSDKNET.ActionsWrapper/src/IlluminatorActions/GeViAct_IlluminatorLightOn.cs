@@ -48,7 +48,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
             // ---
             createdNativeAction = (CActIlluminatorLightOn*) Module1.@new(48); // Create CActIlluminatorLightOn-object 
             {
-                // If Module1.mub throws, the finally block deletes the allocation.
+                // If Module1.CActIlluminatorLightOnConstruct throws, the finally block deletes the allocation.
                 bool doThrow = true;
                 try
                 {
@@ -56,8 +56,8 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
                     if (createdNativeAction != null)
                     {
 
-                        // The value returned by Module1.mub is the result.
-                        createdNativeAction = Module1.mub(createdNativeAction, lInitIlluminator);
+                        // The value returned by Module1.CActIlluminatorLightOnConstruct is the result.
+                        createdNativeAction = Module1.CActIlluminatorLightOnConstruct(createdNativeAction, lInitIlluminator);
                         doThrow = false;
                     }
                     else

@@ -48,7 +48,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
             // ---
             createdNativeAction = (CActIlluminatorOff*) Module1.@new(48); // Create CActIlluminatorOff-object 
             {
-                // If Module1.mvf throws, the finally block deletes the allocation.
+                // If Module1.CActIlluminatorOffConstruct throws, the finally block deletes the allocation.
                 bool doThrow = true;
                 try
                 {
@@ -56,8 +56,8 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
                     if (createdNativeAction != null)
                     {
 
-                        // The value returned by Module1.mvf is the result.
-                        createdNativeAction = Module1.mvf(createdNativeAction, lInitIlluminator);
+                        // The value returned by Module1.CActIlluminatorOffConstruct is the result.
+                        createdNativeAction = Module1.CActIlluminatorOffConstruct(createdNativeAction, lInitIlluminator);
                         doThrow = false;
                     }
                     else

@@ -48,7 +48,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
             // ---
             createdNativeAction = (CActIlluminatorOn*) Module1.@new(48); // Create CActIlluminatorOn-object 
             {
-                // If Module1.muv throws, the finally block deletes the allocation.
+                // If Module1.CActIlluminatorOnConstruct throws, the finally block deletes the allocation.
                 bool doThrow = true;
                 try
                 {
@@ -56,8 +56,8 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
                     if (createdNativeAction != null)
                     {
 
-                        // The value returned by Module1.muv is the result.
-                        createdNativeAction = Module1.muv(createdNativeAction, lInitIlluminator);
+                        // The value returned by Module1.CActIlluminatorOnConstruct is the result.
+                        createdNativeAction = Module1.CActIlluminatorOnConstruct(createdNativeAction, lInitIlluminator);
                         doThrow = false;
                     }
                     else

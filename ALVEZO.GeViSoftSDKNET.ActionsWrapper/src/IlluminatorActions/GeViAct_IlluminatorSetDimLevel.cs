@@ -52,7 +52,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
             // ---
             createdNativeAction = (CActIlluminatorSetDimLevel*) Module1.@new(48); // Create CActIlluminatorSetDimLevel-object 
             {
-                // If Module1.mzb throws, the finally block deletes the allocation.
+                // If Module1.CActIlluminatorSetDimLevelConstruct throws, the finally block deletes the allocation.
                 bool doThrow = true;
                 try
                 {
@@ -60,8 +60,8 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
                     if (createdNativeAction != null)
                     {
 
-                        // The value returned by Module1.mzb is the result.
-                        createdNativeAction = Module1.mzb(createdNativeAction, lInitIlluminator, lInitLevel);
+                        // The value returned by Module1.CActIlluminatorSetDimLevelConstruct is the result.
+                        createdNativeAction = Module1.CActIlluminatorSetDimLevelConstruct(createdNativeAction, lInitIlluminator, lInitLevel);
                         doThrow = false;
                     }
                     else

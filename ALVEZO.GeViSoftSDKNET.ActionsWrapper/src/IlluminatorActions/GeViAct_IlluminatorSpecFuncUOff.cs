@@ -48,7 +48,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
             // ---
             createdNativeAction = (CActIlluminatorSpecFuncUOff*) Module1.@new(48); // Create CActIlluminatorSpecFuncUOff-object 
             {
-                // If Module1.mvz throws, the finally block deletes the allocation.
+                // If Module1.CActIlluminatorSpecFuncUOffConstruct throws, the finally block deletes the allocation.
                 bool doThrow = true;
                 try
                 {
@@ -56,8 +56,8 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
                     if (createdNativeAction != null)
                     {
 
-                        // The value returned by Module1.mvz is the result.
-                        createdNativeAction = Module1.mvz(createdNativeAction, lInitIlluminator);
+                        // The value returned by Module1.CActIlluminatorSpecFuncUOffConstruct is the result.
+                        createdNativeAction = Module1.CActIlluminatorSpecFuncUOffConstruct(createdNativeAction, lInitIlluminator);
                         doThrow = false;
                     }
                     else

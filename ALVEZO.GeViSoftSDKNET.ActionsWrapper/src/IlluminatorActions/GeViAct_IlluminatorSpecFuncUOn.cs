@@ -48,7 +48,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
             // ---
             createdNativeAction = (CActIlluminatorSpecFuncUOn*) Module1.@new(48); // Create CActIlluminatorSpecFuncUOn-object 
             {
-                // If Module1.mvp throws, the finally block deletes the allocation.
+                // If Module1.CActIlluminatorSpecFuncUOnConstruct throws, the finally block deletes the allocation.
                 bool doThrow = true;
                 try
                 {
@@ -56,8 +56,8 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
                     if (createdNativeAction != null)
                     {
 
-                        // The value returned by Module1.mvp is the result.
-                        createdNativeAction = Module1.mvp(createdNativeAction, lInitIlluminator);
+                        // The value returned by Module1.CActIlluminatorSpecFuncUOnConstruct is the result.
+                        createdNativeAction = Module1.CActIlluminatorSpecFuncUOnConstruct(createdNativeAction, lInitIlluminator);
                         doThrow = false;
                     }
                     else

@@ -48,7 +48,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
             // ---
             createdNativeAction = (CActIlluminatorSpecFuncVOff*) Module1.@new(48); // Create CActIlluminatorSpecFuncVOff-object 
             {
-                // If Module1.mwt throws, the finally block deletes the allocation.
+                // If Module1.CActIlluminatorSpecFuncVOffConstruct throws, the finally block deletes the allocation.
                 bool doThrow = true;
                 try
                 {
@@ -56,8 +56,8 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
                     if (createdNativeAction != null)
                     {
 
-                        // The value returned by Module1.mwt is the result.
-                        createdNativeAction = Module1.mwt(createdNativeAction, lInitIlluminator);
+                        // The value returned by Module1.CActIlluminatorSpecFuncVOffConstruct is the result.
+                        createdNativeAction = Module1.CActIlluminatorSpecFuncVOffConstruct(createdNativeAction, lInitIlluminator);
                         doThrow = false;
                     }
                     else

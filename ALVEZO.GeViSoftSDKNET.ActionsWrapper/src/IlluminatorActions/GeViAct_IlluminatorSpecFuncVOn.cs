@@ -48,7 +48,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
             // ---
             createdNativeAction = (CActIlluminatorSpecFuncVOn*) Module1.@new(48); // Create CActIlluminatorSpecFuncVOn-object 
             {
-                // If Module1.mwj throws, the finally block deletes the allocation.
+                // If Module1.CActIlluminatorSpecFuncVOnConstruct throws, the finally block deletes the allocation.
                 bool doThrow = true;
                 try
                 {
@@ -56,8 +56,8 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
                     if (createdNativeAction != null)
                     {
 
-                        // The value returned by Module1.mwj is the result.
-                        createdNativeAction = Module1.mwj(createdNativeAction, lInitIlluminator);
+                        // The value returned by Module1.CActIlluminatorSpecFuncVOnConstruct is the result.
+                        createdNativeAction = Module1.CActIlluminatorSpecFuncVOnConstruct(createdNativeAction, lInitIlluminator);
                         doThrow = false;
                     }
                     else

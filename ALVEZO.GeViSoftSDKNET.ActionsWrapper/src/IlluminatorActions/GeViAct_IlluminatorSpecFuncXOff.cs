@@ -48,7 +48,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
             // ---
             createdNativeAction = (CActIlluminatorSpecFuncXOff*) Module1.@new(48); // Create CActIlluminatorSpecFuncXOff-object 
             {
-                // If Module1.mxn throws, the finally block deletes the allocation.
+                // If Module1.CActIlluminatorSpecFuncXOffConstruct throws, the finally block deletes the allocation.
                 bool doThrow = true;
                 try
                 {
@@ -56,8 +56,8 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
                     if (createdNativeAction != null)
                     {
 
-                        // The value returned by Module1.mxn is the result.
-                        createdNativeAction = Module1.mxn(createdNativeAction, lInitIlluminator);
+                        // The value returned by Module1.CActIlluminatorSpecFuncXOffConstruct is the result.
+                        createdNativeAction = Module1.CActIlluminatorSpecFuncXOffConstruct(createdNativeAction, lInitIlluminator);
                         doThrow = false;
                     }
                     else

@@ -48,7 +48,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
             // ---
             createdNativeAction = (CActIlluminatorSpecFuncXOn*) Module1.@new(48); // Create CActIlluminatorSpecFuncXOn-object 
             {
-                // If Module1.mxd throws, the finally block deletes the allocation.
+                // If Module1.CActIlluminatorSpecFuncXOnConstruct throws, the finally block deletes the allocation.
                 bool doThrow = true;
                 try
                 {
@@ -56,8 +56,8 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
                     if (createdNativeAction != null)
                     {
 
-                        // The value returned by Module1.mxd is the result.
-                        createdNativeAction = Module1.mxd(createdNativeAction, lInitIlluminator);
+                        // The value returned by Module1.CActIlluminatorSpecFuncXOnConstruct is the result.
+                        createdNativeAction = Module1.CActIlluminatorSpecFuncXOnConstruct(createdNativeAction, lInitIlluminator);
                         doThrow = false;
                     }
                     else

@@ -48,7 +48,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
             // ---
             createdNativeAction = (CActIlluminatorSpecFuncYOff*) Module1.@new(48); // Create CActIlluminatorSpecFuncYOff-object 
             {
-                // If Module1.myh throws, the finally block deletes the allocation.
+                // If Module1.CActIlluminatorSpecFuncYOffConstruct throws, the finally block deletes the allocation.
                 bool doThrow = true;
                 try
                 {
@@ -56,8 +56,8 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
                     if (createdNativeAction != null)
                     {
 
-                        // The value returned by Module1.myh is the result.
-                        createdNativeAction = Module1.myh(createdNativeAction, lInitIlluminator);
+                        // The value returned by Module1.CActIlluminatorSpecFuncYOffConstruct is the result.
+                        createdNativeAction = Module1.CActIlluminatorSpecFuncYOffConstruct(createdNativeAction, lInitIlluminator);
                         doThrow = false;
                     }
                     else

@@ -48,7 +48,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
             // ---
             createdNativeAction = (CActIlluminatorSpecFuncYOn*) Module1.@new(48); // Create CActIlluminatorSpecFuncYOn-object 
             {
-                // If Module1.mxx throws, the finally block deletes the allocation.
+                // If Module1.CActIlluminatorSpecFuncYOnConstruct throws, the finally block deletes the allocation.
                 bool doThrow = true;
                 try
                 {
@@ -56,8 +56,8 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.IlluminatorActions
                     if (createdNativeAction != null)
                     {
 
-                        // The value returned by Module1.mxx is the result.
-                        createdNativeAction = Module1.mxx(createdNativeAction, lInitIlluminator);
+                        // The value returned by Module1.CActIlluminatorSpecFuncYOnConstruct is the result.
+                        createdNativeAction = Module1.CActIlluminatorSpecFuncYOnConstruct(createdNativeAction, lInitIlluminator);
                         doThrow = false;
                     }
                     else

@@ -67,7 +67,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				{
 					// The constructor runs only when allocation succeeded. A null allocation
 					// yields a null result, not an exception.
-					result = (CActMIPLUTamperAlarmState*)Module1.mmj(ptr, interfaceID, unit, alarmState);
+					result = (CActMIPLUTamperAlarmState*)Module1.CActMIPLUTamperAlarmStateConstruct(ptr, interfaceID, unit, alarmState);
 				}
 				else
 				{

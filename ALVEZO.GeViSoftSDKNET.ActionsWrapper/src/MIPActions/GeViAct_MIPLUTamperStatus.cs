@@ -66,7 +66,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				{
 					// Skipped when allocation returned null, so the method then returns null
 					// instead of throwing.
-					result = (CActMIPLUTamperStatus*)Module1.mkl(ptr, interfaceID, unit, status);
+					result = (CActMIPLUTamperStatus*)Module1.CActMIPLUTamperStatusConstruct(ptr, interfaceID, unit, status);
 				}
 				else
 				{

@@ -40,7 +40,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				{
 					// Construction happens only on a non-null block, and a null block makes the
 					// method return null.
-					result = (CActMIPOffline*)Module1.min(ptr, interfaceID);
+					result = (CActMIPOffline*)Module1.CActMIPOfflineConstruct(ptr, interfaceID);
 				}
 				else
 				{

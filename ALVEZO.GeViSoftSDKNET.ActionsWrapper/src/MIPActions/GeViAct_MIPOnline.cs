@@ -38,7 +38,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				if (ptr != null)
 				{
 					// Runs only for a non-null block, and the null case returns null.
-					result = (CActMIPOnline*)Module1.mid(ptr, interfaceID);
+					result = (CActMIPOnline*)Module1.CActMIPOnlineConstruct(ptr, interfaceID);
 				}
 				else
 				{

@@ -66,7 +66,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				{
 					// Construction is skipped when allocation returned null, so the method returns
 					// null.
-					result = (CActMIPPMComFailState*)Module1.mnx(ptr, interfaceID, unit, state);
+					result = (CActMIPPMComFailState*)Module1.CActMIPPMComFailStateConstruct(ptr, interfaceID, unit, state);
 				}
 				else
 				{

@@ -65,7 +65,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				if (ptr != null)
 				{
 					// Runs only for a non-null block, and null allocation yields a null return.
-					result = (CActMIPPMTamperAlarmState*)Module1.mlz(ptr, interfaceID, unit, alarmState);
+					result = (CActMIPPMTamperAlarmState*)Module1.CActMIPPMTamperAlarmStateConstruct(ptr, interfaceID, unit, alarmState);
 				}
 				else
 				{

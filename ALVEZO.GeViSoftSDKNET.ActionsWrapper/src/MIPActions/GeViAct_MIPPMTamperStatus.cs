@@ -66,7 +66,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				{
 					// Skipped when allocation failed, so null is returned rather than an
 					// exception.
-					result = (CActMIPPMTamperStatus*)Module1.mkb(ptr, interfaceID, unit, status);
+					result = (CActMIPPMTamperStatus*)Module1.CActMIPPMTamperStatusConstruct(ptr, interfaceID, unit, status);
 				}
 				else
 				{

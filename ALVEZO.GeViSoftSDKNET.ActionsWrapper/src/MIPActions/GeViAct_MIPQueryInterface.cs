@@ -40,7 +40,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				{
 					// Construction happens only on a non-null block, and null allocation returns
 					// null.
-					result = (CActMIPQueryInterface*)Module1.mix(ptr, interfaceID);
+					result = (CActMIPQueryInterface*)Module1.CActMIPQueryInterfaceConstruct(ptr, interfaceID);
 				}
 				else
 				{

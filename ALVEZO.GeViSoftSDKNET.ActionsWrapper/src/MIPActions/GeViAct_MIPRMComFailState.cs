@@ -65,7 +65,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				if (ptr != null)
 				{
 					// Runs only when allocation succeeded, and the null case returns null.
-					result = (CActMIPRMComFailState*)Module1.moh(ptr, interfaceID, unit, state);
+					result = (CActMIPRMComFailState*)Module1.CActMIPRMComFailStateConstruct(ptr, interfaceID, unit, state);
 				}
 				else
 				{

@@ -65,7 +65,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				if (ptr != null)
 				{
 					// Skipped on a null allocation, which makes the method return null.
-					result = (CActMIPRMTamperAlarmState*)Module1.mmt(ptr, interfaceID, unit, alarmState);
+					result = (CActMIPRMTamperAlarmState*)Module1.CActMIPRMTamperAlarmStateConstruct(ptr, interfaceID, unit, alarmState);
 				}
 				else
 				{

@@ -65,7 +65,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				if (ptr != null)
 				{
 					// Runs only for a non-null block, and null allocation returns null.
-					result = (CActMIPRMTamperStatus*)Module1.mkv(ptr, interfaceID, unit, status);
+					result = (CActMIPRMTamperStatus*)Module1.CActMIPRMTamperStatusConstruct(ptr, interfaceID, unit, status);
 				}
 				else
 				{

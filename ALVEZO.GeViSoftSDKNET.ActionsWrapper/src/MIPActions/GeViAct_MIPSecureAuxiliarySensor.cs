@@ -72,7 +72,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				if (ptr != null)
 				{
 					// Construction is skipped when allocation failed, so the method returns null.
-					result = (CActMIPSecureAuxiliarySensor*)Module1.msx(ptr, interfaceID, unit, status);
+					result = (CActMIPSecureAuxiliarySensor*)Module1.CActMIPSecureAuxiliarySensorConstruct(ptr, interfaceID, unit, status);
 				}
 				else
 				{

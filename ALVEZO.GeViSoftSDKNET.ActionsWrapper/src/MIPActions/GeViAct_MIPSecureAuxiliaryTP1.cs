@@ -71,7 +71,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				if (ptr != null)
 				{
 					// Runs only for a non-null block, and null allocation yields null.
-					result = (CActMIPSecureAuxiliaryTP1*)Module1.msd(ptr, interfaceID, unit, status);
+					result = (CActMIPSecureAuxiliaryTP1*)Module1.CActMIPSecureAuxiliaryTP1Construct(ptr, interfaceID, unit, status);
 				}
 				else
 				{

@@ -71,7 +71,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				if (ptr != null)
 				{
 					// Skipped when allocation returned null, so null is returned.
-					result = (CActMIPSecureAuxiliaryTP2*)Module1.msn(ptr, interfaceID, unit, status);
+					result = (CActMIPSecureAuxiliaryTP2*)Module1.CActMIPSecureAuxiliaryTP2Construct(ptr, interfaceID, unit, status);
 				}
 				else
 				{

@@ -72,7 +72,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				{
 					// Construction happens only on a non-null block, and the null case returns
 					// null.
-					result = (CActMIPSecureDisplaySegment*)Module1.mqp(ptr, interfaceID, unit, status);
+					result = (CActMIPSecureDisplaySegment*)Module1.CActMIPSecureDisplaySegmentConstruct(ptr, interfaceID, unit, status);
 				}
 				else
 				{

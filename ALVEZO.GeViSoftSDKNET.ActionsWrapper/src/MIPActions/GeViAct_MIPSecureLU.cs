@@ -71,7 +71,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				if (ptr != null)
 				{
 					// Runs only for a non-null block, and null allocation returns null.
-					result = (CActMIPSecureLU*)Module1.mrj(ptr, interfaceID, unit, status);
+					result = (CActMIPSecureLU*)Module1.CActMIPSecureLUConstruct(ptr, interfaceID, unit, status);
 				}
 				else
 				{

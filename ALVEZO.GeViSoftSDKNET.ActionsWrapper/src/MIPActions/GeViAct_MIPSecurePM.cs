@@ -71,7 +71,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				if (ptr != null)
 				{
 					// Skipped on a null allocation, which makes the method return null.
-					result = (CActMIPSecurePM*)Module1.mqz(ptr, interfaceID, unit, status);
+					result = (CActMIPSecurePM*)Module1.CActMIPSecurePMConstruct(ptr, interfaceID, unit, status);
 				}
 				else
 				{

@@ -77,9 +77,9 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
                     if (createdNativeAction != null)
                     {
                         
-                        // The result of Module1.mrt replaces the pointer, so the value returned is
-                        // whatever mrt hands back, not necessarily the raw allocation.
-                        createdNativeAction = Module1.mrt(createdNativeAction, lInitInterfaceID, lInitUnit, lInitStatus);
+                        // The result of Module1.CActMIPSecureRMConstruct replaces the pointer, so the value returned is
+                        // whatever CActMIPSecureRMConstruct hands back, not necessarily the raw allocation.
+                        createdNativeAction = Module1.CActMIPSecureRMConstruct(createdNativeAction, lInitInterfaceID, lInitUnit, lInitStatus);
                         doThrow = false;
                     }
                     else

@@ -62,7 +62,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
             // ---
             createdNativeAction = (CActMIPTurnARelayControl*) Module1.@new(56); // Create CActMIPTurnARelayControl-object 
             {
-                // While doThrow is true, an exception from Module1.mtr makes the finally block
+                // While doThrow is true, an exception from Module1.CActMIPTurnARelayControlConstruct makes the finally block
                 // delete the fresh allocation so it is not leaked.
                 bool doThrow = true;
                 try
@@ -71,8 +71,8 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
                     if (createdNativeAction != null)
                     {
                         
-                        // The pointer returned by Module1.mtr becomes the message handed back.
-                        createdNativeAction = Module1.mtr(createdNativeAction, lInitInterfaceID, lInitUnit, lInitStatus);
+                        // The pointer returned by Module1.CActMIPTurnARelayControlConstruct becomes the message handed back.
+                        createdNativeAction = Module1.CActMIPTurnARelayControlConstruct(createdNativeAction, lInitInterfaceID, lInitUnit, lInitStatus);
                         doThrow = false;
                     }
                     else

@@ -62,7 +62,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
             // ---
             createdNativeAction = (CActMIPTurnRelaysOnOneZone*) Module1.@new(56); // Create CActMIPTurnRelaysOnOneZone-object 
             {
-                // If Module1.mth throws, doThrow is still true and the finally block frees the
+                // If Module1.CActMIPTurnRelaysOnOneZoneConstruct throws, doThrow is still true and the finally block frees the
                 // allocation; success clears it.
                 bool doThrow = true;
                 try
@@ -71,8 +71,8 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
                     if (createdNativeAction != null)
                     {
                         
-                        // The pointer returned by Module1.mth is what the caller receives.
-                        createdNativeAction = Module1.mth(createdNativeAction, lInitInterfaceID, lInitUnit, lInitStatus);
+                        // The pointer returned by Module1.CActMIPTurnRelaysOnOneZoneConstruct is what the caller receives.
+                        createdNativeAction = Module1.CActMIPTurnRelaysOnOneZoneConstruct(createdNativeAction, lInitInterfaceID, lInitUnit, lInitStatus);
                         doThrow = false;
                     }
                     else

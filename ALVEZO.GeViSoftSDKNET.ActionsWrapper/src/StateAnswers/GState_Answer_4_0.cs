@@ -187,7 +187,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateAnswers
                 // A failed allocation returns a null message, so callers must check for null.
                 if (target != null)
                 {
-                    returnValue = Module1.oxk(target, vMGID, vContained, vVisible);
+                    returnValue = Module1.CSAAlarmOnMGInfoConstruct(target, vMGID, vContained, vVisible);
                     flag = true;
                 }
                 else
@@ -464,7 +464,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateAnswers
             {
                 if (target != null)
                 {
-                    returnValue = Module1.our(target);
+                    returnValue = Module1.CSACommandFailedConstruct(target);
                     flag = true;
                 }
                 else
@@ -511,7 +511,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateAnswers
             {
                 if (target != null)
                 {
-                    returnValue = Module1.oum(target);
+                    returnValue = Module1.CSACommandOkConstruct(target);
                     flag = true;
                 }
                 else
@@ -585,7 +585,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateAnswers
             {
                 if (target != null)
                 {
-                    returnValue = Module1.ovw(target, vContrastAlarm, vContrastPreAlarm, vAlarmThreshold, vPreAlarmThreshold, vLastThreshold);
+                    returnValue = Module1.CSAContrastStateConstruct(target, vContrastAlarm, vContrastPreAlarm, vAlarmThreshold, vPreAlarmThreshold, vLastThreshold);
                     flag = true;
                 }
                 else

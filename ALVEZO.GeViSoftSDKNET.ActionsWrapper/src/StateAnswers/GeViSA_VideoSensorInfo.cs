@@ -70,7 +70,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateAnswers
                 {
 
                     // ... in case of success the constructed message is returned ...
-                    return (CGeViMessage*)Module1.owb(nativeStateAnswer, seq, localID, active, armed, hasAlarm, hasPreAlarm, alarmField, (SByte)alarmTime, syncOK, contrastOK, accessible);
+                    return (CGeViMessage*)Module1.CSAVideoSensorInfoConstruct(nativeStateAnswer, seq, localID, active, armed, hasAlarm, hasPreAlarm, alarmField, (SByte)alarmTime, syncOK, contrastOK, accessible);
                 }
                 else
                 {

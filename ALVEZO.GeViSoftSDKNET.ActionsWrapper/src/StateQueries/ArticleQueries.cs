@@ -46,7 +46,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
                 if ((native != null)) {
                     // The native call gets the allocated block plus the copied field values, and
                     // its result is what is returned, so the caller owns that message.
-                    recordCreated = ((GeViAPI_Namespace.CGeViMessage*)(Module1.orf(native, tResID, tIndex)));
+                    recordCreated = ((GeViAPI_Namespace.CGeViMessage*)(Module1.CSQGetAlarmOnMGByIndexConstruct(native, tResID, tIndex)));
                     // The flag is cleared only after the call returns normally, so the block is
                     // freed on an exception and kept on success.
                     __deleteOnException = false;
@@ -146,7 +146,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             bool __deleteOnException = true;
             try {
                 if ((native != null)) {
-                    recordCreated = ((GeViAPI_Namespace.CGeViMessage*)(Module1.ora(native, tResID, tMGID)));
+                    recordCreated = ((GeViAPI_Namespace.CGeViMessage*)(Module1.CSQGetAlarmOnMGInfoConstruct(native, tResID, tMGID)));
                     __deleteOnException = false;
                 }
                 else {
@@ -229,7 +229,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             bool __deleteOnException = true;
             try {
                 if ((native != null)) {
-                    recordCreated = ((GeViAPI_Namespace.CGeViMessage*)(Module1.oqq(native, tResID)));
+                    recordCreated = ((GeViAPI_Namespace.CGeViMessage*)(Module1.CSQGetAlarmsConstruct(native, tResID)));
                     __deleteOnException = false;
                 }
                 else {
@@ -334,7 +334,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             bool __deleteOnException = true;
             try {
                 if ((native != null)) {
-                    recordCreated = ((GeViAPI_Namespace.CGeViMessage*)(Module1.oji(native, tClientID)));
+                    recordCreated = ((GeViAPI_Namespace.CGeViMessage*)(Module1.CSQGetClientConstruct(native, tClientID)));
                     __deleteOnException = false;
                 }
                 else {
@@ -437,7 +437,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             bool __deleteOnException = true;
             try {
                 if ((native != null)) {
-                    recordCreated = ((GeViAPI_Namespace.CGeViMessage*)(Module1.oll(native, tResID)));
+                    recordCreated = ((GeViAPI_Namespace.CGeViMessage*)(Module1.CSQGetContrastStateConstruct(native, tResID)));
                     __deleteOnException = false;
                 }
                 else {
@@ -505,7 +505,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             bool __deleteOnException = true;
             try {
                 if ((native != null)) {
-                    recordCreated = ((GeViAPI_Namespace.CGeViMessage*)(Module1.oti(native, tResID)));
+                    recordCreated = ((GeViAPI_Namespace.CGeViMessage*)(Module1.CSQGetEventsConstruct(native, tResID)));
                     __deleteOnException = false;
                 }
                 else {
@@ -617,7 +617,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             bool __deleteOnException = true;
             try {
                 if ((native != null)) {
-                    recordCreated = ((GeViAPI_Namespace.CGeViMessage*)(Module1.oqg(native, tActiveOnly, tEnabledOnly)));
+                    recordCreated = ((GeViAPI_Namespace.CGeViMessage*)(Module1.CSQGetFirstAlarmConstruct(native, tActiveOnly, tEnabledOnly)));
                     __deleteOnException = false;
                 }
                 else {
@@ -706,7 +706,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             bool __deleteOnException = true;
             try {
                 if ((native != null)) {
-                    recordCreated = ((GeViAPI_Namespace.CGeViMessage*)(Module1.oio(native, tActiveOnly)));
+                    recordCreated = ((GeViAPI_Namespace.CGeViMessage*)(Module1.CSQGetFirstClientConstruct(native, tActiveOnly)));
                     __deleteOnException = false;
                 }
                 else {
@@ -784,7 +784,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             bool __deleteOnException = true;
             try {
                 if ((native != null)) {
-                    recordCreated = ((GeViAPI_Namespace.CGeViMessage*)(Module1.oit(native, tActiveOnly, tSQClientType)));
+                    recordCreated = ((GeViAPI_Namespace.CGeViMessage*)(Module1.CSQGetFirstClientOfTypeConstruct(native, tActiveOnly, tSQClientType)));
                     __deleteOnException = false;
                 }
                 else {
@@ -877,7 +877,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             bool __deleteOnException = true;
             try {
                 if ((native != null)) {
-                    recordCreated = ((GeViAPI_Namespace.CGeViMessage*)(Module1.osy(native, tActiveOnly, tEnabledOnly)));
+                    recordCreated = ((GeViAPI_Namespace.CGeViMessage*)(Module1.CSQGetFirstEventConstruct(native, tActiveOnly, tEnabledOnly)));
                     __deleteOnException = false;
                 }
                 else {
@@ -969,7 +969,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             bool __deleteOnException = true;
             try {
                 if ((native != null)) {
-                    recordCreated = ((GeViAPI_Namespace.CGeViMessage*)(Module1.omz(native, tActiveOnly, tEnabledOnly)));
+                    recordCreated = ((GeViAPI_Namespace.CGeViMessage*)(Module1.CSQGetFirstInputContactConstruct(native, tActiveOnly, tEnabledOnly)));
                     __deleteOnException = false;
                 }
                 else {

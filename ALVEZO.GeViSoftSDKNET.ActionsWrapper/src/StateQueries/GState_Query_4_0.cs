@@ -61,7 +61,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
                 // into native code, so callers must handle a null result.
                 if (target != null)
                 {
-                    returnValue = Module1.omk(target, vActiveOnly, vEnabledOnly, vPrevID, vClientID);
+                    returnValue = Module1.CSQGetNextVideoOutputOfClientConstruct(target, vActiveOnly, vEnabledOnly, vPrevID, vClientID);
                     flag = true;
                 }
                 else
@@ -187,7 +187,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
                 // A failed allocation yields a null message rather than an exception.
                 if (target != null)
                 {
-                    returnValue = Module1.oox(target, vResID);
+                    returnValue = Module1.CSQGetOutputContactConstruct(target, vResID);
                     flag = true;
                 }
                 else
@@ -283,7 +283,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             {
                 if (target != null)
                 {
-                    returnValue = Module1.olb(target, vResID);
+                    returnValue = Module1.CSQGetPTZHeadInfoConstruct(target, vResID);
                     flag = true;
                 }
                 else
@@ -354,7 +354,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             {
                 if (target != null)
                 {
-                    returnValue = Module1.olg(target, vResID);
+                    returnValue = Module1.CSQGetSyncStateConstruct(target, vResID);
                     flag = true;
                 }
                 else
@@ -430,7 +430,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             {
                 if (target != null)
                 {
-                    returnValue = Module1.oph(target, vClient, vVideoInput);
+                    returnValue = Module1.CSQGetThresholdValueConstruct(target, vClient, vVideoInput);
                     flag = true;
                 }
                 else
@@ -516,7 +516,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             {
                 if (target != null)
                 {
-                    returnValue = Module1.okr(target, vResID);
+                    returnValue = Module1.CSQGetVideoInputConstruct(target, vResID);
                     flag = true;
                 }
                 else
@@ -610,7 +610,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             {
                 if (target != null)
                 {
-                    returnValue = Module1.omp(target, vResID);
+                    returnValue = Module1.CSQGetVideoOutputConstruct(target, vResID);
                     flag = true;
                 }
                 else
@@ -704,7 +704,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             {
                 if (target != null)
                 {
-                    returnValue = Module1.olq(target, vResID);
+                    returnValue = Module1.CSQGetVideoSensorInfoConstruct(target, vResID);
                     flag = true;
                 }
                 else
@@ -766,7 +766,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             {
                 if (target != null)
                 {
-                    returnValue = Module1.orz(target);
+                    returnValue = Module1.CSQLicenseCallConstruct(target);
                     flag = true;
                 }
                 else
@@ -834,7 +834,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             {
                 if (target != null)
                 {
-                    returnValue = Module1.oru(target, vVal1, vVal2, vVal3, vVal4);
+                    returnValue = Module1.CSQLicensePrepareCallConstruct(target, vVal1, vVal2, vVal3, vVal4);
                     flag = true;
                 }
                 else

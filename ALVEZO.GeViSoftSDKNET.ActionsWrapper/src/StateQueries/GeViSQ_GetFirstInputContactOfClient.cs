@@ -81,7 +81,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (obj != null)
 				{
-					query = Module1.one(obj, activeOnly, enabledOnly, clientID);
+					query = Module1.CSQGetFirstInputContactOfClientConstruct(obj, activeOnly, enabledOnly, clientID);
 				}
 				else
 				{

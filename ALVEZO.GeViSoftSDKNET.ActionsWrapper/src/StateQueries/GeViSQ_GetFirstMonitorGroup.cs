@@ -62,7 +62,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (obj != null)
 				{
-					query = Module1.opm(obj, activeOnly, enabledOnly);
+					query = Module1.CSQGetFirstMonitorGroupConstruct(obj, activeOnly, enabledOnly);
 				}
 				else
 				{

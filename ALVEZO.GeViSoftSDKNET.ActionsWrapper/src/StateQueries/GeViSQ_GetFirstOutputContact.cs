@@ -61,7 +61,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (obj != null)
 				{
-					query = Module1.ood(obj, activeOnly, enabledOnly);
+					query = Module1.CSQGetFirstOutputContactConstruct(obj, activeOnly, enabledOnly);
 				}
 				else
 				{

@@ -78,7 +78,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (obj != null)
 				{
-					query = Module1.ooi(obj, activeOnly, enabledOnly, clientID);
+					query = Module1.CSQGetFirstOutputContactOfClientConstruct(obj, activeOnly, enabledOnly, clientID);
 				}
 				else
 				{

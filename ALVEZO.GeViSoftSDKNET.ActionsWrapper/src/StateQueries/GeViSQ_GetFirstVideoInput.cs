@@ -62,7 +62,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (obj != null)
 				{
-					query = Module1.ojx(obj, activeOnly, enabledOnly);
+					query = Module1.CSQGetFirstVideoInputConstruct(obj, activeOnly, enabledOnly);
 				}
 				else
 				{

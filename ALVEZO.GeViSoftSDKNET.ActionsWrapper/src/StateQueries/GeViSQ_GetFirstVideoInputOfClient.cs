@@ -78,7 +78,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (obj != null)
 				{
-					query = Module1.okc(obj, activeOnly, enabledOnly, clientID);
+					query = Module1.CSQGetFirstVideoInputOfClientConstruct(obj, activeOnly, enabledOnly, clientID);
 				}
 				else
 				{

@@ -61,7 +61,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (obj != null)
 				{
-					query = Module1.olv(obj, activeOnly, enabledOnly);
+					query = Module1.CSQGetFirstVideoOutputConstruct(obj, activeOnly, enabledOnly);
 				}
 				else
 				{

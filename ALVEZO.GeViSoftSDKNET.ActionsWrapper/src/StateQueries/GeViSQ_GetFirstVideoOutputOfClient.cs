@@ -78,7 +78,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (obj != null)
 				{
-					query = Module1.oma(obj, activeOnly, enabledOnly, clientID);
+					query = Module1.CSQGetFirstVideoOutputOfClientConstruct(obj, activeOnly, enabledOnly, clientID);
 				}
 				else
 				{

@@ -41,7 +41,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (obj != null)
 				{
-					query = Module1.ost(obj, index);
+					query = Module1.CSQGetIPFailoverInfoConstruct(obj, index);
 				}
 				else
 				{

@@ -26,7 +26,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (obj != null)
 				{
-					query = Module1.oso(obj);
+					query = Module1.CSQGetInfoDatabaseCreationTimeConstruct(obj);
 				}
 				else
 				{

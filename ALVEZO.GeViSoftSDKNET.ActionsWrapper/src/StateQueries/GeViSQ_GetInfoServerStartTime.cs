@@ -25,7 +25,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (obj != null)
 				{
-					query = Module1.osj(obj);
+					query = Module1.CSQGetInfoServerStartTimeConstruct(obj);
 				}
 				else
 				{

@@ -41,7 +41,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (obj != null)
 				{
-					query = Module1.ont(obj, resID);
+					query = Module1.CSQGetInputContactConstruct(obj, resID);
 				}
 				else
 				{

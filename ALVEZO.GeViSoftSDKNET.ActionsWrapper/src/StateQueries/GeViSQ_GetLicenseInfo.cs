@@ -41,7 +41,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (obj != null)
 				{
-					query = Module1.ork(obj, licVersion);
+					query = Module1.CSQGetLicenseInfoConstruct(obj, licVersion);
 				}
 				else
 				{

@@ -58,7 +58,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (obj != null)
 				{
-					query = Module1.ojs(obj, clientID, entryNumber);
+					query = Module1.CSQGetLoginInfoConstruct(obj, clientID, entryNumber);
 				}
 				else
 				{

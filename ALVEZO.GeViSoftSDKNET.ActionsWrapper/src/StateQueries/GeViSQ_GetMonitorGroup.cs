@@ -41,7 +41,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (obj != null)
 				{
-					query = Module1.opw(obj, resID);
+					query = Module1.CSQGetMonitorGroupConstruct(obj, resID);
 				}
 				else
 				{

@@ -79,7 +79,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (cSQGetNextAlarm != null)
 				{
-					result = Module1.oql(cSQGetNextAlarm, activeOnly, enabledOnly, prevID);
+					result = Module1.CSQGetNextAlarmConstruct(cSQGetNextAlarm, activeOnly, enabledOnly, prevID);
 				}
 				else
 				{

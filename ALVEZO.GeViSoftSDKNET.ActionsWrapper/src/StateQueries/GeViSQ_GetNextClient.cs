@@ -57,7 +57,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (cSQGetNextClient != null)
 				{
-					result = Module1.oiy(cSQGetNextClient, activeOnly, prevID);
+					result = Module1.CSQGetNextClientConstruct(cSQGetNextClient, activeOnly, prevID);
 				}
 				else
 				{

@@ -74,7 +74,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (cSQGetNextClientOfType != null)
 				{
-					result = Module1.ojd(cSQGetNextClientOfType, activeOnly, prevID, clientType);
+					result = Module1.CSQGetNextClientOfTypeConstruct(cSQGetNextClientOfType, activeOnly, prevID, clientType);
 				}
 				else
 				{

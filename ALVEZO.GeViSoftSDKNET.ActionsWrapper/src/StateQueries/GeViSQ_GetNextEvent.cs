@@ -74,7 +74,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (cSQGetNextEvent != null)
 				{
-					result = Module1.otd(cSQGetNextEvent, activeOnly, enabledOnly, prevID);
+					result = Module1.CSQGetNextEventConstruct(cSQGetNextEvent, activeOnly, enabledOnly, prevID);
 				}
 				else
 				{

@@ -75,7 +75,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (cSQGetNextInputContact != null)
 				{
-					result = Module1.onj(cSQGetNextInputContact, activeOnly, enabledOnly, prevID);
+					result = Module1.CSQGetNextInputContactConstruct(cSQGetNextInputContact, activeOnly, enabledOnly, prevID);
 				}
 				else
 				{

@@ -91,7 +91,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (cSQGetNextInputContactOfClient != null)
 				{
-					result = Module1.ono(cSQGetNextInputContactOfClient, activeOnly, enabledOnly, prevID, clientID);
+					result = Module1.CSQGetNextInputContactOfClientConstruct(cSQGetNextInputContactOfClient, activeOnly, enabledOnly, prevID, clientID);
 				}
 				else
 				{

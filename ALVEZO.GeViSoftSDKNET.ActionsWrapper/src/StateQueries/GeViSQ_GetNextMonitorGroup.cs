@@ -75,7 +75,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (cSQGetNextMonitorGroup != null)
 				{
-					result = Module1.opr(cSQGetNextMonitorGroup, activeOnly, enabledOnly, prevID);
+					result = Module1.CSQGetNextMonitorGroupConstruct(cSQGetNextMonitorGroup, activeOnly, enabledOnly, prevID);
 				}
 				else
 				{

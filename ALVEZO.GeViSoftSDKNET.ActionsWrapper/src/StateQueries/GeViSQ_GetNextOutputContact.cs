@@ -75,7 +75,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (cSQGetNextOutputContact != null)
 				{
-					result = Module1.oon(cSQGetNextOutputContact, activeOnly, enabledOnly, prevID);
+					result = Module1.CSQGetNextOutputContactConstruct(cSQGetNextOutputContact, activeOnly, enabledOnly, prevID);
 				}
 				else
 				{

@@ -91,7 +91,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (cSQGetNextOutputContactOfClient != null)
 				{
-					result = Module1.oos(cSQGetNextOutputContactOfClient, activeOnly, enabledOnly, prevID, clientID);
+					result = Module1.CSQGetNextOutputContactOfClientConstruct(cSQGetNextOutputContactOfClient, activeOnly, enabledOnly, prevID, clientID);
 				}
 				else
 				{

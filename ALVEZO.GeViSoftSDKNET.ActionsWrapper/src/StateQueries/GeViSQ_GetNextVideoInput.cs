@@ -75,7 +75,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (cSQGetNextVideoInput != null)
 				{
-					result = Module1.okh(cSQGetNextVideoInput, activeOnly, enabledOnly, prevID);
+					result = Module1.CSQGetNextVideoInputConstruct(cSQGetNextVideoInput, activeOnly, enabledOnly, prevID);
 				}
 				else
 				{

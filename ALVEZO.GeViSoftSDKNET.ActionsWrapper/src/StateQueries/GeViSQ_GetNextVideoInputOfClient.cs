@@ -91,7 +91,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (cSQGetNextVideoInputOfClient != null)
 				{
-					result = Module1.okm(cSQGetNextVideoInputOfClient, activeOnly, enabledOnly, prevID, clientID);
+					result = Module1.CSQGetNextVideoInputOfClientConstruct(cSQGetNextVideoInputOfClient, activeOnly, enabledOnly, prevID, clientID);
 				}
 				else
 				{

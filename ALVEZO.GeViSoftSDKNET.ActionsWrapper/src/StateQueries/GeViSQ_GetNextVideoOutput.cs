@@ -74,7 +74,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (cSQGetNextVideoOutput != null)
 				{
-					result = Module1.omf(cSQGetNextVideoOutput, activeOnly, enabledOnly, prevID);
+					result = Module1.CSQGetNextVideoOutputConstruct(cSQGetNextVideoOutput, activeOnly, enabledOnly, prevID);
 				}
 				else
 				{

@@ -39,7 +39,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
         /// <returns>Pointer to unmanaged memory containing the new action</returns>
         public override unsafe CGeViMessage* ToNativeAction()
         {
-            // The native object is allocated here but initialised by Module1.jfg; the try/finally
+            // The native object is allocated here but initialised by Module1.CActCrossSwitchWithAlarmConstruct; the try/finally
             // frees the raw block only if that call throws, so a half-built message never leaks.
             CActCrossSwitchWithAlarm* nativeAction;
             Int32 a0=mVideoInput;
@@ -59,7 +59,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
                 {
                     // The returned pointer is passed on to the caller, who then owns the native
                     // message and must release it; this method keeps no reference to it.
-                    CActCrossSwitchWithAlarm* retVal = Module1.jfg((void*) nativeAction , (Int32) a0, (Int32) a1); 
+                    CActCrossSwitchWithAlarm* retVal = Module1.CActCrossSwitchWithAlarmConstruct((void*) nativeAction , (Int32) a0, (Int32) a1); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -150,7 +150,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             { 
                 if (nativeAction!=null)
                 {
-                    CActVideoClearTextOut* retVal = Module1.jho((void*) nativeAction , (Int32) a0); 
+                    CActVideoClearTextOut* retVal = Module1.CActVideoClearTextOutConstruct((void*) nativeAction , (Int32) a0); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -236,7 +236,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             { 
                 if (nativeAction!=null)
                 {
-                    CActVideoContrastAlarm* retVal = Module1.jis((void*) nativeAction , (Int32) a0, (Int32) a1); 
+                    CActVideoContrastAlarm* retVal = Module1.CActVideoContrastAlarmConstruct((void*) nativeAction , (Int32) a0, (Int32) a1); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -322,7 +322,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             { 
                 if (nativeAction!=null)
                 {
-                    CActVideoContrastOk* retVal = Module1.jjm((void*) nativeAction , (Int32) a0); 
+                    CActVideoContrastOk* retVal = Module1.CActVideoContrastOkConstruct((void*) nativeAction , (Int32) a0); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -408,7 +408,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             { 
                 if (nativeAction!=null)
                 {
-                    CActVideoContrastPreAlarm* retVal = Module1.jjc((void*) nativeAction , (Int32) a0, (Int32) a1); 
+                    CActVideoContrastPreAlarm* retVal = Module1.CActVideoContrastPreAlarmConstruct((void*) nativeAction , (Int32) a0, (Int32) a1); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -493,7 +493,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             { 
                 if (nativeAction!=null)
                 {
-                    CActVideoSyncFailure* retVal = Module1.jhy((void*) nativeAction , (Int32) a0); 
+                    CActVideoSyncFailure* retVal = Module1.CActVideoSyncFailureConstruct((void*) nativeAction , (Int32) a0); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -569,7 +569,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             { 
                 if (nativeAction!=null)
                 {
-                    CActVideoSyncOk* retVal = Module1.jii((void*) nativeAction , (Int32) a0); 
+                    CActVideoSyncOk* retVal = Module1.CActVideoSyncOkConstruct((void*) nativeAction , (Int32) a0); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
