@@ -1,7 +1,7 @@
 // Stand-in for the native action messages of the API DLL: one struct per CAct* type, each field at
-// the offset its reader reads (DESIGN.md "The native message layout"), and the native constructors
-// under the names their callers use; every one writes through NativeLayout.Action. Generated from
-// the survey of the action classes.
+// the offset its reader reads (the layout rule in NativeMessage.cs), and the native constructors
+// named after the type they construct; every one writes through NativeLayout.Action. Generated from
+// the action classes.
 using System.Runtime.CompilerServices;
 using GeViAPI_Namespace;
 using System.Runtime.InteropServices;

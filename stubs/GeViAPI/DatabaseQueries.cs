@@ -1,8 +1,8 @@
 // Stand-in for the database query, filter and answer messages of the API DLL (GeViAPI_Namespace):
-// the CDBQ*/CDBF*/CDBA* types over the common header, their native constructors under the names
-// their callers use, and CVALLOC/CVFREE. A query or filter holds its query kind at 28, its handle
+// the CDBQ*/CDBF*/CDBA* types over the common header, their native constructors named after their
+// types, and CVALLOC/CVFREE. A query or filter holds its query kind at 28, its handle
 // (int64) at 32 and its other parameters from 48; an answer holds its kind at 32 and its
-// parameters from 40 (DESIGN.md "The native message layout").
+// parameters from 40 (the layout rule in NativeMessage.cs).
 using System.Runtime.InteropServices;
 using ALVEZO.GeViSoftSDKNET.ActionsWrapper;
 using GeViAPI_Namespace;

@@ -1,6 +1,6 @@
 // Stand-in for the native message types of the API DLL (GeViAPI_Namespace):
 // the common 40-byte message header, and the one layout rule every native message constructor
-// follows (DESIGN.md "The native message layout"): the constructor's parameters in order from the
+// follows: the constructor's parameters in order from the
 // payload start, natural alignment, a string as int length + UTF-16, the total rounded up to 8.
 using System;
 using System.Runtime.InteropServices;
