@@ -37,7 +37,7 @@ internal unsafe partial class Module1
 	internal static char** bdp(char** _First, char** _Last, char** _Dest, std.gr* _Al)
 	{
 		uint byteCount = (uint)((byte*)_Last - (byte*)_First);
-		memmove((void*)_Dest, (void*)_First, byteCount);
+		memmove(_Dest, _First, byteCount);
 		return (char**)((byte*)_Dest + byteCount);
 	}
 
@@ -48,7 +48,7 @@ internal unsafe partial class Module1
 	internal static long* bdr(long* _First, long* _Last, long* _Dest, std.hp* _Al)
 	{
 		uint byteCount = (uint)((byte*)_Last - (byte*)_First);
-		memmove((void*)_Dest, (void*)_First, byteCount);
+		memmove(_Dest, _First, byteCount);
 		return (long*)((byte*)_Dest + byteCount);
 	}
 
@@ -63,7 +63,7 @@ internal unsafe partial class Module1
 	internal static byte* bdu(byte* _First, byte* _Last, byte* _Dest, std.ht* _Al)
 	{
 		uint byteCount = (uint)(_Last - _First);
-		memmove((void*)_Dest, (void*)_First, byteCount);
+		memmove(_Dest, _First, byteCount);
 		return _Dest + byteCount;
 	}
 
@@ -198,7 +198,7 @@ internal unsafe partial class Module1
 	internal static void** bes(void** _First, void** _Last, void** _Dest, std.hz* _Al)
 	{
 		uint byteCount = (uint)((byte*)_Last - (byte*)_First);
-		memmove((void*)_Dest, (void*)_First, byteCount);
+		memmove(_Dest, _First, byteCount);
 		return (void**)((byte*)_Dest + byteCount);
 	}
 
@@ -276,7 +276,7 @@ internal unsafe partial class Module1
 	internal static char** bff(char** _First, char** _Last, char** _Dest, std.gr* _Al)
 	{
 		uint byteCount = (uint)((byte*)_Last - (byte*)_First);
-		memmove((void*)_Dest, (void*)_First, byteCount);
+		memmove(_Dest, _First, byteCount);
 		return (char**)((byte*)_Dest + byteCount);
 	}
 
@@ -294,7 +294,7 @@ internal unsafe partial class Module1
 	internal static long* bfi(long* _First, long* _Last, long* _Dest, std.hp* _Al)
 	{
 		uint byteCount = (uint)((byte*)_Last - (byte*)_First);
-		memmove((void*)_Dest, (void*)_First, byteCount);
+		memmove(_Dest, _First, byteCount);
 		return (long*)((byte*)_Dest + byteCount);
 	}
 
@@ -312,7 +312,7 @@ internal unsafe partial class Module1
 	internal static byte* bfm(byte* _First, byte* _Last, byte* _Dest, std.ht* _Al)
 	{
 		uint byteCount = (uint)(_Last - _First);
-		memmove((void*)_Dest, (void*)_First, byteCount);
+		memmove(_Dest, _First, byteCount);
 		return _Dest + byteCount;
 	}
 
@@ -363,7 +363,7 @@ internal unsafe partial class Module1
 	internal static void** bgc(void** _First, void** _Last, void** _Dest, std.hz* allocator, std._Really_trivial_ptr_iterator_tag iteratorTag, std.ay anyTag)
 	{
 		uint byteCount = (uint)((byte*)_Last - (byte*)_First);
-		memmove((void*)_Dest, (void*)_First, byteCount);
+		memmove(_Dest, _First, byteCount);
 		return (void**)((byte*)_Dest + byteCount);
 	}
 
@@ -385,7 +385,7 @@ internal unsafe partial class Module1
 	internal static char** bgi(char** _First, char** _Last, char** _Dest, std.gr* allocator, std._Really_trivial_ptr_iterator_tag iteratorTag, std.ay anyTag)
 	{
 		uint byteCount = (uint)((byte*)_Last - (byte*)_First);
-		memmove((void*)_Dest, (void*)_First, byteCount);
+		memmove(_Dest, _First, byteCount);
 		return (char**)((byte*)_Dest + byteCount);
 	}
 
@@ -397,7 +397,7 @@ internal unsafe partial class Module1
 	internal static long* bgk(long* _First, long* _Last, long* _Dest, std.hp* allocator, std._Really_trivial_ptr_iterator_tag iteratorTag, std.ay anyTag)
 	{
 		uint byteCount = (uint)((byte*)_Last - (byte*)_First);
-		memmove((void*)_Dest, (void*)_First, byteCount);
+		memmove(_Dest, _First, byteCount);
 		return (long*)((byte*)_Dest + byteCount);
 	}
 
@@ -409,7 +409,7 @@ internal unsafe partial class Module1
 	internal static byte* bgn(byte* _First, byte* _Last, byte* _Dest, std.ht* allocator, std._Really_trivial_ptr_iterator_tag iteratorTag, std.ay anyTag)
 	{
 		uint byteCount = (uint)(_Last - _First);
-		memmove((void*)_Dest, (void*)_First, byteCount);
+		memmove(_Dest, _First, byteCount);
 		return _Dest + byteCount;
 	}
 
@@ -442,28 +442,28 @@ internal unsafe partial class Module1
 	internal static void** bgv(void** _First, void** _Last, void** _Dest)
 	{
 		uint byteCount = (uint)((byte*)_Last - (byte*)_First);
-		memmove((void*)_Dest, (void*)_First, byteCount);
+		memmove(_Dest, _First, byteCount);
 		return (void**)((byte*)_Dest + byteCount);
 	}
 
 	internal static char** bgy(char** _First, char** _Last, char** _Dest)
 	{
 		uint byteCount = (uint)((byte*)_Last - (byte*)_First);
-		memmove((void*)_Dest, (void*)_First, byteCount);
+		memmove(_Dest, _First, byteCount);
 		return (char**)((byte*)_Dest + byteCount);
 	}
 
 	internal static long* bgz(long* _First, long* _Last, long* _Dest)
 	{
 		uint byteCount = (uint)((byte*)_Last - (byte*)_First);
-		memmove((void*)_Dest, (void*)_First, byteCount);
+		memmove(_Dest, _First, byteCount);
 		return (long*)((byte*)_Dest + byteCount);
 	}
 
 	internal static byte* bhb(byte* _First, byte* _Last, byte* _Dest)
 	{
 		uint byteCount = (uint)(_Last - _First);
-		memmove((void*)_Dest, (void*)_First, byteCount);
+		memmove(_Dest, _First, byteCount);
 		return _Dest + byteCount;
 	}
 
@@ -701,7 +701,7 @@ internal unsafe partial class Module1
 				// form, whose arguments are the slot address given twice.
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((uint)e + 4) = *(int*)((uint)e + 4) + 64;
@@ -726,7 +726,7 @@ internal unsafe partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((uint)e + 4) = *(int*)((uint)e + 4) + 64;
@@ -915,7 +915,7 @@ internal unsafe partial class Module1
 
 	internal static void bjn(std.gy* e, TMediaChannelRecordEx* _Ptr, uint _Count)
 	{
-		zv((void*)_Ptr, _Count, 64u);
+		zv(_Ptr, _Count, 64u);
 	}
 
 	internal static TMediaChannelRecordEx** btl(std.gx* e)
@@ -1017,7 +1017,7 @@ internal unsafe partial class Module1
 
 	internal static void bjx(std.mn* e, TMediaChannelRecordEx* _Ptr, uint _Count)
 	{
-		zv((void*)_Ptr, _Count, 64u);
+		zv(_Ptr, _Count, 64u);
 	}
 
 	internal static std.ju* btp(std.jt* e)
@@ -1074,7 +1074,7 @@ internal unsafe partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)_Ptr, (void*)_Ptr);
+				delete(_Ptr, _Ptr);
 			}
 		}
 	}
@@ -1094,7 +1094,7 @@ internal unsafe partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)_Ptr, (void*)_Ptr);
+				delete(_Ptr, _Ptr);
 			}
 		}
 	}

@@ -38,7 +38,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
                 // The native acknowledge flag is cast to bool explicitly, so its native type need
                 // not be a C# bool for the round trip to compile.
-                return new GeViAct_AlarmRetriggered(castAction->mAlarmID, (bool)castAction->mAckCleared);
+                return new GeViAct_AlarmRetriggered(castAction->mAlarmID, castAction->mAckCleared);
             }
             #endregion convert
 
@@ -275,7 +275,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
                 // Both native fields are narrowed explicitly to Int32, so this compiles whatever
                 // wider integer type the native struct uses. Values outside the Int32 range would
                 // wrap rather than throw.
-                return new GeViAct_MBegAlarmAck((Int32)castAction->mUp, (Int32)castAction->mTo);
+                return new GeViAct_MBegAlarmAck(castAction->mUp, castAction->mTo);
             }
             #endregion convert
 
@@ -327,7 +327,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
                 // The explicit Int32 casts narrow the native fields. A wider native value would be
                 // truncated, not rejected.
-                return new GeViAct_MBegAlarmQuit((Int32)castAction->mUp, (Int32)castAction->mTo);
+                return new GeViAct_MBegAlarmQuit(castAction->mUp, castAction->mTo);
             }
             #endregion convert
 
@@ -378,7 +378,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
                 GeViAPI_Namespace.CActMBegAlarmStart* castAction = (GeViAPI_Namespace.CActMBegAlarmStart*)nativeAction;
 
                 // The explicit casts narrow each native field to Int32.
-                return new GeViAct_MBegAlarmStart((Int32)castAction->mUp, (Int32)castAction->mTo);
+                return new GeViAct_MBegAlarmStart(castAction->mUp, castAction->mTo);
             }
             #endregion convert
 
@@ -426,7 +426,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
                 GeViAPI_Namespace.CActMonitorGroupDisable* castAction = (GeViAPI_Namespace.CActMonitorGroupDisable*)nativeAction;
 
                 // The monitor group is narrowed to Int32 explicitly.
-                return new GeViAct_MonitorGroupDisable((Int32)castAction->mMonitorGroup);
+                return new GeViAct_MonitorGroupDisable(castAction->mMonitorGroup);
             }
             #endregion convert
 
@@ -466,7 +466,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
                 GeViAPI_Namespace.CActMonitorGroupEnable* castAction = (GeViAPI_Namespace.CActMonitorGroupEnable*)nativeAction;
 
                 // The monitor group is narrowed to Int32 explicitly.
-                return new GeViAct_MonitorGroupEnable((Int32)castAction->mMonitorGroup);
+                return new GeViAct_MonitorGroupEnable(castAction->mMonitorGroup);
             }
             #endregion convert
 
@@ -516,7 +516,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
                 // The explicit casts turn the native group into Int32 and the native flag into
                 // bool, whatever their native types.
-                return new GeViAct_MonitorGroupStatusChanged((Int32)castAction->mMonitorGroup, (bool)castAction->mEnabled);
+                return new GeViAct_MonitorGroupStatusChanged(castAction->mMonitorGroup, castAction->mEnabled);
             }
             #endregion convert
 
@@ -682,7 +682,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
                 // The user and alarm IDs are cast to Int64 and the group to Int32, so the native
                 // field types need only convert explicitly.
-                return new GeViAct_PopUpAlarm((Int32)castAction->mMonitorGroup, (Int64)castAction->mUserID, (Int64)castAction->mAlarmID);
+                return new GeViAct_PopUpAlarm(castAction->mMonitorGroup, castAction->mUserID, castAction->mAlarmID);
             }
             #endregion convert
 
@@ -740,7 +740,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
                 GeViAPI_Namespace.CActPopUpNextAlarm* castAction = (GeViAPI_Namespace.CActPopUpNextAlarm*)nativeAction;
 
                 // The group is narrowed to Int32 and the user ID is widened or kept as Int64.
-                return new GeViAct_PopUpNextAlarm((Int32)castAction->mMonitorGroup, (Int64)castAction->mUserID);
+                return new GeViAct_PopUpNextAlarm(castAction->mMonitorGroup, castAction->mUserID);
             }
             #endregion convert
 

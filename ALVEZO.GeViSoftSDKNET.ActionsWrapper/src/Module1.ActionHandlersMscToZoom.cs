@@ -320,7 +320,7 @@ internal partial class Module1
 		// different threads never lose a count. The pointer must be non-null and point to a live
 		// object, because nothing here checks it. Each call here needs a matching release
 		// elsewhere, or the object is never freed.
-		InterlockedIncrement((int*)((nint)e + (nint)4));
+		InterlockedIncrement((int*)((nint)e + 4));
 	}
 
 	internal static unsafe void BinTransferBufferRelease(CGeViBinTransferBuffer* e)

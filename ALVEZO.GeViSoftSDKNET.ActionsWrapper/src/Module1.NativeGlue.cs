@@ -147,7 +147,7 @@ internal unsafe partial class Module1
         else
         {
             // The one-argument overload pads with the zero character.
-            ofc(e, _Newsize - h, (sbyte)0);
+            ofc(e, _Newsize - h, 0);
         }
     }
 
@@ -306,7 +306,7 @@ internal unsafe partial class Module1
             // is zeroed so the block ends up with one owner.
             if ((uint)(*(int*)((nint)_Right + 20)) < 16u)
             {
-                memmove((void*)e, (void*)_Right, (uint)(*(int*)((nint)_Right + 16) + 1));
+                memmove(e, _Right, (uint)(*(int*)((nint)_Right + 16) + 1));
             }
             else
             {
@@ -522,7 +522,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static od* AllocConnectProgressHandle(od* e, GeViSoftConnectProgressDelegate t)
     {
-        IntPtr h = (IntPtr)GCHandle.Alloc((object)t);
+        IntPtr h = (IntPtr)GCHandle.Alloc(t);
         *(nint*)e = (nint)h.ToPointer();
         return e;
     }
@@ -549,7 +549,7 @@ internal unsafe partial class Module1
 
     internal static oe* AllocDatabaseNotificationHandle(oe* e, GeViSoftDatabaseNotificationDelegate t)
     {
-        IntPtr h = (IntPtr)GCHandle.Alloc((object)t);
+        IntPtr h = (IntPtr)GCHandle.Alloc(t);
         *(nint*)e = (nint)h.ToPointer();
         return e;
     }
@@ -606,7 +606,7 @@ internal unsafe partial class Module1
 
     internal static void CopyChars(sbyte* pchDest, uint nDestLen, sbyte* pchSrc, int nChars)
     {
-        memcpy_s((void*)pchDest, nDestLen, (void*)pchSrc, (uint)nChars);
+        memcpy_s(pchDest, nDestLen, pchSrc, (uint)nChars);
     }
 
     internal static void ThrowOutOfMemory()

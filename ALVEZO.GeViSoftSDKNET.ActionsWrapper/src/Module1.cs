@@ -16,7 +16,7 @@ internal partial class Module1
         {
             b = 0;
         }
-        return (byte)b != 0;
+        return b != 0;
     }
 
     /// <summary>
@@ -35,7 +35,7 @@ internal partial class Module1
         {
             b = 1;
         }
-        return (byte)b != 0;
+        return b != 0;
     }
 
     /// <summary>
@@ -101,7 +101,7 @@ internal partial class Module1
     internal unsafe static void ihs(_bstr_t* This)
     {
         uint pData = (uint)(*(int*)This);
-        if ((nuint)(nint)pData != (nuint)0)
+        if ((nuint)(nint)pData != 0)
         {
             InterlockedIncrement(pData + 8);
         }
@@ -147,7 +147,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static char* wmemmove(char* _S1, char* _S2, uint _N)
     {
-        return (char*)memmove((void*)_S1, (void*)_S2, _N << 1);
+        return (char*)memmove(_S1, _S2, _N << 1);
     }
 
     /// <summary>
@@ -155,7 +155,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static char* iid(char* _First1, char* _First2, uint _Count)
     {
-        return (char*)memmove((void*)_First1, (void*)_First2, _Count << 1);
+        return (char*)memmove(_First1, _First2, _Count << 1);
     }
 
     internal unsafe static void iie(char* _Left, char* _Right)
@@ -170,13 +170,13 @@ internal partial class Module1
     internal unsafe static uint iif(sbyte* _First)
     {
         sbyte* pCh_l = _First;
-        if (*_First != (sbyte)0)
+        if (*_First != 0)
         {
             do
             {
                 ++pCh_l;
             }
-            while (*pCh_l != (sbyte)0);
+            while (*pCh_l != 0);
         }
         return (uint)(int)((nint)pCh_l - (nint)_First);
     }
@@ -186,7 +186,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static sbyte* iih(sbyte* _First1, sbyte* _First2, uint _Count)
     {
-        return (sbyte*)memmove((void*)_First1, (void*)_First2, _Count);
+        return (sbyte*)memmove(_First1, _First2, _Count);
     }
 
     internal unsafe static void iii(sbyte* _Left, sbyte* _Right)
@@ -329,12 +329,12 @@ internal partial class Module1
     internal unsafe static void ikf(GngPLC.TPlcVideoResultData* _This, char* text)
     {
         uint valueX_l = (uint)(*(int*)((nint)_This + 16));
-        if ((nuint)(nint)valueX_l != (nuint)0)
+        if ((nuint)(nint)valueX_l != 0)
         {
             SysFreeString(valueX_l);
-            *(int*)((nint)_This + 16) = (int)0;
+            *(int*)((nint)_This + 16) = 0;
         }
-        if ((nint)text != (nint)0)
+        if ((nint)text != 0)
         {
             *(int*)((nint)_This + 16) = SysAllocString(text);
         }
@@ -347,16 +347,16 @@ internal partial class Module1
     internal unsafe static void ikg(GngPLC.TPlcVideoResultData* _This)
     {
         uint valueX_l = (uint)(*(int*)((nint)_This + 16));
-        if ((nuint)(nint)valueX_l != (nuint)0)
+        if ((nuint)(nint)valueX_l != 0)
         {
             SysFreeString(valueX_l);
-            *(int*)((nint)_This + 16) = (int)0;
+            *(int*)((nint)_This + 16) = 0;
         }
     }
 
     internal unsafe static void ikh(void* Ptr)
     {
-        if ((nint)Ptr != (nint)0)
+        if ((nint)Ptr != 0)
         {
             GngAct_CloseHandle((GngPLC.CGngMessage*)Ptr);
         }
@@ -396,7 +396,7 @@ internal partial class Module1
     {
         *(int*)((nint)_Myret + 20) = 15;
         *(int*)((nint)_Myret + 16) = 0;
-        *(sbyte*)_Myret = (sbyte)0;
+        *(sbyte*)_Myret = 0;
         // Position 0 with count uint.MaxValue copies all of _Right.
         nao(_Myret, _Right, 0u, uint.MaxValue);
         return _Myret;
@@ -410,15 +410,15 @@ internal partial class Module1
     {
         *(int*)((nint)_Myret + 20) = 15;
         *(int*)((nint)_Myret + 16) = 0;
-        *(sbyte*)_Myret = (sbyte)0;
+        *(sbyte*)_Myret = 0;
         sbyte* pCh_l = _Ptr;
-        if (*_Ptr != (sbyte)0)
+        if (*_Ptr != 0)
         {
             do
             {
                 ++pCh_l;
             }
-            while (*pCh_l != (sbyte)0);
+            while (*pCh_l != 0);
         }
         int num_l = (int)((nint)pCh_l - (nint)_Ptr);
         nao(_Myret, _Ptr, (uint)num_l);
@@ -437,7 +437,7 @@ internal partial class Module1
         }
         *(int*)((nint)This + 20) = 15;
         *(int*)((nint)This + 16) = 0;
-        *(sbyte*)This = (sbyte)0;
+        *(sbyte*)This = 0;
     }
 
     /// <summary>
@@ -449,7 +449,7 @@ internal partial class Module1
     {
         *(int*)((nint)_Myret + 20) = 7;
         *(int*)((nint)_Myret + 16) = 0;
-        *(short*)_Myret = (short)0;
+        *(short*)_Myret = 0;
         nav(_Myret, _Right, 0u, uint.MaxValue);
         return _Myret;
     }
@@ -465,7 +465,7 @@ internal partial class Module1
         }
         *(int*)((nint)This + 20) = 7;
         *(int*)((nint)This + 16) = 0;
-        *(short*)This = (short)0;
+        *(short*)This = 0;
     }
 
     /// <summary>
@@ -475,13 +475,13 @@ internal partial class Module1
     internal unsafe static std.cz* nao(std.cz* _This, sbyte* _Ptr)
     {
         sbyte* pCh_l = _Ptr;
-        if (*_Ptr != (sbyte)0)
+        if (*_Ptr != 0)
         {
             do
             {
                 ++pCh_l;
             }
-            while (*pCh_l != (sbyte)0);
+            while (*pCh_l != 0);
         }
         int num_l = (int)((nint)pCh_l - (nint)_Ptr);
         return nao(_This, _Ptr, (uint)num_l);
@@ -600,7 +600,7 @@ internal partial class Module1
         {
             ptr = (char*)_This;
         }
-        *((short*)((nint)(_Newsize << 1) + (nint)ptr)) = (short)0;
+        *((short*)((nint)(_Newsize << 1) + (nint)ptr)) = 0;
     }
 
     internal unsafe static void nbn(std.ek* This, char* _Ptr, uint _Count)
@@ -656,7 +656,7 @@ internal partial class Module1
     internal unsafe static void nbz(GeViAPI_Namespace.TActionData* _This)
     {
         uint pData = (uint)(*(int*)_This);
-        if ((nuint)(nint)pData != (nuint)0)
+        if ((nuint)(nint)pData != 0)
         {
             delete(pData);
         }
@@ -667,7 +667,7 @@ internal partial class Module1
     internal unsafe static void ncb(GeViAPI_Namespace.TActionData* _This)
     {
         uint pData = (uint)(*(int*)_This);
-        if ((nuint)(nint)pData != (nuint)0)
+        if ((nuint)(nint)pData != 0)
         {
             delete(pData);
         }

@@ -78,7 +78,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
 
                 // The status is kept as an Int32, not a bool, so any native integer value is
                 // preserved rather than collapsed to true or false.
-                return new GeViAct_VS30VMDMode((Int32)castAction->mVideoInput, (Int32)castAction->mStatus);
+                return new GeViAct_VS30VMDMode(castAction->mVideoInput, castAction->mStatus);
             }
             #endregion convert
 
@@ -124,7 +124,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             {
                 GeViAPI_Namespace.CActVSAlarmEnd* castAction = (GeViAPI_Namespace.CActVSAlarmEnd*)nativeAction;
 
-                return new GeViAct_VSAlarmEnd((Int32)castAction->mVideoInput);
+                return new GeViAct_VSAlarmEnd(castAction->mVideoInput);
             }
             #endregion convert
 
@@ -163,7 +163,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
             {
                 GeViAPI_Namespace.CActVSAlarmExtern* castAction = (GeViAPI_Namespace.CActVSAlarmExtern*)nativeAction;
 
-                return new GeViAct_VSAlarmExtern((Int32)castAction->mVideoInput);
+                return new GeViAct_VSAlarmExtern(castAction->mVideoInput);
             }
             #endregion convert
 
@@ -233,7 +233,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
                     // values.
                     byte asbyte_mMeasureTime = (byte)(castAction->mMeasureTime);
 
-                    return new GeViAct_VSAlarmInField((Int32)castAction->mVideoInput, (Int32)castAction->mField, asbyte_mMeasureTime);
+                    return new GeViAct_VSAlarmInField(castAction->mVideoInput, castAction->mField, asbyte_mMeasureTime);
                 }
             }
             #endregion convert

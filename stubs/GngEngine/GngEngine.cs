@@ -435,7 +435,7 @@ namespace ALVEZO.Ellevia.PLC
                 {
                     string key = r.ReadString(); int type = r.ReadInt32();
                     a.Set(key, type, Build(type, k => k == 's' ? r.ReadString() : k == 'b' ? r.ReadBoolean() : k == 'i' ? r.ReadInt32()
-                        : k == 'l' ? r.ReadInt64() : k == 'd' ? r.ReadDouble() : k == 'g' ? new Guid(r.ReadBytes(16)) : (object)r.ReadBytes(r.ReadInt32())));
+                        : k == 'l' ? r.ReadInt64() : k == 'd' ? r.ReadDouble() : k == 'g' ? new Guid(r.ReadBytes(16)) : r.ReadBytes(r.ReadInt32())));
                 }
                 return a;
             }
@@ -494,7 +494,7 @@ namespace ALVEZO.Ellevia.PLC
                     if (s[i] == '"') i++;
                     string t = f.ToString();
                     return k == 's' ? t : k == 'b' ? t == "1" : k == 'i' ? int.Parse(t, Inv) : k == 'l' ? long.Parse(t, Inv)
-                        : k == 'd' ? double.Parse(t, Inv) : k == 'g' ? Guid.Parse(t) : (object)Convert.FromHexString(t);
+                        : k == 'd' ? double.Parse(t, Inv) : k == 'g' ? Guid.Parse(t) : Convert.FromHexString(t);
                 }));
                 if (s[i] == ',') i++;
                 while (s[i] == ' ') i++;

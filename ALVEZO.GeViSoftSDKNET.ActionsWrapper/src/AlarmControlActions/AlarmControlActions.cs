@@ -455,7 +455,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.AlarmControlActions
             Int32 a1=mMGFrom;
             Int32 a2=mMGTo;
             // Changing any field type here means checking this allocation size as well.
-            nativeAction = (CActAlarmCopied*) Module1.@new((UInt32) 56);
+            nativeAction = (CActAlarmCopied*) Module1.@new(56);
             bool t=false; 
             try
             { 
@@ -463,7 +463,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.AlarmControlActions
                 {
                     // The alarm ID is passed as a long; narrowing it to Int32 would truncate IDs
                     // above Int32.MaxValue.
-                    CActAlarmCopied* retVal = Module1.CActAlarmCopiedConstruct((void*) nativeAction , (long) a0, (Int32) a1, (Int32) a2); 
+                    CActAlarmCopied* retVal = Module1.CActAlarmCopiedConstruct(nativeAction, a0, a1, a2); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -474,7 +474,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.AlarmControlActions
             {
                 // The memory is freed only when the initialiser threw; on success the caller owns
                 // it.
-                if (!t) Module1.delete((void*) nativeAction);
+                if (!t) Module1.delete(nativeAction);
             }
 
 
@@ -678,14 +678,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.AlarmControlActions
             long a0=mAlarmID;
             Int32 a1=mMGFrom;
             Int32 a2=mMGTo;
-            nativeAction = (CActAlarmMoved*) Module1.@new((UInt32) 56);
+            nativeAction = (CActAlarmMoved*) Module1.@new(56);
             bool t=false; 
             try
             { 
                 if (nativeAction!=null)
                 {
                     // The alarm ID is passed as a long so 64-bit IDs are kept intact.
-                    CActAlarmMoved* retVal = Module1.CActAlarmMovedConstruct((void*) nativeAction , (long) a0, (Int32) a1, (Int32) a2); 
+                    CActAlarmMoved* retVal = Module1.CActAlarmMovedConstruct(nativeAction, a0, a1, a2); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -696,7 +696,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.AlarmControlActions
             {
                 // The memory is freed only when Module1.CActAlarmMovedConstruct throws; on success the caller owns the
                 // returned message.
-                if (!t) Module1.delete((void*) nativeAction);
+                if (!t) Module1.delete(nativeAction);
             }
 
 

@@ -39,7 +39,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
                 {
                     return (CGeViMessage*)null;
                 }
-                CActPanLeft* mPtr2 = (CActPanLeft*)mPtr;
+                CActPanLeft* mPtr2 = mPtr;
                 CActPanLeft* mPtr3 = mPtr2;
                 // Construction runs in place on memory that is already allocated. If it throws,
                 // constructed stays false and the finally block frees the raw block.
@@ -58,7 +58,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
                 // allocation succeeded but construction did not finish.
                 if (!constructed && mPtr != null)
                 {
-                    Module1.delete((void*)mPtr);
+                    Module1.delete(mPtr);
                 }
             }
         }
@@ -124,7 +124,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
                 {
                     return (CGeViMessage*)null;
                 }
-                CActPanRight* mPtr2 = (CActPanRight*)mPtr;
+                CActPanRight* mPtr2 = mPtr;
                 CActPanRight* mPtr3 = mPtr2;
                 mPtr2->CActPanRight_CGeViAct_CActPanRightCtor_Int32_Int32(aVideoInput, aTemp);
                 constructed = true;
@@ -137,7 +137,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
                 // built message is handed to the caller.
                 if (!constructed && mPtr != null)
                 {
-                    Module1.delete((void*)mPtr);
+                    Module1.delete(mPtr);
                 }
             }
         }
@@ -199,7 +199,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
                 {
                     return (CGeViMessage*)null;
                 }
-                CActPanStop* mPtr2 = (CActPanStop*)mPtr;
+                CActPanStop* mPtr2 = mPtr;
                 CActPanStop* mPtr3 = mPtr2;
                 mPtr2->CActPanStop_CGeViAct_CActPanStopCtor_Int32(aVideoInput);
                 constructed = true;
@@ -212,7 +212,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
                 // unconstructed.
                 if (!constructed && mPtr != null)
                 {
-                    Module1.delete((void*)mPtr);
+                    Module1.delete(mPtr);
                 }
             }
         }
@@ -266,7 +266,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
                 {
                     return (CGeViMessage*)null;
                 }
-                CActPrePosCallUp* mPtr2 = (CActPrePosCallUp*)mPtr;
+                CActPrePosCallUp* mPtr2 = mPtr;
                 CActPrePosCallUp* mPtr3 = mPtr2;
                 mPtr2->CActPrePosCallUp_CGeViAct_CActPrePosCallUpCtor_Int32_Int32(aVideoInput, aPosition);
                 constructed = true;
@@ -277,7 +277,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
             {
                 if (!constructed && mPtr != null)
                 {
-                    Module1.delete((void*)mPtr);
+                    Module1.delete(mPtr);
                 }
             }
         }
@@ -338,7 +338,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
                 {
                     return (CGeViMessage*)null;
                 }
-                CActPrePosClear* mPtr2 = (CActPrePosClear*)mPtr;
+                CActPrePosClear* mPtr2 = mPtr;
                 CActPrePosClear* mPtr3 = mPtr2;
                 mPtr2->CActPrePosClear_CGeViAct_CActPrePosClearCtor_Int32_Int32(aVideoInput, aPosition);
                 constructed = true;
@@ -350,7 +350,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
                 // Frees only if construction failed after a successful allocation.
                 if (!constructed && mPtr != null)
                 {
-                    Module1.delete((void*)mPtr);
+                    Module1.delete(mPtr);
                 }
             }
         }
@@ -409,7 +409,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
                 {
                     return (CGeViMessage*)null;
                 }
-                CActPrePosSave* mPtr2 = (CActPrePosSave*)mPtr;
+                CActPrePosSave* mPtr2 = mPtr;
                 CActPrePosSave* mPtr3 = mPtr2;
                 mPtr2->CActPrePosSave_CGeViAct_CActPrePosSaveCtor_Int32_Int32(aVideoInput, aPosition);
                 constructed = true;
@@ -421,7 +421,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
                 // Frees only a block that was allocated but never constructed.
                 if (!constructed && mPtr != null)
                 {
-                    Module1.delete((void*)mPtr);
+                    Module1.delete(mPtr);
                 }
             }
         }
@@ -487,7 +487,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
                 {
                     return (CGeViMessage*)null;
                 }
-                CActTakeCameraControl* mPtr2 = (CActTakeCameraControl*)mPtr;
+                CActTakeCameraControl* mPtr2 = mPtr;
                 CActTakeCameraControl* mPtr3 = mPtr2;
                 // The argument order must match the native constructor signature Int32, Int32,
                 // Int64. Swapping period and video input would compile but send wrong values.
@@ -500,7 +500,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
             {
                 if (!constructed && mPtr != null)
                 {
-                    Module1.delete((void*)mPtr);
+                    Module1.delete(mPtr);
                 }
             }
         }
@@ -573,7 +573,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
                 {
                     return (CGeViMessage*)null;
                 }
-                CActTiltDown* mPtr2 = (CActTiltDown*)mPtr;
+                CActTiltDown* mPtr2 = mPtr;
                 CActTiltDown* mPtr3 = mPtr2;
                 mPtr2->CActTiltDown_CGeViAct_CActTiltDownCtor_Int32_Int32(aVideoInput, aTemp);
                 constructed = true;
@@ -584,7 +584,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
             {
                 if (!constructed && mPtr != null)
                 {
-                    Module1.delete((void*)mPtr);
+                    Module1.delete(mPtr);
                 }
             }
         }
@@ -641,7 +641,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
                 {
                     return (CGeViMessage*)null;
                 }
-                CActTiltStop* mPtr2 = (CActTiltStop*)mPtr;
+                CActTiltStop* mPtr2 = mPtr;
                 CActTiltStop* mPtr3 = mPtr2;
                 mPtr2->CActTiltStop_CGeViAct_CActTiltStopCtor_Int32(aVideoInput);
                 constructed = true;
@@ -652,7 +652,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
             {
                 if (!constructed && mPtr != null)
                 {
-                    Module1.delete((void*)mPtr);
+                    Module1.delete(mPtr);
                 }
             }
         }
@@ -704,7 +704,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
                 {
                     return (CGeViMessage*)null;
                 }
-                CActTiltUp* mPtr2 = (CActTiltUp*)mPtr;
+                CActTiltUp* mPtr2 = mPtr;
                 CActTiltUp* mPtr3 = mPtr2;
                 mPtr2->CActTiltUp_CGeViAct_CActTiltUpCtor_Int32_Int32(aVideoInput, aTemp);
                 constructed = true;
@@ -716,7 +716,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
                 // Frees the block only when the native constructor did not finish.
                 if (!constructed && mPtr != null)
                 {
-                    Module1.delete((void*)mPtr);
+                    Module1.delete(mPtr);
                 }
             }
         }
@@ -784,7 +784,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
                 {
                     return (CGeViMessage*)null;
                 }
-                CActVideoThresholdRequest* mPtr2 = (CActVideoThresholdRequest*)mPtr;
+                CActVideoThresholdRequest* mPtr2 = mPtr;
                 CActVideoThresholdRequest* mPtr3 = mPtr2;
                 // The argument order Int64, Int32, Int64, Int32 must match the native constructor
                 // exactly.
@@ -797,7 +797,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
             {
                 if (!constructed && mPtr != null)
                 {
-                    Module1.delete((void*)mPtr);
+                    Module1.delete(mPtr);
                 }
             }
         }
@@ -897,7 +897,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
                 {
                     return (CGeViMessage*)null;
                 }
-                CActVideoThresholdValue* mPtr2 = (CActVideoThresholdValue*)mPtr;
+                CActVideoThresholdValue* mPtr2 = mPtr;
                 CActVideoThresholdValue* mPtr3 = mPtr2;
                 // There are eight arguments in native constructor order. Four adjacent int
                 // parameters can be swapped without any compiler error.
@@ -910,7 +910,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
             {
                 if (!constructed && mPtr != null)
                 {
-                    Module1.delete((void*)mPtr);
+                    Module1.delete(mPtr);
                 }
             }
         }
@@ -1018,7 +1018,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
                 {
                     return (CGeViMessage*)null;
                 }
-                CActZoomIn* mPtr2 = (CActZoomIn*)mPtr;
+                CActZoomIn* mPtr2 = mPtr;
                 CActZoomIn* mPtr3 = mPtr2;
                 mPtr2->CActZoomIn_CGeViAct_CActZoomInCtor_Int32_Int32(aVideoInput, aTemp);
                 constructed = true;
@@ -1029,7 +1029,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
             {
                 if (!constructed && mPtr != null)
                 {
-                    Module1.delete((void*)mPtr);
+                    Module1.delete(mPtr);
                 }
             }
         }
@@ -1088,7 +1088,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
                 {
                     return (CGeViMessage*)null;
                 }
-                CActZoomOut* mPtr2 = (CActZoomOut*)mPtr;
+                CActZoomOut* mPtr2 = mPtr;
                 CActZoomOut* mPtr3 = mPtr2;
                 mPtr2->CActZoomOut_CGeViAct_CActZoomOutCtor_Int32_Int32(aVideoInput, aTemp);
                 constructed = true;
@@ -1100,7 +1100,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
                 // Frees only if the native constructor did not complete.
                 if (!constructed && mPtr != null)
                 {
-                    Module1.delete((void*)mPtr);
+                    Module1.delete(mPtr);
                 }
             }
         }
@@ -1157,7 +1157,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
                 {
                     return (CGeViMessage*)null;
                 }
-                CActZoomStop* mPtr2 = (CActZoomStop*)mPtr;
+                CActZoomStop* mPtr2 = mPtr;
                 CActZoomStop* mPtr3 = mPtr2;
                 mPtr2->CActZoomStop_CGeViAct_CActZoomStopCtor_Int32(aVideoInput);
                 constructed = true;
@@ -1168,7 +1168,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.CameraControlActions
             {
                 if (!constructed && mPtr != null)
                 {
-                    Module1.delete((void*)mPtr);
+                    Module1.delete(mPtr);
                 }
             }
         }
@@ -1219,7 +1219,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
                 {
                     return (CGeViMessage*)null;
                 }
-                CActClearAlarmFlagVideoInput* mPtr2 = (CActClearAlarmFlagVideoInput*)mPtr;
+                CActClearAlarmFlagVideoInput* mPtr2 = mPtr;
                 CActClearAlarmFlagVideoInput* mPtr3 = mPtr2;
                 mPtr2->CActClearAlarmFlagVideoInput_CGeViAct_CActClearAlarmFlagVideoInputCtor_Int32(aVideoInput);
                 constructed = true;
@@ -1230,7 +1230,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             {
                 if (!constructed && mPtr != null)
                 {
-                    Module1.delete((void*)mPtr);
+                    Module1.delete(mPtr);
                 }
             }
         }
@@ -1280,7 +1280,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
                 {
                     return (CGeViMessage*)null;
                 }
-                CActClearAlarmFlagVideoOutput* mPtr2 = (CActClearAlarmFlagVideoOutput*)mPtr;
+                CActClearAlarmFlagVideoOutput* mPtr2 = mPtr;
                 CActClearAlarmFlagVideoOutput* mPtr3 = mPtr2;
                 mPtr2->CActClearAlarmFlagVideoOutput_CGeViAct_CActClearAlarmFlagVideoOutputCtor_Int32(aVideoOutput);
                 constructed = true;
@@ -1291,7 +1291,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             {
                 if (!constructed && mPtr != null)
                 {
-                    Module1.delete((void*)mPtr);
+                    Module1.delete(mPtr);
                 }
             }
         }
@@ -1340,7 +1340,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
                 {
                     return (CGeViMessage*)null;
                 }
-                CActClearVideoOutput* mPtr2 = (CActClearVideoOutput*)mPtr;
+                CActClearVideoOutput* mPtr2 = mPtr;
                 CActClearVideoOutput* mPtr3 = mPtr2;
                 mPtr2->CActClearVideoOutput_CGeViAct_CActClearVideoOutputCtor_Int32(aVideoOutput);
                 constructed = true;
@@ -1352,7 +1352,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
                 // Frees only a block that was allocated but whose constructor did not finish.
                 if (!constructed && mPtr != null)
                 {
-                    Module1.delete((void*)mPtr);
+                    Module1.delete(mPtr);
                 }
             }
         }
@@ -1405,7 +1405,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
                 {
                     return (CGeViMessage*)null;
                 }
-                CActCopyCameraOnMonitor* mPtr2 = (CActCopyCameraOnMonitor*)mPtr;
+                CActCopyCameraOnMonitor* mPtr2 = mPtr;
                 CActCopyCameraOnMonitor* mPtr3 = mPtr2;
                 // Source comes first, then target. Reversing them would copy in the other
                 // direction.
@@ -1418,7 +1418,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             {
                 if (!constructed && mPtr != null)
                 {
-                    Module1.delete((void*)mPtr);
+                    Module1.delete(mPtr);
                 }
             }
         }
@@ -1484,7 +1484,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
                 {
                     return (CGeViMessage*)null;
                 }
-                CActCrossSwitch* mPtr2 = (CActCrossSwitch*)mPtr;
+                CActCrossSwitch* mPtr2 = mPtr;
                 CActCrossSwitch* mPtr3 = mPtr2;
                 mPtr2->CActCrossSwitch_CGeViAct_CActCrossSwitchCtor_Int32_Int32_CGeViAct_TSwitchMode(aVideoInput, aVideoOutput, aSwitchMode);
                 constructed = true;
@@ -1495,7 +1495,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             {
                 if (!constructed && mPtr != null)
                 {
-                    Module1.delete((void*)mPtr);
+                    Module1.delete(mPtr);
                 }
             }
         }

@@ -54,14 +54,14 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.ContactBusActions
             Int32 a2=mBlinkOnTime;
             // Changing the parameter count of the native initialiser also requires checking this
             // size.
-            nativeAction = (CActAlternateContact*) Module1.@new((UInt32) 56);
+            nativeAction = (CActAlternateContact*) Module1.@new(56);
             // The flag makes the finally block free the memory only if Module1.CActAlternateContactConstruct throws.
             bool t=false; 
             try
             { 
                 if (nativeAction!=null)
                 {
-                    CActAlternateContact* retVal = Module1.CActAlternateContactConstruct((void*) nativeAction , (Int32) a0, (Int32) a1, (Int32) a2); 
+                    CActAlternateContact* retVal = Module1.CActAlternateContactConstruct(nativeAction, a0, a1, a2); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -70,7 +70,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.ContactBusActions
             }
             finally
             {
-                if (!t) Module1.delete((void*) nativeAction);
+                if (!t) Module1.delete(nativeAction);
             }
 
 
@@ -150,13 +150,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.ContactBusActions
             // result.
             CActCloseContact* nativeAction;
             Int32 a0=mGlobalContactID;
-            nativeAction = (CActCloseContact*) Module1.@new((UInt32) 48);
+            nativeAction = (CActCloseContact*) Module1.@new(48);
             bool t=false; 
             try
             { 
                 if (nativeAction!=null)
                 {
-                    CActCloseContact* retVal = Module1.CActCloseContactConstruct((void*) nativeAction , (Int32) a0); 
+                    CActCloseContact* retVal = Module1.CActCloseContactConstruct(nativeAction, a0); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -165,7 +165,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.ContactBusActions
             }
             finally
             {
-                if (!t) Module1.delete((void*) nativeAction);
+                if (!t) Module1.delete(nativeAction);
             }
 
 
@@ -235,13 +235,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.ContactBusActions
             CActInputContact* nativeAction;
             Int32 a0=mGlobalContactID;
             bool a1=mChangedTo;
-            nativeAction = (CActInputContact*) Module1.@new((UInt32) 48);
+            nativeAction = (CActInputContact*) Module1.@new(48);
             bool t=false; 
             try
             { 
                 if (nativeAction!=null)
                 {
-                    CActInputContact* retVal = Module1.CActInputContactConstruct((void*) nativeAction , (Int32) a0, (bool) a1); 
+                    CActInputContact* retVal = Module1.CActInputContactConstruct(nativeAction, a0, a1); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -250,7 +250,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.ContactBusActions
             }
             finally
             {
-                if (!t) Module1.delete((void*) nativeAction);
+                if (!t) Module1.delete(nativeAction);
             }
 
 
@@ -324,13 +324,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.ContactBusActions
             // Same allocate and free-on-throw pattern; a null allocation returns null.
             CActInputContactSabotage* nativeAction;
             Int32 a0=mGlobalContactID;
-            nativeAction = (CActInputContactSabotage*) Module1.@new((UInt32) 48);
+            nativeAction = (CActInputContactSabotage*) Module1.@new(48);
             bool t=false; 
             try
             { 
                 if (nativeAction!=null)
                 {
-                    CActInputContactSabotage* retVal = Module1.CActInputContactSabotageConstruct((void*) nativeAction , (Int32) a0); 
+                    CActInputContactSabotage* retVal = Module1.CActInputContactSabotageConstruct(nativeAction, a0); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -339,7 +339,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.ContactBusActions
             }
             finally
             {
-                if (!t) Module1.delete((void*) nativeAction);
+                if (!t) Module1.delete(nativeAction);
             }
 
 
@@ -400,13 +400,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.ContactBusActions
             // Same allocate and free-on-throw pattern; the caller owns the result.
             CActOpenContact* nativeAction;
             Int32 a0=mGlobalContactID;
-            nativeAction = (CActOpenContact*) Module1.@new((UInt32) 48);
+            nativeAction = (CActOpenContact*) Module1.@new(48);
             bool t=false; 
             try
             { 
                 if (nativeAction!=null)
                 {
-                    CActOpenContact* retVal = Module1.CActOpenContactConstruct((void*) nativeAction , (Int32) a0); 
+                    CActOpenContact* retVal = Module1.CActOpenContactConstruct(nativeAction, a0); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -415,7 +415,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.ContactBusActions
             }
             finally
             {
-                if (!t) Module1.delete((void*) nativeAction);
+                if (!t) Module1.delete(nativeAction);
             }
 
 

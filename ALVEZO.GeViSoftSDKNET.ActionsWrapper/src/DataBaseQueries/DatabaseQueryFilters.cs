@@ -67,7 +67,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
                 // freeing memory that has already been handed to the caller.
                 if (!done)
                 {
-                    Module1.delete((void*)cDBFActionKindPtr);
+                    Module1.delete(cDBFActionKindPtr);
                 }
             }
         }
@@ -396,7 +396,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
             {
                 if (!done)
                 {
-                    Module1.delete((void*)cDBFMonitorGroupIDPtr);
+                    Module1.delete(cDBFMonitorGroupIDPtr);
                 }
             }
         }
@@ -571,7 +571,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
             {
                 if (!done)
                 {
-                    Module1.delete((void*)cDBFPKGrtEqu);
+                    Module1.delete(cDBFPKGrtEqu);
                 }
             }
         }
@@ -646,7 +646,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
             {
                 if (!done)
                 {
-                    Module1.delete((void*)ptr);
+                    Module1.delete(ptr);
                 }
             }
         }
@@ -781,7 +781,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.DataBaseQueries
                 // return never loses the block it hands out.
                 if (!done)
                 {
-                    Module1.delete((void*)cDBFSenderID);
+                    Module1.delete(cDBFSenderID);
                 }
             }
         }

@@ -67,7 +67,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				{
 					// The constructor runs only when allocation succeeded. A null allocation
 					// yields a null result, not an exception.
-					result = (CActMIPLUTamperAlarmState*)Module1.CActMIPLUTamperAlarmStateConstruct(ptr, interfaceID, unit, alarmState);
+					result = Module1.CActMIPLUTamperAlarmStateConstruct(ptr, interfaceID, unit, alarmState);
 				}
 				else
 				{
@@ -78,7 +78,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 			{
 				// If the constructor throws, the raw block is freed so it does not leak, and the
 				// exception is rethrown.
-				Module1.delete((void*)ptr);
+				Module1.delete(ptr);
 				throw;
 			}
 			return (CGeViMessage*)result;

@@ -66,7 +66,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				{
 					// Skipped when allocation returned null, so the method then returns null
 					// instead of throwing.
-					result = (CActMIPLUTamperStatus*)Module1.CActMIPLUTamperStatusConstruct(ptr, interfaceID, unit, status);
+					result = Module1.CActMIPLUTamperStatusConstruct(ptr, interfaceID, unit, status);
 				}
 				else
 				{
@@ -76,7 +76,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 			catch
 			{
 				// Frees the block when construction throws, then rethrows the same exception.
-				Module1.delete((void*)ptr);
+				Module1.delete(ptr);
 				throw;
 			}
 			return (CGeViMessage*)result;

@@ -40,7 +40,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				{
 					// Construction happens only on a non-null block, and a null block makes the
 					// method return null.
-					result = (CActMIPOffline*)Module1.CActMIPOfflineConstruct(ptr, interfaceID);
+					result = Module1.CActMIPOfflineConstruct(ptr, interfaceID);
 				}
 				else
 				{
@@ -50,7 +50,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 			catch
 			{
 				// Releases the allocation if the native constructor throws, so no memory leaks.
-				Module1.delete((void*)ptr);
+				Module1.delete(ptr);
 				throw;
 			}
 			return (CGeViMessage*)result;

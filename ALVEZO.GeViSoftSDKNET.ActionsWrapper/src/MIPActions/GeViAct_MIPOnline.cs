@@ -38,7 +38,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				if (ptr != null)
 				{
 					// Runs only for a non-null block, and the null case returns null.
-					result = (CActMIPOnline*)Module1.CActMIPOnlineConstruct(ptr, interfaceID);
+					result = Module1.CActMIPOnlineConstruct(ptr, interfaceID);
 				}
 				else
 				{
@@ -48,7 +48,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 			catch
 			{
 				// Frees the raw block on a constructor exception before rethrowing it.
-				Module1.delete((void*)ptr);
+				Module1.delete(ptr);
 				throw;
 			}
 			return (CGeViMessage*)result;

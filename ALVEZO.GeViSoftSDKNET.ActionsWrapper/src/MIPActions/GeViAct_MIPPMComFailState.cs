@@ -66,7 +66,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				{
 					// Construction is skipped when allocation returned null, so the method returns
 					// null.
-					result = (CActMIPPMComFailState*)Module1.CActMIPPMComFailStateConstruct(ptr, interfaceID, unit, state);
+					result = Module1.CActMIPPMComFailStateConstruct(ptr, interfaceID, unit, state);
 				}
 				else
 				{
@@ -76,7 +76,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 			catch
 			{
 				// Frees the block if construction throws, then rethrows the exception.
-				Module1.delete((void*)ptr);
+				Module1.delete(ptr);
 				throw;
 			}
 			return (CGeViMessage*)result;

@@ -65,7 +65,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				if (ptr != null)
 				{
 					// Runs only for a non-null block, and null allocation yields a null return.
-					result = (CActMIPPMTamperAlarmState*)Module1.CActMIPPMTamperAlarmStateConstruct(ptr, interfaceID, unit, alarmState);
+					result = Module1.CActMIPPMTamperAlarmStateConstruct(ptr, interfaceID, unit, alarmState);
 				}
 				else
 				{
@@ -76,7 +76,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 			{
 				// Frees the raw allocation when the constructor throws, then rethrows the
 				// exception.
-				Module1.delete((void*)ptr);
+				Module1.delete(ptr);
 				throw;
 			}
 			return (CGeViMessage*)result;

@@ -66,7 +66,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				{
 					// Skipped when allocation failed, so null is returned rather than an
 					// exception.
-					result = (CActMIPPMTamperStatus*)Module1.CActMIPPMTamperStatusConstruct(ptr, interfaceID, unit, status);
+					result = Module1.CActMIPPMTamperStatusConstruct(ptr, interfaceID, unit, status);
 				}
 				else
 				{
@@ -76,7 +76,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 			catch
 			{
 				// Frees the block if construction throws, then rethrows the exception.
-				Module1.delete((void*)ptr);
+				Module1.delete(ptr);
 				throw;
 			}
 			return (CGeViMessage*)result;

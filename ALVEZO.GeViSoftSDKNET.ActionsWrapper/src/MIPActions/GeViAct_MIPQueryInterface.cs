@@ -40,7 +40,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				{
 					// Construction happens only on a non-null block, and null allocation returns
 					// null.
-					result = (CActMIPQueryInterface*)Module1.CActMIPQueryInterfaceConstruct(ptr, interfaceID);
+					result = Module1.CActMIPQueryInterfaceConstruct(ptr, interfaceID);
 				}
 				else
 				{
@@ -50,7 +50,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 			catch
 			{
 				// Frees the allocation if the constructor throws, then rethrows the exception.
-				Module1.delete((void*)ptr);
+				Module1.delete(ptr);
 				throw;
 			}
 			return (CGeViMessage*)result;

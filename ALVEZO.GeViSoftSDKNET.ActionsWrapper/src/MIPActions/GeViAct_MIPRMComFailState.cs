@@ -65,7 +65,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				if (ptr != null)
 				{
 					// Runs only when allocation succeeded, and the null case returns null.
-					result = (CActMIPRMComFailState*)Module1.CActMIPRMComFailStateConstruct(ptr, interfaceID, unit, state);
+					result = Module1.CActMIPRMComFailStateConstruct(ptr, interfaceID, unit, state);
 				}
 				else
 				{
@@ -75,7 +75,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 			catch
 			{
 				// Frees the raw block on a constructor exception, then rethrows it.
-				Module1.delete((void*)ptr);
+				Module1.delete(ptr);
 				throw;
 			}
 			return (CGeViMessage*)result;

@@ -65,7 +65,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				if (ptr != null)
 				{
 					// Skipped on a null allocation, which makes the method return null.
-					result = (CActMIPRMTamperAlarmState*)Module1.CActMIPRMTamperAlarmStateConstruct(ptr, interfaceID, unit, alarmState);
+					result = Module1.CActMIPRMTamperAlarmStateConstruct(ptr, interfaceID, unit, alarmState);
 				}
 				else
 				{
@@ -75,7 +75,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 			catch
 			{
 				// Frees the block if construction throws, so it does not leak, then rethrows.
-				Module1.delete((void*)ptr);
+				Module1.delete(ptr);
 				throw;
 			}
 			return (CGeViMessage*)result;

@@ -65,7 +65,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				if (ptr != null)
 				{
 					// Runs only for a non-null block, and null allocation returns null.
-					result = (CActMIPRMTamperStatus*)Module1.CActMIPRMTamperStatusConstruct(ptr, interfaceID, unit, status);
+					result = Module1.CActMIPRMTamperStatusConstruct(ptr, interfaceID, unit, status);
 				}
 				else
 				{
@@ -75,7 +75,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 			catch
 			{
 				// Frees the raw block when the constructor throws, then rethrows the exception.
-				Module1.delete((void*)ptr);
+				Module1.delete(ptr);
 				throw;
 			}
 			return (CGeViMessage*)result;

@@ -72,7 +72,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				if (ptr != null)
 				{
 					// Construction is skipped when allocation failed, so the method returns null.
-					result = (CActMIPSecureAuxiliarySensor*)Module1.CActMIPSecureAuxiliarySensorConstruct(ptr, interfaceID, unit, status);
+					result = Module1.CActMIPSecureAuxiliarySensorConstruct(ptr, interfaceID, unit, status);
 				}
 				else
 				{
@@ -82,7 +82,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 			catch
 			{
 				// Frees the block if the constructor throws, then rethrows the exception.
-				Module1.delete((void*)ptr);
+				Module1.delete(ptr);
 				throw;
 			}
 			return (CGeViMessage*)result;

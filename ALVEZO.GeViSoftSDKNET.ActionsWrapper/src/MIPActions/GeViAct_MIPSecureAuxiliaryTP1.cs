@@ -71,7 +71,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				if (ptr != null)
 				{
 					// Runs only for a non-null block, and null allocation yields null.
-					result = (CActMIPSecureAuxiliaryTP1*)Module1.CActMIPSecureAuxiliaryTP1Construct(ptr, interfaceID, unit, status);
+					result = Module1.CActMIPSecureAuxiliaryTP1Construct(ptr, interfaceID, unit, status);
 				}
 				else
 				{
@@ -81,7 +81,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 			catch
 			{
 				// Frees the allocation if the constructor throws, then rethrows the exception.
-				Module1.delete((void*)ptr);
+				Module1.delete(ptr);
 				throw;
 			}
 			return (CGeViMessage*)result;

@@ -71,7 +71,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				if (ptr != null)
 				{
 					// Skipped when allocation returned null, so null is returned.
-					result = (CActMIPSecureAuxiliaryTP2*)Module1.CActMIPSecureAuxiliaryTP2Construct(ptr, interfaceID, unit, status);
+					result = Module1.CActMIPSecureAuxiliaryTP2Construct(ptr, interfaceID, unit, status);
 				}
 				else
 				{
@@ -81,7 +81,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 			catch
 			{
 				// Frees the raw block on a constructor exception, then rethrows it.
-				Module1.delete((void*)ptr);
+				Module1.delete(ptr);
 				throw;
 			}
 			return (CGeViMessage*)result;

@@ -72,7 +72,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				{
 					// Construction happens only on a non-null block, and the null case returns
 					// null.
-					result = (CActMIPSecureDisplaySegment*)Module1.CActMIPSecureDisplaySegmentConstruct(ptr, interfaceID, unit, status);
+					result = Module1.CActMIPSecureDisplaySegmentConstruct(ptr, interfaceID, unit, status);
 				}
 				else
 				{
@@ -82,7 +82,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 			catch
 			{
 				// Frees the block if construction throws, so it does not leak, then rethrows.
-				Module1.delete((void*)ptr);
+				Module1.delete(ptr);
 				throw;
 			}
 			return (CGeViMessage*)result;

@@ -71,7 +71,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				if (ptr != null)
 				{
 					// Runs only for a non-null block, and null allocation returns null.
-					result = (CActMIPSecureLU*)Module1.CActMIPSecureLUConstruct(ptr, interfaceID, unit, status);
+					result = Module1.CActMIPSecureLUConstruct(ptr, interfaceID, unit, status);
 				}
 				else
 				{
@@ -81,7 +81,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 			catch
 			{
 				// Frees the raw block if the constructor throws, then rethrows the exception.
-				Module1.delete((void*)ptr);
+				Module1.delete(ptr);
 				throw;
 			}
 			return (CGeViMessage*)result;

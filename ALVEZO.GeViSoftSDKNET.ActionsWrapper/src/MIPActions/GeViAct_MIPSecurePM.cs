@@ -71,7 +71,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 				if (ptr != null)
 				{
 					// Skipped on a null allocation, which makes the method return null.
-					result = (CActMIPSecurePM*)Module1.CActMIPSecurePMConstruct(ptr, interfaceID, unit, status);
+					result = Module1.CActMIPSecurePMConstruct(ptr, interfaceID, unit, status);
 				}
 				else
 				{
@@ -81,7 +81,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.MIPActions
 			catch
 			{
 				// Frees the allocation when the constructor throws, then rethrows the exception.
-				Module1.delete((void*)ptr);
+				Module1.delete(ptr);
 				throw;
 			}
 			return (CGeViMessage*)result;

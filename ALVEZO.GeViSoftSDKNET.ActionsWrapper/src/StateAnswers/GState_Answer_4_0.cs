@@ -200,7 +200,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateAnswers
             {
                 if (!flag)
                 {
-                    Module1.delete((void*)target);
+                    Module1.delete(target);
                 }
             }
             return (GeViAPI_Namespace.CGeViMessage*)returnValue;
@@ -477,7 +477,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateAnswers
             {
                 if (!flag)
                 {
-                    Module1.delete((void*)target);
+                    Module1.delete(target);
                 }
             }
             return (GeViAPI_Namespace.CGeViMessage*)returnValue;
@@ -524,7 +524,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateAnswers
             {
                 if (!flag)
                 {
-                    Module1.delete((void*)target);
+                    Module1.delete(target);
                 }
             }
             return (GeViAPI_Namespace.CGeViMessage*)returnValue;
@@ -598,7 +598,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateAnswers
             {
                 if (!flag)
                 {
-                    Module1.delete((void*)target);
+                    Module1.delete(target);
                 }
             }
             return (GeViAPI_Namespace.CGeViMessage*)returnValue;

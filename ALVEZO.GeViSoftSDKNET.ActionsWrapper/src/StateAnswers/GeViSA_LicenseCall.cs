@@ -34,7 +34,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateAnswers
 			Int32 Val4 = sVal4;
 
 			GeViAPI_Namespace.CSALicenseCall * aP_SALicenseCall;
-			aP_SALicenseCall = (GeViAPI_Namespace.CSALicenseCall*)GeViAPI_Namespace.CSALicenseCall.New();
+			aP_SALicenseCall = GeViAPI_Namespace.CSALicenseCall.New();
 			try
 			{
 				if (aP_SALicenseCall != null)

@@ -18,7 +18,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateAnswers
 		{
 
 			GeViAPI_Namespace.CSANothing * aP_SANothing;
-			aP_SANothing = (GeViAPI_Namespace.CSANothing*)GeViAPI_Namespace.CSANothing.New();
+			aP_SANothing = GeViAPI_Namespace.CSANothing.New();
 			try
 			{
 				if (aP_SANothing != null)

@@ -52,7 +52,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateAnswers
 			bool Accessible = sAccessible;
 
 			GeViAPI_Namespace.CSAPTZHeadInfo * aP_SAPTZHeadInfo;
-			aP_SAPTZHeadInfo = (GeViAPI_Namespace.CSAPTZHeadInfo*)GeViAPI_Namespace.CSAPTZHeadInfo.New();
+			aP_SAPTZHeadInfo = GeViAPI_Namespace.CSAPTZHeadInfo.New();
 			try
 			{
 				if (aP_SAPTZHeadInfo != null)

@@ -22,7 +22,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateAnswers
 			bool SyncOK = sSyncOK;
 
 			GeViAPI_Namespace.CSASyncState * aP_SASyncState;
-			aP_SASyncState = (GeViAPI_Namespace.CSASyncState*)GeViAPI_Namespace.CSASyncState.New();
+			aP_SASyncState = GeViAPI_Namespace.CSASyncState.New();
 			try
 			{
 				if (aP_SASyncState != null)

@@ -18,7 +18,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateAnswers
 		{
 
 			GeViAPI_Namespace.CSATerminated * aP_SATerminated;
-			aP_SATerminated = (GeViAPI_Namespace.CSATerminated*)GeViAPI_Namespace.CSATerminated.New();
+			aP_SATerminated = GeViAPI_Namespace.CSATerminated.New();
 			try
 			{
 				if (aP_SATerminated != null)

@@ -38,7 +38,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateAnswers
 			Int32 NumberOfMeasures = sNumberOfMeasures;
 
 			GeViAPI_Namespace.CSAThresholdInfo * aP_SAThresholdInfo;
-			aP_SAThresholdInfo = (GeViAPI_Namespace.CSAThresholdInfo*)GeViAPI_Namespace.CSAThresholdInfo.New();
+			aP_SAThresholdInfo = GeViAPI_Namespace.CSAThresholdInfo.New();
 			try
 			{
 				if (aP_SAThresholdInfo != null)

@@ -18,7 +18,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateAnswers
 		{
 
 			GeViAPI_Namespace.CSAUnknownCommand * aP_SAUnknownCommand;
-			aP_SAUnknownCommand = (GeViAPI_Namespace.CSAUnknownCommand*)GeViAPI_Namespace.CSAUnknownCommand.New();
+			aP_SAUnknownCommand = GeViAPI_Namespace.CSAUnknownCommand.New();
 			try
 			{
 				if (aP_SAUnknownCommand != null)

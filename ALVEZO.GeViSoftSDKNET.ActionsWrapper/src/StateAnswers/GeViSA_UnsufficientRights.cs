@@ -18,7 +18,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateAnswers
 		{
 
 			GeViAPI_Namespace.CSAUnsufficientRights * aP_SAUnsufficientRights;
-			aP_SAUnsufficientRights = (GeViAPI_Namespace.CSAUnsufficientRights*)GeViAPI_Namespace.CSAUnsufficientRights.New();
+			aP_SAUnsufficientRights = GeViAPI_Namespace.CSAUnsufficientRights.New();
 			try
 			{
 				if (aP_SAUnsufficientRights != null)

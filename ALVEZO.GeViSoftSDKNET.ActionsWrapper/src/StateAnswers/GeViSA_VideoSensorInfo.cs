@@ -112,15 +112,15 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateAnswers
             // begins on a four-byte boundary.
             localID = *(Int32*)(((byte*)nativeStateAnswer) + 48);
             // Any non-zero byte reads as true, not only 1.
-            active = (*(Byte*)(((byte*)nativeStateAnswer) + 52)) != 0;
-            armed = (*(Byte*)(((byte*)nativeStateAnswer) + 53)) != 0;
-            hasAlarm = (*(Byte*)(((byte*)nativeStateAnswer) + 54)) != 0;
-            hasPreAlarm = (*(Byte*)(((byte*)nativeStateAnswer) + 55)) != 0;
+            active = (*(((byte*)nativeStateAnswer) + 52)) != 0;
+            armed = (*(((byte*)nativeStateAnswer) + 53)) != 0;
+            hasAlarm = (*(((byte*)nativeStateAnswer) + 54)) != 0;
+            hasPreAlarm = (*(((byte*)nativeStateAnswer) + 55)) != 0;
             alarmField = *(Int32*)(((byte*)nativeStateAnswer) + 56);
-            alarmTime = (Byte)(*(Byte*)(((byte*)nativeStateAnswer) + 60));
-            syncOK = (*(Byte*)(((byte*)nativeStateAnswer) + 61)) != 0;
-            contrastOK = (*(Byte*)(((byte*)nativeStateAnswer) + 62)) != 0;
-            accessible = (*(Byte*)(((byte*)nativeStateAnswer) + 63)) != 0;
+            alarmTime = *(((byte*)nativeStateAnswer) + 60);
+            syncOK = (*(((byte*)nativeStateAnswer) + 61)) != 0;
+            contrastOK = (*(((byte*)nativeStateAnswer) + 62)) != 0;
+            accessible = (*(((byte*)nativeStateAnswer) + 63)) != 0;
             // The client id sits at 40, before the local id, although it is read last.
             clientID = *(Int64*)(((byte*)nativeStateAnswer) + 40);
 

@@ -60,10 +60,10 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             }
             finally {
                 if ((__deleteOnException == true)) {
-                    Module1.delete(((void*)(native)));
+                    Module1.delete(native);
                 }
             }
-            return ((GeViAPI_Namespace.CGeViMessage*)(recordCreated));
+            return recordCreated;
         }
         
         /// <summary>
@@ -156,10 +156,10 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             }
             finally {
                 if ((__deleteOnException == true)) {
-                    Module1.delete(((void*)(native)));
+                    Module1.delete(native);
                 }
             }
-            return ((GeViAPI_Namespace.CGeViMessage*)(recordCreated));
+            return recordCreated;
         }
         
         public static unsafe GeViSQ_GetAlarmOnMGInfo FromNativeQuery(GeViAPI_Namespace.CStateQuery* nativeQuery)
@@ -239,10 +239,10 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             }
             finally {
                 if ((__deleteOnException == true)) {
-                    Module1.delete(((void*)(native)));
+                    Module1.delete(native);
                 }
             }
-            return ((GeViAPI_Namespace.CGeViMessage*)(recordCreated));
+            return recordCreated;
         }
         
         public static unsafe GeViSQ_GetAlarms FromNativeQuery(GeViAPI_Namespace.CStateQuery* nativeQuery)
@@ -344,10 +344,10 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             }
             finally {
                 if ((__deleteOnException == true)) {
-                    Module1.delete(((void*)(native)));
+                    Module1.delete(native);
                 }
             }
-            return ((GeViAPI_Namespace.CGeViMessage*)(recordCreated));
+            return recordCreated;
         }
         
         public static unsafe GeViSQ_GetClient FromNativeQuery(GeViAPI_Namespace.CStateQuery* nativeQuery)
@@ -447,10 +447,10 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             }
             finally {
                 if ((__deleteOnException == true)) {
-                    Module1.delete(((void*)(native)));
+                    Module1.delete(native);
                 }
             }
-            return ((GeViAPI_Namespace.CGeViMessage*)(recordCreated));
+            return recordCreated;
         }
         
         public static unsafe GeViSQ_GetContrastState FromNativeQuery(GeViAPI_Namespace.CStateQuery* nativeQuery)
@@ -515,10 +515,10 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             }
             finally {
                 if ((__deleteOnException == true)) {
-                    Module1.delete(((void*)(native)));
+                    Module1.delete(native);
                 }
             }
-            return ((GeViAPI_Namespace.CGeViMessage*)(recordCreated));
+            return recordCreated;
         }
         
         public static unsafe GeViSQ_GetEvents FromNativeQuery(GeViAPI_Namespace.CStateQuery* nativeQuery)
@@ -627,10 +627,10 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             }
             finally {
                 if ((__deleteOnException == true)) {
-                    Module1.delete(((void*)(native)));
+                    Module1.delete(native);
                 }
             }
-            return ((GeViAPI_Namespace.CGeViMessage*)(recordCreated));
+            return recordCreated;
         }
         
         public static unsafe GeViSQ_GetFirstAlarm FromNativeQuery(GeViAPI_Namespace.CStateQuery* nativeQuery)
@@ -716,10 +716,10 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             }
             finally {
                 if ((__deleteOnException == true)) {
-                    Module1.delete(((void*)(native)));
+                    Module1.delete(native);
                 }
             }
-            return ((GeViAPI_Namespace.CGeViMessage*)(recordCreated));
+            return recordCreated;
         }
         
         public static unsafe GeViSQ_GetFirstClient FromNativeQuery(GeViAPI_Namespace.CStateQuery* nativeQuery)
@@ -794,10 +794,10 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             }
             finally {
                 if ((__deleteOnException == true)) {
-                    Module1.delete(((void*)(native)));
+                    Module1.delete(native);
                 }
             }
-            return ((GeViAPI_Namespace.CGeViMessage*)(recordCreated));
+            return recordCreated;
         }
         
         public static unsafe GeViSQ_GetFirstClientOfType FromNativeQuery(GeViAPI_Namespace.CStateQuery* nativeQuery)
@@ -887,10 +887,10 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             }
             finally {
                 if ((__deleteOnException == true)) {
-                    Module1.delete(((void*)(native)));
+                    Module1.delete(native);
                 }
             }
-            return ((GeViAPI_Namespace.CGeViMessage*)(recordCreated));
+            return recordCreated;
         }
         
         public static unsafe GeViSQ_GetFirstEvent FromNativeQuery(GeViAPI_Namespace.CStateQuery* nativeQuery)
@@ -979,10 +979,10 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             }
             finally {
                 if ((__deleteOnException == true)) {
-                    Module1.delete(((void*)(native)));
+                    Module1.delete(native);
                 }
             }
-            return ((GeViAPI_Namespace.CGeViMessage*)(recordCreated));
+            return recordCreated;
         }
         
         public static unsafe GeViSQ_GetFirstInputContact FromNativeQuery(GeViAPI_Namespace.CStateQuery* nativeQuery)

@@ -76,7 +76,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
                 {
                     // This only runs on the exception path. It releases the raw block so a failed
                     // initialisation does not leak it.
-                    Module1.delete((void*)target);
+                    Module1.delete(target);
                 }
             }
             return (GeViAPI_Namespace.CGeViMessage*)returnValue;
@@ -200,7 +200,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             {
                 if (!flag)
                 {
-                    Module1.delete((void*)target);
+                    Module1.delete(target);
                 }
             }
             return (GeViAPI_Namespace.CGeViMessage*)returnValue;
@@ -296,7 +296,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             {
                 if (!flag)
                 {
-                    Module1.delete((void*)target);
+                    Module1.delete(target);
                 }
             }
             return (GeViAPI_Namespace.CGeViMessage*)returnValue;
@@ -367,7 +367,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             {
                 if (!flag)
                 {
-                    Module1.delete((void*)target);
+                    Module1.delete(target);
                 }
             }
             return (GeViAPI_Namespace.CGeViMessage*)returnValue;
@@ -443,7 +443,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             {
                 if (!flag)
                 {
-                    Module1.delete((void*)target);
+                    Module1.delete(target);
                 }
             }
             return (GeViAPI_Namespace.CGeViMessage*)returnValue;
@@ -529,7 +529,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             {
                 if (!flag)
                 {
-                    Module1.delete((void*)target);
+                    Module1.delete(target);
                 }
             }
             return (GeViAPI_Namespace.CGeViMessage*)returnValue;
@@ -623,7 +623,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             {
                 if (!flag)
                 {
-                    Module1.delete((void*)target);
+                    Module1.delete(target);
                 }
             }
             return (GeViAPI_Namespace.CGeViMessage*)returnValue;
@@ -717,7 +717,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             {
                 if (!flag)
                 {
-                    Module1.delete((void*)target);
+                    Module1.delete(target);
                 }
             }
             return (GeViAPI_Namespace.CGeViMessage*)returnValue;
@@ -779,7 +779,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             {
                 if (!flag)
                 {
-                    Module1.delete((void*)target);
+                    Module1.delete(target);
                 }
             }
             return (GeViAPI_Namespace.CGeViMessage*)returnValue;
@@ -847,7 +847,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
             {
                 if (!flag)
                 {
-                    Module1.delete((void*)target);
+                    Module1.delete(target);
                 }
             }
             return (GeViAPI_Namespace.CGeViMessage*)returnValue;

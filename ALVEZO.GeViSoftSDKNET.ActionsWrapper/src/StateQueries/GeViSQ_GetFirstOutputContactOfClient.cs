@@ -92,7 +92,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 			{
 				if (!constructed)
 				{
-					Module1.delete((void*)obj);
+					Module1.delete(obj);
 				}
 			}
 			return (GeViAPI_Namespace.CGeViMessage*)query;

@@ -96,7 +96,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 				{
 					// This frees the raw block only when the call threw. On success the returned
 					// pointer owns it and the caller must release it.
-					Module1.delete((void*)cSQGetNextAlarm);
+					Module1.delete(cSQGetNextAlarm);
 				}
 			}
 			return (CGeViMessage*)result;

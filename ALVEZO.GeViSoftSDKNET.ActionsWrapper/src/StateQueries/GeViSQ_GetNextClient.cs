@@ -72,7 +72,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 				{
 					// Frees the block only if the call threw before the flag was set. Otherwise
 					// the returned message owns it.
-					Module1.delete((void*)cSQGetNextClient);
+					Module1.delete(cSQGetNextClient);
 				}
 			}
 			return (CGeViMessage*)result;

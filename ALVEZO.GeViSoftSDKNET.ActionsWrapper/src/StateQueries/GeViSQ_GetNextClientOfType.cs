@@ -91,7 +91,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 				{
 					// On success the block is not freed here, and ownership moves to the returned
 					// message.
-					Module1.delete((void*)cSQGetNextClientOfType);
+					Module1.delete(cSQGetNextClientOfType);
 				}
 			}
 			return (CGeViMessage*)result;

@@ -91,7 +91,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 				{
 					// Freed only on failure. A successful result is owned by the caller of this
 					// method.
-					Module1.delete((void*)cSQGetNextEvent);
+					Module1.delete(cSQGetNextEvent);
 				}
 			}
 			return (CGeViMessage*)result;

@@ -92,7 +92,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 				{
 					// The raw block is released only when the call threw. Otherwise the returned
 					// message holds it.
-					Module1.delete((void*)cSQGetNextInputContact);
+					Module1.delete(cSQGetNextInputContact);
 				}
 			}
 			return (CGeViMessage*)result;

@@ -108,7 +108,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 				{
 					// Freed only when the call threw. On success the caller receives and must
 					// release the message.
-					Module1.delete((void*)cSQGetNextInputContactOfClient);
+					Module1.delete(cSQGetNextInputContactOfClient);
 				}
 			}
 			return (CGeViMessage*)result;

@@ -92,7 +92,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 				{
 					// The block is released only on failure. On success ownership passes with the
 					// returned pointer.
-					Module1.delete((void*)cSQGetNextMonitorGroup);
+					Module1.delete(cSQGetNextMonitorGroup);
 				}
 			}
 			return (CGeViMessage*)result;

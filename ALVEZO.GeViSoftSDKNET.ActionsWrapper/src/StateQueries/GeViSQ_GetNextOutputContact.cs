@@ -92,7 +92,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 				{
 					// Freeing happens only when the call threw. A successful message is the
 					// caller's to release.
-					Module1.delete((void*)cSQGetNextOutputContact);
+					Module1.delete(cSQGetNextOutputContact);
 				}
 			}
 			return (CGeViMessage*)result;

@@ -108,7 +108,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 				{
 					// Freed only when the call threw. On success the returned message holds the
 					// block.
-					Module1.delete((void*)cSQGetNextOutputContactOfClient);
+					Module1.delete(cSQGetNextOutputContactOfClient);
 				}
 			}
 			return (CGeViMessage*)result;

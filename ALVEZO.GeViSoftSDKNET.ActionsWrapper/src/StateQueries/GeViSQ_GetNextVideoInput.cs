@@ -92,7 +92,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 				{
 					// Freed only on failure. A successful result is owned by whoever receives the
 					// pointer.
-					Module1.delete((void*)cSQGetNextVideoInput);
+					Module1.delete(cSQGetNextVideoInput);
 				}
 			}
 			return (CGeViMessage*)result;

@@ -108,7 +108,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 				{
 					// Freed only if the call threw. On success the caller must release the
 					// returned message.
-					Module1.delete((void*)cSQGetNextVideoInputOfClient);
+					Module1.delete(cSQGetNextVideoInputOfClient);
 				}
 			}
 			return (CGeViMessage*)result;

@@ -91,7 +91,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.StateQueries
 				{
 					// The block is released only on failure. Otherwise ownership passes with the
 					// returned pointer.
-					Module1.delete((void*)cSQGetNextVideoOutput);
+					Module1.delete(cSQGetNextVideoOutput);
 				}
 			}
 			return (CGeViMessage*)result;

@@ -47,7 +47,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             // The block size is fixed at 48 bytes and must match the native
             // CActCrossSwitchWithAlarm layout; a larger native type would be written past the end
             // of this allocation.
-            nativeAction = (CActCrossSwitchWithAlarm*) Module1.@new((UInt32) 48);
+            nativeAction = (CActCrossSwitchWithAlarm*) Module1.@new(48);
             // The flag t turns true on every normal return path, so the finally block deletes the
             // allocation only when an exception escapes the initialising call.
             bool t=false; 
@@ -59,7 +59,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
                 {
                     // The returned pointer is passed on to the caller, who then owns the native
                     // message and must release it; this method keeps no reference to it.
-                    CActCrossSwitchWithAlarm* retVal = Module1.CActCrossSwitchWithAlarmConstruct((void*) nativeAction , (Int32) a0, (Int32) a1); 
+                    CActCrossSwitchWithAlarm* retVal = Module1.CActCrossSwitchWithAlarmConstruct(nativeAction, a0, a1); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -72,7 +72,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             {
                 // Deleting here releases only the raw memory; it runs only when initialisation
                 // threw, because every return path sets t first.
-                if (!t) Module1.delete((void*) nativeAction);
+                if (!t) Module1.delete(nativeAction);
             }
 
 
@@ -144,13 +144,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             // ToNativeAction methods, with a 48-byte block that must match the native layout.
             CActVideoClearTextOut* nativeAction;
             Int32 a0=mVideoOutput;
-            nativeAction = (CActVideoClearTextOut*) Module1.@new((UInt32) 48);
+            nativeAction = (CActVideoClearTextOut*) Module1.@new(48);
             bool t=false; 
             try
             { 
                 if (nativeAction!=null)
                 {
-                    CActVideoClearTextOut* retVal = Module1.CActVideoClearTextOutConstruct((void*) nativeAction , (Int32) a0); 
+                    CActVideoClearTextOut* retVal = Module1.CActVideoClearTextOutConstruct(nativeAction, a0); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -159,7 +159,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             }
             finally
             {
-                if (!t) Module1.delete((void*) nativeAction);
+                if (!t) Module1.delete(nativeAction);
             }
 
 
@@ -230,13 +230,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             CActVideoContrastAlarm* nativeAction;
             Int32 a0=mVideoInput;
             Int32 a1=mThreshold;
-            nativeAction = (CActVideoContrastAlarm*) Module1.@new((UInt32) 48);
+            nativeAction = (CActVideoContrastAlarm*) Module1.@new(48);
             bool t=false; 
             try
             { 
                 if (nativeAction!=null)
                 {
-                    CActVideoContrastAlarm* retVal = Module1.CActVideoContrastAlarmConstruct((void*) nativeAction , (Int32) a0, (Int32) a1); 
+                    CActVideoContrastAlarm* retVal = Module1.CActVideoContrastAlarmConstruct(nativeAction, a0, a1); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -245,7 +245,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             }
             finally
             {
-                if (!t) Module1.delete((void*) nativeAction);
+                if (!t) Module1.delete(nativeAction);
             }
 
 
@@ -316,13 +316,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             // return.
             CActVideoContrastOk* nativeAction;
             Int32 a0=mVideoInput;
-            nativeAction = (CActVideoContrastOk*) Module1.@new((UInt32) 48);
+            nativeAction = (CActVideoContrastOk*) Module1.@new(48);
             bool t=false; 
             try
             { 
                 if (nativeAction!=null)
                 {
-                    CActVideoContrastOk* retVal = Module1.CActVideoContrastOkConstruct((void*) nativeAction , (Int32) a0); 
+                    CActVideoContrastOk* retVal = Module1.CActVideoContrastOkConstruct(nativeAction, a0); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -331,7 +331,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             }
             finally
             {
-                if (!t) Module1.delete((void*) nativeAction);
+                if (!t) Module1.delete(nativeAction);
             }
 
 
@@ -402,13 +402,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             CActVideoContrastPreAlarm* nativeAction;
             Int32 a0=mVideoInput;
             Int32 a1=mThreshold;
-            nativeAction = (CActVideoContrastPreAlarm*) Module1.@new((UInt32) 48);
+            nativeAction = (CActVideoContrastPreAlarm*) Module1.@new(48);
             bool t=false; 
             try
             { 
                 if (nativeAction!=null)
                 {
-                    CActVideoContrastPreAlarm* retVal = Module1.CActVideoContrastPreAlarmConstruct((void*) nativeAction , (Int32) a0, (Int32) a1); 
+                    CActVideoContrastPreAlarm* retVal = Module1.CActVideoContrastPreAlarmConstruct(nativeAction, a0, a1); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -417,7 +417,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             }
             finally
             {
-                if (!t) Module1.delete((void*) nativeAction);
+                if (!t) Module1.delete(nativeAction);
             }
 
 
@@ -487,13 +487,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             // Same allocate and free-on-throw pattern; the caller owns the result.
             CActVideoSyncFailure* nativeAction;
             Int32 a0=mVideoInput;
-            nativeAction = (CActVideoSyncFailure*) Module1.@new((UInt32) 48);
+            nativeAction = (CActVideoSyncFailure*) Module1.@new(48);
             bool t=false; 
             try
             { 
                 if (nativeAction!=null)
                 {
-                    CActVideoSyncFailure* retVal = Module1.CActVideoSyncFailureConstruct((void*) nativeAction , (Int32) a0); 
+                    CActVideoSyncFailure* retVal = Module1.CActVideoSyncFailureConstruct(nativeAction, a0); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -502,7 +502,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             }
             finally
             {
-                if (!t) Module1.delete((void*) nativeAction);
+                if (!t) Module1.delete(nativeAction);
             }
 
 
@@ -563,13 +563,13 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             // Same allocate and free-on-throw pattern; the caller owns the result.
             CActVideoSyncOk* nativeAction;
             Int32 a0=mVideoInput;
-            nativeAction = (CActVideoSyncOk*) Module1.@new((UInt32) 48);
+            nativeAction = (CActVideoSyncOk*) Module1.@new(48);
             bool t=false; 
             try
             { 
                 if (nativeAction!=null)
                 {
-                    CActVideoSyncOk* retVal = Module1.CActVideoSyncOkConstruct((void*) nativeAction , (Int32) a0); 
+                    CActVideoSyncOk* retVal = Module1.CActVideoSyncOkConstruct(nativeAction, a0); 
                     t=true;
                     return (CGeViMessage*) retVal;
                 }
@@ -578,7 +578,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SwitchControlActions
             }
             finally
             {
-                if (!t) Module1.delete((void*) nativeAction);
+                if (!t) Module1.delete(nativeAction);
             }
 
 

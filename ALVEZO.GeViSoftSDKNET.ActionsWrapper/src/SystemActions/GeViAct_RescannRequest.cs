@@ -63,7 +63,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SystemActions
 		public static unsafe GeViAct_RescannRequest FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			// Any nonzero byte counts as true, not only 1.
-			bool native__InformDevices = *(byte*) ((byte*)nativeAction + 40) != 0;
+			bool native__InformDevices = *((byte*)nativeAction + 40) != 0;
 
 			GeViAct_RescannRequest managedAction = new GeViAct_RescannRequest(native__InformDevices);
 

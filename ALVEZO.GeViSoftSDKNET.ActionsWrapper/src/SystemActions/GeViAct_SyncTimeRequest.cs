@@ -60,7 +60,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SystemActions
 		public static unsafe GeViAct_SyncTimeRequest FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			// Any nonzero byte is read as true.
-			bool native__InformDevices = *(byte*) ((byte*)nativeAction + 40) != 0;
+			bool native__InformDevices = *((byte*)nativeAction + 40) != 0;
 
 			GeViAct_SyncTimeRequest managedAction = new GeViAct_SyncTimeRequest(native__InformDevices);
 

@@ -59,7 +59,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.SystemActions
 		public static unsafe GeViAct_SyncTimeSetTimeActual FromNativeAction(GeViAPI_Namespace.CGeViMessage* nativeAction)
 		{
 			// Any nonzero byte at offset 40 counts as true.
-			bool native__InformDevices = *(byte*) ((byte*)nativeAction + 40) != 0;
+			bool native__InformDevices = *((byte*)nativeAction + 40) != 0;
 
 			GeViAct_SyncTimeSetTimeActual managedAction = new GeViAct_SyncTimeSetTimeActual(native__InformDevices);
 

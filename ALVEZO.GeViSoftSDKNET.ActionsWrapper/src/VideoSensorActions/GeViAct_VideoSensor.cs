@@ -124,7 +124,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.VideoSensorActions
             // The status is one byte at offset 0x2C (44), right after the 4-byte video input (40 +
             // 4 = 44). Any nonzero byte counts as true, so a stored 1 and a stored 0xFF both give
             // true.
-            Boolean weakaStatus = *(byte*) ((byte*)nativeAction + 0x2C) != 0;
+            Boolean weakaStatus = *((byte*)nativeAction + 0x2C) != 0;
 
             return new GeViAct_VSArmed(weakaVideoInput, weakaStatus);
         }
@@ -315,7 +315,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.VideoSensorActions
             // The video input is read at offset 0x28 (40), and at 0x2C (44) a single byte is read
             // for the detection status. Any nonzero byte becomes true.
             Int32 weakaVideoInput = *(Int32*)((byte*)nativeAction + 0x28);
-            Boolean weakaStatus = *(byte*) ((byte*)nativeAction + 0x2C) != 0;
+            Boolean weakaStatus = *((byte*)nativeAction + 0x2C) != 0;
 
             return new GeViAct_VSPictureDetect(weakaVideoInput, weakaStatus);
         }
@@ -503,7 +503,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.VideoSensorActions
             // The picture selector is stored natively as one byte at offset 0x2C (44). Any nonzero
             // value maps to true.
             Int32 weakaVideoInput = *(Int32*)((byte*)nativeAction + 0x28);
-            Boolean weakaWhichPicture = *(byte*) ((byte*)nativeAction + 0x2C) != 0;
+            Boolean weakaWhichPicture = *((byte*)nativeAction + 0x2C) != 0;
 
             return new GeViAct_VSPictureToOutput(weakaVideoInput, weakaWhichPicture);
         }
@@ -596,7 +596,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.VideoSensorActions
             // The video input is read at offset 0x28 (40) and the pre-alarm status byte at 0x2C
             // (44). A nonzero status byte means true.
             Int32 weakaVideoInput = *(Int32*)((byte*)nativeAction + 0x28);
-            Boolean weakaStatus = *(byte*) ((byte*)nativeAction + 0x2C) != 0;
+            Boolean weakaStatus = *((byte*)nativeAction + 0x2C) != 0;
 
             return new GeViAct_VSPreAlarm(weakaVideoInput, weakaStatus);
         }
@@ -906,7 +906,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.VideoSensorActions
             // The video input is read at offset 0x28 (40) and the armed flag as one byte at 0x2C
             // (44). Nonzero means armed.
             Int32 weakaVideoInput = *(Int32*)((byte*)nativeAction + 0x28);
-            Boolean weakaArmed = *(byte*) ((byte*)nativeAction + 0x2C) != 0;
+            Boolean weakaArmed = *((byte*)nativeAction + 0x2C) != 0;
 
             return new GeViAct_VSSetArmed(weakaVideoInput, weakaArmed);
         }
@@ -1212,10 +1212,10 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.VideoSensorActions
             // 0x2C (44) and mode at 0x2D (45). The second flag sits one byte after the first
             // because each flag takes exactly one byte natively.
             Int32 weakaVideoInput = *(Int32*)((byte*)nativeAction + 0x28);
-            Boolean weakaOutput = *(byte*) ((byte*)nativeAction + 0x2C) != 0;
+            Boolean weakaOutput = *((byte*)nativeAction + 0x2C) != 0;
             // The mode byte follows the output byte directly, so reordering these reads or
             // widening either flag would misread both values.
-            Boolean weakaMode = *(byte*) ((byte*)nativeAction + 0x2D) != 0;
+            Boolean weakaMode = *((byte*)nativeAction + 0x2D) != 0;
 
             return new GeViAct_VSSetSensorOutput(weakaVideoInput, weakaOutput, weakaMode);
         }
@@ -1321,7 +1321,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.VideoSensorActions
             // The video input is read at offset 0x28 (40) and the sync signal status byte at 0x2C
             // (44). Nonzero means true.
             Int32 weakaVideoInput = *(Int32*)((byte*)nativeAction + 0x28);
-            Boolean weakaStatus = *(byte*) ((byte*)nativeAction + 0x2C) != 0;
+            Boolean weakaStatus = *((byte*)nativeAction + 0x2C) != 0;
 
             return new GeViAct_VSSyncSignalDetect(weakaVideoInput, weakaStatus);
         }
@@ -1567,7 +1567,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper.VideoSensorActions
             // The video input is read at offset 0x28 (40) and the VMD status as one byte at 0x2C
             // (44). Nonzero means true.
             Int32 weakaVideoInput = *(Int32*)((byte*)nativeAction + 0x28);
-            Boolean weakaStatus = *(byte*) ((byte*)nativeAction + 0x2C) != 0;
+            Boolean weakaStatus = *((byte*)nativeAction + 0x2C) != 0;
 
             return new GeViAct_VSVMDMode(weakaVideoInput, weakaStatus);
         }

@@ -49,7 +49,7 @@ namespace ALVEZO.Ellevia.Actions.PP
         public Int32 DeviceAddress
         {
             get { return Parameters["DeviceAddress"].AsNumeric32Bit(); }
-            set { Parameters["DeviceAddress"].SetAsNumeric32Bit((int)value); }
+            set { Parameters["DeviceAddress"].SetAsNumeric32Bit(value); }
         }
         public bool hasSensor
         {
@@ -60,7 +60,7 @@ namespace ALVEZO.Ellevia.Actions.PP
             get { return Parameters["Sensor"].AsEnum(); }
             // Sensor is an enum tagged with 4170, unlike Input and Output, which are plain
             // numbers.
-            set { Parameters["Sensor"].SetAsEnum((int)value, 4170); }
+            set { Parameters["Sensor"].SetAsEnum(value, 4170); }
         }
         public bool hasState
         {
@@ -71,7 +71,7 @@ namespace ALVEZO.Ellevia.Actions.PP
             get { return Parameters["State"].AsEnum(); }
             // State uses enum 4168. PPDeviceInput and PPSetDeviceOutput use the same number, so
             // one set of state values serves alarm, input and output.
-            set { Parameters["State"].SetAsEnum((int)value, 4168); }
+            set { Parameters["State"].SetAsEnum(value, 4168); }
         }
     } // class
 
@@ -115,7 +115,7 @@ namespace ALVEZO.Ellevia.Actions.PP
         public Int32 DeviceAddress
         {
             get { return Parameters["DeviceAddress"].AsNumeric32Bit(); }
-            set { Parameters["DeviceAddress"].SetAsNumeric32Bit((int)value); }
+            set { Parameters["DeviceAddress"].SetAsNumeric32Bit(value); }
         }
         public bool hasInput
         {
@@ -125,7 +125,7 @@ namespace ALVEZO.Ellevia.Actions.PP
         {
             // Input is a plain 32-bit number, so no enum number is passed.
             get { return Parameters["Input"].AsNumeric32Bit(); }
-            set { Parameters["Input"].SetAsNumeric32Bit((int)value); }
+            set { Parameters["Input"].SetAsNumeric32Bit(value); }
         }
         public bool hasState
         {
@@ -134,7 +134,7 @@ namespace ALVEZO.Ellevia.Actions.PP
         public Int32 State
         {
             get { return Parameters["State"].AsEnum(); }
-            set { Parameters["State"].SetAsEnum((int)value, 4168); }
+            set { Parameters["State"].SetAsEnum(value, 4168); }
         }
     } // class
 
@@ -177,7 +177,7 @@ namespace ALVEZO.Ellevia.Actions.PP
         public Int32 DeviceAddress
         {
             get { return Parameters["DeviceAddress"].AsNumeric32Bit(); }
-            set { Parameters["DeviceAddress"].SetAsNumeric32Bit((int)value); }
+            set { Parameters["DeviceAddress"].SetAsNumeric32Bit(value); }
         }
     } // class
 
@@ -220,7 +220,7 @@ namespace ALVEZO.Ellevia.Actions.PP
         public Int32 DeviceAddress
         {
             get { return Parameters["DeviceAddress"].AsNumeric32Bit(); }
-            set { Parameters["DeviceAddress"].SetAsNumeric32Bit((int)value); }
+            set { Parameters["DeviceAddress"].SetAsNumeric32Bit(value); }
         }
     } // class
 
@@ -360,7 +360,7 @@ namespace ALVEZO.Ellevia.Actions.PP
         public Int32 DeviceAddress
         {
             get { return Parameters["DeviceAddress"].AsNumeric32Bit(); }
-            set { Parameters["DeviceAddress"].SetAsNumeric32Bit((int)value); }
+            set { Parameters["DeviceAddress"].SetAsNumeric32Bit(value); }
         }
         public bool hasOutput
         {
@@ -370,7 +370,7 @@ namespace ALVEZO.Ellevia.Actions.PP
         {
             // Output is a plain 32-bit number, not an enum.
             get { return Parameters["Output"].AsNumeric32Bit(); }
-            set { Parameters["Output"].SetAsNumeric32Bit((int)value); }
+            set { Parameters["Output"].SetAsNumeric32Bit(value); }
         }
         public bool hasState
         {
@@ -379,7 +379,7 @@ namespace ALVEZO.Ellevia.Actions.PP
         public Int32 State
         {
             get { return Parameters["State"].AsEnum(); }
-            set { Parameters["State"].SetAsEnum((int)value, 4168); }
+            set { Parameters["State"].SetAsEnum(value, 4168); }
         }
     } // class
 } // namespace

@@ -50,7 +50,7 @@ namespace ALVEZO.Ellevia.Actions.RemoteExport
         {
             get { return Parameters["AbortFlag"].AsEnum(); }
             // AbortFlag uses enum 4161.
-            set { Parameters["AbortFlag"].SetAsEnum((int)value, 4161); }
+            set { Parameters["AbortFlag"].SetAsEnum(value, 4161); }
         }
     } // class
 
@@ -93,7 +93,7 @@ namespace ALVEZO.Ellevia.Actions.RemoteExport
         {
             get { return Parameters["Success"].AsEnum(); }
             // Success uses enum 4160.
-            set { Parameters["Success"].SetAsEnum((int)value, 4160); }
+            set { Parameters["Success"].SetAsEnum(value, 4160); }
         }
     } // class
 
@@ -137,7 +137,7 @@ namespace ALVEZO.Ellevia.Actions.RemoteExport
             // Progress is a plain 32-bit number with no enum tag. Any range it has is set by the
             // sender, not by this wrapper.
             get { return Parameters["Progress"].AsNumeric32Bit(); }
-            set { Parameters["Progress"].SetAsNumeric32Bit((int)value); }
+            set { Parameters["Progress"].SetAsNumeric32Bit(value); }
         }
     } // class
 
@@ -224,7 +224,7 @@ namespace ALVEZO.Ellevia.Actions.RemoteExport
         {
             get { return Parameters["Marker"].AsEnum(); }
             // Marker uses enum 4158.
-            set { Parameters["Marker"].SetAsEnum((int)value, 4158); }
+            set { Parameters["Marker"].SetAsEnum(value, 4158); }
         }
     } // class
 
@@ -283,7 +283,7 @@ namespace ALVEZO.Ellevia.Actions.RemoteExport
         {
             get { return Parameters["BackupFormat"].AsEnum(); }
             // BackupFormat uses enum 4159.
-            set { Parameters["BackupFormat"].SetAsEnum((int)value, 4159); }
+            set { Parameters["BackupFormat"].SetAsEnum(value, 4159); }
         }
         public bool hasChannel
         {
@@ -376,7 +376,7 @@ namespace ALVEZO.Ellevia.Actions.RemoteExport
             get { return Parameters["PreHistoryLength"].AsNumeric64Bit(); }
             // The cast to long matches Int64 and changes nothing. The value is stored as a 64-bit
             // numeric.
-            set { Parameters["PreHistoryLength"].SetAsNumeric64Bit((long)value); }
+            set { Parameters["PreHistoryLength"].SetAsNumeric64Bit(value); }
         }
         public bool hasRecordingLength
         {
@@ -385,7 +385,7 @@ namespace ALVEZO.Ellevia.Actions.RemoteExport
         public Int64 RecordingLength
         {
             get { return Parameters["RecordingLength"].AsNumeric64Bit(); }
-            set { Parameters["RecordingLength"].SetAsNumeric64Bit((long)value); }
+            set { Parameters["RecordingLength"].SetAsNumeric64Bit(value); }
         }
     } // class
 } // namespace

@@ -63,7 +63,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
             get { return Parameters["DoorState"].AsEnum(); }
             // The second argument ties the value to enum 4187. Passing a different number stores
             // it under another enum even though the property type stays Int32.
-            set { Parameters["DoorState"].SetAsEnum((int)value, 4187); }
+            set { Parameters["DoorState"].SetAsEnum(value, 4187); }
         }
         public bool hasRequestType
         {
@@ -74,7 +74,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
             get { return Parameters["RequestType"].AsEnum(); }
             // Shares enum 4186 with SMSIONotification.RequestType, so both events accept the same
             // set of request values.
-            set { Parameters["RequestType"].SetAsEnum((int)value, 4186); }
+            set { Parameters["RequestType"].SetAsEnum(value, 4186); }
         }
         public bool hasDeviceName
         {
@@ -93,7 +93,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
         {
             // DeviceID is a plain 32-bit number, not an enum, so no enum number accompanies it.
             get { return Parameters["DeviceID"].AsNumeric32Bit(); }
-            set { Parameters["DeviceID"].SetAsNumeric32Bit((int)value); }
+            set { Parameters["DeviceID"].SetAsNumeric32Bit(value); }
         }
         public bool hasTime
         {
@@ -122,7 +122,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
         public Int32 ActionID
         {
             get { return Parameters["ActionID"].AsNumeric32Bit(); }
-            set { Parameters["ActionID"].SetAsNumeric32Bit((int)value); }
+            set { Parameters["ActionID"].SetAsNumeric32Bit(value); }
         }
     } // class
 
@@ -164,7 +164,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
             get { return Parameters["Information"].AsEnum(); }
             // Information is an enum tagged with 4193 here. In SMSSystemInformation a parameter
             // with the same name is a string, so the two must not be treated alike.
-            set { Parameters["Information"].SetAsEnum((int)value, 4193); }
+            set { Parameters["Information"].SetAsEnum(value, 4193); }
         }
         public bool hasCaller
         {
@@ -200,7 +200,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
         public Int32 DeviceID
         {
             get { return Parameters["DeviceID"].AsNumeric32Bit(); }
-            set { Parameters["DeviceID"].SetAsNumeric32Bit((int)value); }
+            set { Parameters["DeviceID"].SetAsNumeric32Bit(value); }
         }
         public bool hasTime
         {
@@ -227,7 +227,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
         public Int32 ActionID
         {
             get { return Parameters["ActionID"].AsNumeric32Bit(); }
-            set { Parameters["ActionID"].SetAsNumeric32Bit((int)value); }
+            set { Parameters["ActionID"].SetAsNumeric32Bit(value); }
         }
     } // class
 
@@ -267,7 +267,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
             get { return Parameters["Status"].AsEnum(); }
             // Status uses enum 4191. The other SMS events use different numbers for their Status,
             // so values are not interchangeable between them.
-            set { Parameters["Status"].SetAsEnum((int)value, 4191); }
+            set { Parameters["Status"].SetAsEnum(value, 4191); }
         }
         public bool hasRequestType
         {
@@ -276,7 +276,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
         public Int32 RequestType
         {
             get { return Parameters["RequestType"].AsEnum(); }
-            set { Parameters["RequestType"].SetAsEnum((int)value, 4186); }
+            set { Parameters["RequestType"].SetAsEnum(value, 4186); }
         }
         public bool hasDeviceName
         {
@@ -294,7 +294,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
         public Int32 DeviceID
         {
             get { return Parameters["DeviceID"].AsNumeric32Bit(); }
-            set { Parameters["DeviceID"].SetAsNumeric32Bit((int)value); }
+            set { Parameters["DeviceID"].SetAsNumeric32Bit(value); }
         }
         public bool hasTime
         {
@@ -321,7 +321,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
         public Int32 ActionID
         {
             get { return Parameters["ActionID"].AsNumeric32Bit(); }
-            set { Parameters["ActionID"].SetAsNumeric32Bit((int)value); }
+            set { Parameters["ActionID"].SetAsNumeric32Bit(value); }
         }
     } // class
 
@@ -359,7 +359,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
         {
             get { return Parameters["Status"].AsEnum(); }
             // This Status is tagged with enum 4190.
-            set { Parameters["Status"].SetAsEnum((int)value, 4190); }
+            set { Parameters["Status"].SetAsEnum(value, 4190); }
         }
         public bool hasName
         {
@@ -378,7 +378,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
         {
             get { return Parameters["ID"].AsNumeric32Bit(); }
             // ID is a plain 32-bit number, as DeviceID is in the device events.
-            set { Parameters["ID"].SetAsNumeric32Bit((int)value); }
+            set { Parameters["ID"].SetAsNumeric32Bit(value); }
         }
         public bool hasTime
         {
@@ -405,7 +405,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
         public Int32 ActionID
         {
             get { return Parameters["ActionID"].AsNumeric32Bit(); }
-            set { Parameters["ActionID"].SetAsNumeric32Bit((int)value); }
+            set { Parameters["ActionID"].SetAsNumeric32Bit(value); }
         }
     } // class
 
@@ -442,7 +442,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
         {
             get { return Parameters["Status"].AsEnum(); }
             // This Status is tagged with enum 4192.
-            set { Parameters["Status"].SetAsEnum((int)value, 4192); }
+            set { Parameters["Status"].SetAsEnum(value, 4192); }
         }
         public bool hasInformation
         {
@@ -482,7 +482,7 @@ namespace ALVEZO.Ellevia.Actions.SMS
         public Int32 ActionID
         {
             get { return Parameters["ActionID"].AsNumeric32Bit(); }
-            set { Parameters["ActionID"].SetAsNumeric32Bit((int)value); }
+            set { Parameters["ActionID"].SetAsNumeric32Bit(value); }
         }
     } // class
 } // namespace

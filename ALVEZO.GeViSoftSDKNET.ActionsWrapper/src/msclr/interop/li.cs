@@ -11,7 +11,7 @@ namespace msclr.interop
         {
             void* pointer;
             
-            pointer = (void*)this._ptr;
+            pointer = _ptr;
             // Same release call as Dispose(true), so both paths free _ptr the same way.
             Module1.qcz(pointer);
         }
@@ -20,7 +20,7 @@ namespace msclr.interop
         {
             void* pointer;
             
-            pointer = (void*)this._ptr;
+            pointer = _ptr;
             Module1.qcz(pointer);
         }
 		
@@ -35,7 +35,7 @@ namespace msclr.interop
                 {
                     
                     void* pointer;
-                    pointer = (void*)this._ptr;
+                    pointer = _ptr;
                     Module1.qcz(pointer);
                 }
 			}
