@@ -540,12 +540,12 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool e)
         {
             // Cleanup runs only for an explicit dispose. On the false path nothing is released, so
-            // srl is never called from a finalizer thread.
+            // DestroySession is never called from a finalizer thread.
             if (e)
             {
-                // Calling this more than once depends on srl tolerating repeat calls, because this
+                // Calling this more than once depends on DestroySession tolerating repeat calls, because this
                 // method keeps no disposed flag of its own.
-                this.srl();
+                this.DestroySession();
             }
         }
         #endregion

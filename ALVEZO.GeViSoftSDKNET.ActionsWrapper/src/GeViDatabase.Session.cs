@@ -16,7 +16,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// </summary>
         public unsafe void Create(string address, string username, string plainTextPassword, string ipVersion, string bindAddrStr)
         {
-            srl();
+            DestroySession();
             m_NativeDatabaseHandle = Module1.GeViAPI_Database_Create(address, username, plainTextPassword, ipVersion, bindAddrStr);
             m_DBNotificationCallbackWrapper = (GeViSoftDatabaseNotificationCallbackWrapper*)Module1.@new((uint)sizeof(GeViSoftDatabaseNotificationCallbackWrapper));
             m_DBNotificationCallbackWrapper->Callback = (delegate*<void*, TServerNotification, void*, void>)&Module1.NativeDatabaseCallback;
@@ -90,7 +90,7 @@ namespace ALVEZO.GeViSoftSDKNET.ActionsWrapper
         /// <summary>
         /// Destroys the native session and releases the notification callback.
         /// </summary>
-        private unsafe void srl()
+        private unsafe void DestroySession()
         {
             Internal_GeViAPI_Database_Destroy();
             Internal_Release();
