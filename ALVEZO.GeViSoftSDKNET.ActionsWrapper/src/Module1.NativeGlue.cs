@@ -688,23 +688,22 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void WideStringReserve(da* e, uint _Newcap)
     {
-        uint num = (uint)(*(int*)((nint)e + 16));
-        if (num <= _Newcap && *(int*)((nint)e + 20) != (int)_Newcap)
+        uint length = (uint)(*(int*)((nint)e + 16));
+        if (length <= _Newcap && *(int*)((nint)e + 20) != (int)_Newcap)
         {
-            uint num2 = num;
             if (nbl(e, _Newcap, true))
             {
-                *(int*)((nint)e + 16) = (int)num2;
-                char* expr_83;
+                *(int*)((nint)e + 16) = (int)length;
+                char* chars;
                 if (8u <= (uint)(*(int*)((nint)e + 20)))
                 {
-                    expr_83 = (char*)*(int*)e;
+                    chars = (char*)*(int*)e;
                 }
                 else
                 {
-                    expr_83 = (char*)e;
+                    chars = (char*)e;
                 }
-                *(short*)((nint)expr_83 + (int)(num2 * 2u)) = 0;
+                *(short*)((nint)chars + (int)(length * 2u)) = 0;
             }
         }
     }
