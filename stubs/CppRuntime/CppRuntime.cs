@@ -1,4 +1,4 @@
-// Stand-in for the C++ runtime, CRT, COM and ATL as 003's Module1 and msclr/interop use them: the
+// Stand-in for the C++ runtime, CRT, COM and ATL as the actions wrapper's Module1 and msclr/interop use them: the
 // std types (strings cz/da, their iterators and allocators, exceptions, locale), _bstr_t, _variant_t,
 // tagVARIANT, the ATL CString/CComBSTR/CComVariant types, msclr's gcroot slots (od, oe) and marshal
 // buffer (lu), and the runtime functions the residue calls. The marshal buffer allocator (qda/qcz)
